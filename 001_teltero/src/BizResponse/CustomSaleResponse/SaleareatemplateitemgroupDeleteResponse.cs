@@ -1,0 +1,22 @@
+using teltero.Api.Request;
+using teltero.Domain;
+using Newtonsoft.Json;
+namespace teltero.BizResponse.CustomSaleResponse{
+/// <summary>
+/// Success flag, kept as the raw string.
+/// </summary>
+public class SaleareatemplateitemgroupDeleteResponse : AZalroniaResponse { 
+		private string Result;
+		///<summary>
+		///请求是否成功
+		///</summary>
+		public string result{ 
+		   get{
+			   return Result;
+		   }
+		   set{
+			   Result = value; 
+		   }
+		}
+}
+}

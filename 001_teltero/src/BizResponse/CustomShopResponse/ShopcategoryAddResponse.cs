@@ -1,0 +1,29 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using teltero.Util;
+using teltero.Parsers;
+using teltero.Models.CustomShopModel;
+
+namespace teltero.BizResponse.CustomShopResponse
+{
+    /// <summary>
+    ///新增店铺分类响应
+    ///</summary>
+    public class ShopcategoryAddResponse : AZalroniaResponse
+    {
+        /// <summary>
+        /// Success and failure both come back as text in this one field, so a caller must compare
+        /// the text rather than check for null.
+        /// </summary>
+        private string Result;
+        /// <summary>
+        ///操作结果,成功返回：操作成功，失败返回具体原因
+        ///</summary>
+        public  string result
+        {
+            get { return Result; }
+            set { Result = value; }
+        }
+        
+    }
+}

@@ -1,0 +1,39 @@
+using System.Xml.Serialization;
+using Newtonsoft.Json;
+using teltero.Http;
+using teltero.Utils;
+
+namespace teltero.Models.CustomPromotesaleModel
+{
+    /// <summary>
+    /// XNDetailGetProductListRes Data Structure.
+    /// </summary>
+    public class XNDetailGetProductListRes
+    {
+
+        /// <summary>
+        /// 单品编码
+        /// </summary>
+        private string ProductCode;
+        /// <summary>
+        /// 单品编码
+        /// </summary>
+        public string productCode { get { return this.ProductCode; } set { this.ProductCode = value; } }
+        /// <summary>
+        /// 单品图片URL
+        /// </summary>
+        private string ProductUrl;
+        /// <summary>
+        /// 单品图片URL
+        /// </summary>
+        public string productUrl { get { return this.ProductUrl; } set { this.ProductUrl = value; } }
+        /// <summary>
+        /// 单品名称
+        /// </summary>
+        private string ProductName;
+        /// <summary>
+        /// 单品名称
+        /// </summary>
+        public string productName { get { return this.ProductName; } set { this.ProductName = value; } }
+    }
+}

@@ -1,0 +1,23 @@
+using Newtonsoft.Json;
+
+
+
+namespace teltero.Models.CustomSupplyModel
+{
+   /// <summary>
+   /// Transaction order number used for the query.
+   /// </summary>
+   public class QueryRejectedOrderCode
+    {
+       /// <summary>
+       /// 交易单号
+       /// </summary>
+       private string B2cOrderNo;
+
+        public string b2cOrderNo
+        {
+          get{return B2cOrderNo;}
+          set{B2cOrderNo = value;}
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using PriteRo.Request;
+
+namespace PriteRo.Request {
+    public class GetFriendsRequest : PrisaliaRequest {
+        
+        #region Constructors (1)
+
+        public GetFriendsRequest()
+        {
+            // The request type is the only thing that sets this class apart from the base, which
+            // adds no fields.
+            requestType = PrisaliaRequestType.GetFriendsRequest;
+        }
+
+        #endregion Constructors
+
+     }
+}

@@ -1,0 +1,28 @@
+using ELRANO.PRISALIA.Util;
+using System.Windows;
+using PrisaliaPrintLabel;
+using ELRANO.Model.ELRANOModel;
+using ELRANO.Model;
+using System.Windows.Controls;
+using ELRANO.BLL;
+
+namespace FenreRa.PrintClass
+{
+    public class WPFPrint
+    {
+        /// <summary>
+        /// 打印单个
+        /// </summary>
+        /// <param name="p"></param>
+
+        public static void Print(ELRANOGoodsBase p)
+        {
+            // The label window is shown before printing so its layout exists when Print renders
+            // item p, then closed, so each call prints exactly one label.
+            PL3 win = new PL3();
+            win.Show();
+            win.Print(p);
+            win.Close();
+        }
+    }
+}
