@@ -16,7 +16,7 @@ namespace System
     public static class ECDBHelper
     {
         public static string DBName = "suning_img_cache.db";
-        public static string DB = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, DBName) + ";Version=3;Password=YOUR_DB_PASSWORD;";
+        public static string DB = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, DBName) + ";Version=3;";
 
         static Dictionary<string, Dictionary<string,Type>> _dicTypeCache = new Dictionary<string, Dictionary<string, Type>>();
 

@@ -1,4 +1,4 @@
-using PrisaliaEnum;
+using static ELRANO.Model.PrisaliaEnum;
 
 namespace ELRANO.Model.ELRANOModel
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Reflection;
-using PrisaliaEnum;
+using static ELRANO.Model.PrisaliaEnum;
 
 namespace ELRANO.Model.ELRANOModel
 {

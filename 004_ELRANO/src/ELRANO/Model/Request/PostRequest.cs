@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using ELRANO.Model.ELRANOModelView;
-using PrisaliaEnum;
+using static ELRANO.Model.PrisaliaEnum;
 
 namespace ELRANO.Model.Request
 {

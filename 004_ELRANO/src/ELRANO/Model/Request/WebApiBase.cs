@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using PrisaliaEnum;
+using static ELRANO.Model.PrisaliaEnum;
 
 namespace ELRANO.Model.Request
 {

@@ -1,0 +1,11 @@
+#!/usr/bin/env bash
+# ./build.sh        builds every assembly into bin/
+# ./build.sh test   builds, then runs the tests under mono (in Xvfb, from bin/)
+set -euo pipefail
+cd "$(dirname "$0")"
+dotnet build Enterprise.sln -nologo -v q -clp:ErrorsOnly
+if [ "${1:-}" = test ]; then
+  runner="$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+  cd bin
+  MONO_IOMAP=all xvfb-run -a mono "$runner" Tests.dll -noshadow -parallel none
+fi

@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Xunit;
+
+namespace Tests.ELRANOModel
+{
+    public class dbNote
+    {
+        public string GoodsID { get; set; }
+        public string Url { get; set; }
+        public int ImageOrder { get; set; }
+    }
+
+    public class ECDBHelperTests : IDisposable
+    {
+        readonly string _oldName = ECDBHelper.DBName, _oldDb = ECDBHelper.DB;
+        readonly string _file = Path.Combine(Path.GetTempPath(), "ecdb_" + Guid.NewGuid().ToString("N") + ".db");
+
+        public ECDBHelperTests()
+        {
+            ECDBHelper.DBName = _file;
+            ECDBHelper.DB = _file + ";Version=3;";
+        }
+
+        public void Dispose()
+        {
+            ECDBHelper.DBName = _oldName;
+            ECDBHelper.DB = _oldDb;
+            File.Delete(_file);
+        }
+
+        [Fact]
+        public void RoundTripCreateInsertSelectUpdate()
+        {
+            ECDBHelper.CreateDB(new dbNote());
+            Assert.True(ECDBHelper.ExitsTable("dbNote"));
+            var rows = new List<dbNote>
+            {
+                new dbNote { GoodsID = "G1", Url = "it's/one", ImageOrder = 1 },
+                new dbNote { GoodsID = "G1", Url = "two", ImageOrder = 2 },
+                new dbNote { GoodsID = "G2", Url = "three", ImageOrder = 1 },
+            };
+            Assert.True(rows.InsertList());
+
+            var quoted = new dbNote().SelectWhere(p => p.Url == "it's/one");
+            Assert.Equal("G1", Assert.Single(quoted).GoodsID);
+            var g1 = new dbNote().SelectWhere("GoodsID='G1'").OrderBy(p => p.ImageOrder).ToList();
+            Assert.Equal(new[] { 1, 2 }, g1.Select(p => p.ImageOrder));
+
+            var order = 2;
+            new dbNote().UpdateWhere(p => p.Url == "new'url", p => p.ImageOrder == order);
+            Assert.Equal("two", new dbNote().SelectWhere(p => p.ImageOrder == order).Single().Url);
+            ECDBHelper.CommitUpdate();
+            Assert.Equal("new'url", new dbNote().SelectWhere(p => p.ImageOrder == order).Single().Url);
+
+            Assert.True(ECDBHelper.Exits("dbNote", "GoodsID='G2'"));
+            Assert.Equal(1, new dbNote().DeleteWhere(p => p.GoodsID == "G2"));
+            Assert.False(ECDBHelper.Exits("dbNote", "GoodsID='G2'"));
+        }
+    }
+}
