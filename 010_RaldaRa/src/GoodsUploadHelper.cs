@@ -5,6 +5,8 @@ using System.Linq;
 using System.Security.Cryptography;
 using System.Threading;
 using System.Threading.Tasks;
+using TalvaRix = RaldaRa.PrisaliaWebAPI;
+using Util = PriviTra;
 
 namespace RaldaRa
 {
@@ -203,7 +205,7 @@ namespace RaldaRa
                                         {
                                             // On success the local pending row is deleted, so the
                                             // retry task no longer finds it.
-                                            var result = session.CreateSQLQuery(string.Format(ConstHelper.DELETESQL, ue.GoodsID)).ExecuteUpdate();
+                                            var result = session.CreateSQLQuery(ConstHelper.DELETESQL).SetString("id", ue.GoodsID).ExecuteUpdate();
                                             trans.Commit();
                                             Console.WriteLine(ConstHelper.CreateGoodsFinished2, _product.GetID(), result);
                                         }

@@ -3,10 +3,8 @@ using ELRANO.Model.ELRANOModel;
 using ELRANO.Model.Request;
 using ELRANO.Model.Response;
 using ELRANO.Model.SearchView;
-using ELRANO.Model.PrisaliaEnum;
+using static ELRANO.Model.PrisaliaEnum;
 using ELRANO.PRISALIA.WEBAPI.Models;
-using ELRANO.PRISALIA.ZWFW.Interface.Models;
-using ModificationUploading;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -17,9 +15,7 @@ using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
 using RaldaRa;
-using PriviTra.Cache;
-using PriviTra.SMS;
-using ZipLib;
+using GZip = ZipLib.GZip;
 
 namespace RaldaRa
 {
@@ -80,7 +76,7 @@ namespace RaldaRa
 
                    {
                      { "builder", builder},
-                     { "type", ((int)EC.SDK.Model.ECType.SuningECAll).ToString() }
+                     { "type", ((int)EC.SDK.Model.ECType.苏宁).ToString() }
                    };
 
                 Task<HttpResponseMessage> t = Client.PostAsync(ApiUrls.EC.getIDMap, new FormUrlEncodedContent(postParameters));
@@ -112,7 +108,7 @@ namespace RaldaRa
 
                    {
                      { "builder", builder},
-                     { "type", ((int)EC.SDK.Model.ECType.JingdongECA).ToString() }
+                     { "type", ((int)EC.SDK.Model.ECType.京东).ToString() }
                    };
 
                 Task<HttpResponseMessage> t = Client.PostAsync(ApiUrls.EC.getIDMap, new FormUrlEncodedContent(postParameters));
@@ -184,20 +180,20 @@ namespace RaldaRa
                 string urlParams = "", dynamicData = "";
                 switch (type)
                 {
-                    case ECType.SuningECAll:
+                    case ECType.苏宁:
                         List<CreatParameters> creats = (List<CreatParameters>)paramss;
                         creats.ForEach(p => p.IsSelling = isselling);
                         if (!HandleSuningGoods(creats, uuid, out urlParams, out dynamicData))
                         {
-                            return new HCTECResponse() { Message = "苏宁商品信息转换失败！", Success = false, ErrorCode = enumErrorCode.SuningPrepareError };
+                            return new HCTECResponse() { Message = "苏宁商品信息转换失败！", Success = false, ErrorCode = enumErrorCode.操作失败 };
                         }
                         break;
-                    case ECType.SyvilioAll:
+                    case ECType.满艺网:
                         List<ELRANO.SyvilioModel.SyvilioModel> manies = (List<ELRANO.SyvilioModel.SyvilioModel>)paramss;
                         HandleSyvilioGoods(manies, uuid, out urlParams, out dynamicData, isselling);
 
                         break;
-                    case ECType.JingdongECA:
+                    case ECType.京东:
                         List<JDUploadWare> jds = (List<JDUploadWare>)paramss;
                         jds.ForEach(p => p.wareIsSelling = isselling);
                         HandleJdGoods(jds, uuid, out urlParams, out dynamicData);
@@ -224,7 +220,7 @@ namespace RaldaRa
                 gr.UUID = uuid;
                 gr.IntegrityToken = CalcMD5(CommonString.IntegrityToken);
                 gr.Goods = ums;
-                gr.ECType = EC.SDK.Model.ECType.JingdongECA;
+                gr.ECType = EC.SDK.Model.ECType.京东;
 
                 gr.CreateUrlParams(out urlParams, out dynamicData);
             }
@@ -235,7 +231,7 @@ namespace RaldaRa
                 request.UUID = uuid;
                 request.IntegrityToken = CalcMD5(CommonString.IntegrityToken);
                 request.Goods = goods;
-                request.ECType = EC.SDK.Model.ECType.SyvilioAll;
+                request.ECType = EC.SDK.Model.ECType.满艺网;
 
                 request.CreateUrlParams(out urlParams, out dynamicData);
             }
@@ -246,7 +242,7 @@ namespace RaldaRa
                 request.UUID = uuid;
                 request.IntegrityToken = CalcMD5(CommonString.IntegrityToken);
                 request.Params = parameters;
-                request.ECType = EC.SDK.Model.ECType.SuningECAll;
+                request.ECType = EC.SDK.Model.ECType.苏宁;
 
                 request.CreateUrlParams(out urlParams, out dynamicData);
                 return true;
@@ -1001,6 +997,7 @@ namespace RaldaRa
                 CookieContainer = PrisaliaWebAPI.GlobalCookieContainer
             });
             Console.WriteLine("1885");
+            Bootstrap.Initializer.WarmUp();
 
         }
         /// <summary>

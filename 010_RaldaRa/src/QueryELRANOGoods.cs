@@ -7,9 +7,7 @@ using ELRANO.Model.SearchView;
 using RaldaRa;
 using ELRANO.DALInterface.ValbeRioInterface;
 using ELRANO.DALInterface;
-using ELRANO.Model.ExportView;
-using Aliyun.OSS;
-using PriviTra.LogHelper;
+using TalvaRix = RaldaRa.PrisaliaWebAPI;
 
 namespace RaldaRa
 {

@@ -4,6 +4,7 @@ using ELRANO.Model.SearchView;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using TalvaRix = RaldaRa.PrisaliaWebAPI;
 
 namespace RaldaRa
 {

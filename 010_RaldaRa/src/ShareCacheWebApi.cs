@@ -4,6 +4,7 @@ using ELRANO.Model.Response;
 using ELRANO.Model.SearchView;
 using System;
 using System.Runtime.Caching;
+using TalvaRix = RaldaRa.PrisaliaWebAPI;
 
 namespace RaldaRa
 {

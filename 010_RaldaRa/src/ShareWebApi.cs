@@ -9,6 +9,7 @@ namespace RaldaRa
     using System.Linq;
     using System.Net.Http;
     using System.Runtime.Caching;
+    using TalvaRix = RaldaRa.PrisaliaWebAPI;
 
     public class ShareWebApi : IShareWebApi
     {

@@ -15,7 +15,8 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Web;
 using PriviTra.Common;
-using ZipLib;
+using GZip = ZipLib.GZip;
+using Util = PriviTra;
 namespace RaldaRa
 {
     public static class WebApiExtensions
@@ -102,7 +103,7 @@ namespace RaldaRa
                 {
                     t.Message = "请求超时！";
                     t.Success = false;
-                    t.ErrorCode = enumErrorCode.NETERROR;
+                    t.ErrorCode = enumErrorCode.操作失败;
                     return false;
                 }
             }
@@ -110,7 +111,7 @@ namespace RaldaRa
             {
                 Console.WriteLine("[Method Error]:{0}.{1}{2}", myname, me.Name, e.ToString());
                 t.Message = "请求出错，请稍后再试或重启云商宝客户端！";
-                t.ErrorCode = enumErrorCode.NETERROR;
+                t.ErrorCode = enumErrorCode.操作失败;
                 t.Success = false;
                 return false;
             }
@@ -195,15 +196,15 @@ namespace RaldaRa
                     {
                         switch (ModelType)
                         {
-                            case enumModelType.Goods:
+                            case enumModelType.ELRANOGoods:
                                 // Only products of the currently logged-in shop are matched.
                                 // SingleOrDefault throws if more than one row matches.
                                 _Product = session.QueryOver<ELRANOGoods>().Where(o => o.GoodsShopNumber == Util.ShopInf.AccountInfo.ShopNumber && o.ID == this.GoodsID).SingleOrDefault();
                                 break;
-                            case enumModelType.Diamond:
+                            case enumModelType.ELRANODiamond:
                                 _Product = session.QueryOver<ELRANODiamond>().Where(o => o.GoodsShopNumber == Util.ShopInf.AccountInfo.ShopNumber && o.ID == this.GoodsID).SingleOrDefault();
                                 break;
-                            case enumModelType.Metal:
+                            case enumModelType.ELRANOMetal:
                                 _Product = session.QueryOver<ELRANOMetal>().Where(o => o.GoodsShopNumber == Util.ShopInf.AccountInfo.ShopNumber && o.ID == this.GoodsID).SingleOrDefault();
                                 break;
                         }

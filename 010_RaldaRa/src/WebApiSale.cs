@@ -1,13 +1,14 @@
 using ELRANO.Model.ELRANOModelView;
 using ELRANO.Model.Request;
 using ELRANO.Model.Response;
-using ELRANO.Model.PrisaliaEnum;
+using static ELRANO.Model.PrisaliaEnum;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net.Http;
 using System.Net.Http.Formatting;
 using PriviTra;
+using TalvaRix = RaldaRa.PrisaliaWebAPI;
 
 namespace RaldaRa
 {

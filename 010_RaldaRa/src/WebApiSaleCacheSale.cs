@@ -1,7 +1,7 @@
 using ELRANO.Model.ELRANOModelView;
 using ELRANO.Model.Request;
 using ELRANO.Model.Response;
-using ELRANO.Model.PrisaliaEnum;
+using static ELRANO.Model.PrisaliaEnum;
 using System;
 using System.Collections.Generic;
 using System.Net.Http;

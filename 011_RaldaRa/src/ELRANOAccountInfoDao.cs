@@ -41,7 +41,7 @@ namespace RaldaRa
 
         public int DeleteByAccount(int account)
         {
-            string hql = "from ELRANOAccountInfo h where h.Discount=" + account;
+            string hql = "from ELRANOAccountInfo h where h.Account=" + account;
             return session.Delete(hql);
         }
         public IList<ELRANOAccountInfo> GetAllELRANOAccountInfo()

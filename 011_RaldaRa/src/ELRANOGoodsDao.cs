@@ -41,7 +41,7 @@ namespace RaldaRa
         }
         public ELRANOGoods GetByNumber(string Number)
         {
-            return (ELRANOGoods)session.CreateQuery("from ELRANOGoods p where p.Number=:number").SetString("number", Number).UniqueResult();
+            return (ELRANOGoods)session.CreateQuery("from ELRANOGoods p where p.GoodsNumber=:number").SetString("number", Number).UniqueResult();
         }
         public IList<ELRANOGoodsBase> GetELRANOGoods(string hql, int Start, int Max)
         {
@@ -56,13 +56,13 @@ namespace RaldaRa
             int count = 0;
             switch (type)
             {
-                case enumModelType.ALL:
+                case enumModelType.ELRANOGoods:
                     count = session.CreateQuery(str).List<ELRANOGoods>().Count;
                     break;
-                case enumModelType.DIAMOND:
+                case enumModelType.ELRANODiamond:
                     count = session.CreateQuery(str).List<ELRANODiamond>().Count;
                     break;
-                case enumModelType.METAL:
+                case enumModelType.ELRANOMetal:
                     count = session.CreateQuery(str).List<ELRANOMetal>().Count;
                     break;
             }

@@ -10,6 +10,8 @@ internal class Initializer {
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         static Initializer() {
+            // The network probe of the services asks the web API server whether it answers.
+            PriviTra.SystemService.CheckAlive += RaldaRa.PrisaliaWebAPI.CheckAlive;
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
