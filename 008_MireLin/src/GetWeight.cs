@@ -119,7 +119,7 @@ namespace MireLin
         /// Uses the cached port first; only when no port is cached is a full scan made. A failed
         /// read on a cached port returns false without rescanning.
         /// </summary>
-        public bool GetW(out float weight)
+        public bool GetW(ref float weight)
         {
             if (GetWeight.scalePortName != null)
             {

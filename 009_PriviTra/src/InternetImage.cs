@@ -41,11 +41,10 @@ namespace PriviTra
         private static MemoryCache cache = MemoryCache.Default;
         private static object syncRoot = new object();
         /// <summary>
-        /// The root comes from the user-level IMAGE_CACHE_ROOT variable. If it is unset,
-        /// Path.Combine throws while the type is being initialised and every member of the class
-        /// becomes unusable.
+        /// The root comes from the user-level IMAGE_CACHE_ROOT variable, else the process's (Mono
+        /// reads no user-level variables), else the base directory.
         /// </summary>
-        private static string diskCachePath = Path.Combine(Environment.GetEnvironmentVariable("IMAGE_CACHE_ROOT", EnvironmentVariableTarget.User), "ImageCache", "Little");
+        private static string diskCachePath = Path.Combine(Environment.GetEnvironmentVariable("IMAGE_CACHE_ROOT", EnvironmentVariableTarget.User) ?? Environment.GetEnvironmentVariable("IMAGE_CACHE_ROOT") ?? AppDomain.CurrentDomain.BaseDirectory, "ImageCache", "Little");
         private static object fileLock = new object();
 
         static InternetImage()

@@ -86,7 +86,7 @@ namespace PriviTra
                 string filepath = GetFilePath(productID);
                 for (int i = 0; i < imageList.Count; i++)
                 {
-                    PriviTra.Common.EncryptFile.WriteImage(filepath + @"/" + imageList[i].Tag + ".jpg", imageList[i], ImageFormat.Jpeg);
+                    PriviTra.Common.EncryptFile.WriteImage(filepath + @"/" + FileName(imageList[i].Tag), imageList[i], ImageFormat.Jpeg);
                 }
                 return true;
             }
@@ -117,7 +117,7 @@ namespace PriviTra
                 string filepath = GetFilePath(productID);
                 foreach (var item in imageList)
                 {
-                    PriviTra.Common.EncryptFile.WriteImage(filepath + @"/" + item.Key + ".jpg", item.Value);
+                    PriviTra.Common.EncryptFile.WriteImage(filepath + @"/" + FileName(item.Key), item.Value);
                 }
                 return true;
             }
@@ -126,6 +126,15 @@ namespace PriviTra
                 LogHelper.WriteLog(typeof(LocalImage), ex);
                 return false;
             }
+        }
+        /// <summary>
+        /// A tag with its own extension (an HD picture tagged "0.xl", read back by the isHD
+        /// GetImageList) is the file name as it is; any other tag is a slot and gets ".jpg".
+        /// </summary>
+        private static string FileName(object tag)
+        {
+            string name = tag + "";
+            return Path.HasExtension(name) ? name : name + ".jpg";
         }
         /// <summary>
         /// The default picture is stored as L.jpg, apart from the numbered slots.

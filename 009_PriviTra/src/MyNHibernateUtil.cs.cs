@@ -1,5 +1,6 @@
 using NHibernate;
 using NHibernate.Cfg;
+using NHibernate.Tool.hbm2ddl;
 using System;
 using System.IO;
 
@@ -20,6 +21,9 @@ namespace PriviTra
             try
             {
                 Configuration config = GetConfig();//初始化config
+                // The data file and its tables are made on first use; existing rows are kept.
+                Directory.CreateDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data"));
+                new SchemaUpdate(config).Execute(false, true);
                 return config.BuildSessionFactory();//初始化session工厂
             }
             catch (Exception ex)
@@ -39,7 +43,7 @@ namespace PriviTra
         }
 
         /// <summary>
-        /// The local session setup. Its data file is Data\local.db under the base directory, and
+        /// The local session setup. Its data file is Data/local.db (SQLite) under the base directory, and
         /// FailIfMissing=false lets the file be created when it is absent. The mappings come from
         /// the ELRANOModel assembly.
         /// </summary>
@@ -47,15 +51,12 @@ namespace PriviTra
         {
             Configuration cfg = new Configuration();
             cfg.SetProperty("connection.provider", "NHibernate.Connection.DriverConnectionProvider");
-            cfg.SetProperty("connection.driver_class", "NHibernate.Driver.MySqlDataDriver");
-            cfg.SetProperty("dialect", "NHibernate.Dialect.MySQLInnoDBDialect");
-            // The Castle proxy factory must be resolvable at run time, or building the factory
-            // fails.
-            cfg.SetProperty("proxyfactory.factory_class", "NHibernate.ByteCode.Castle.ProxyFactoryFactory, NHibernate.ByteCode.Castle");
+            cfg.SetProperty("connection.driver_class", "NHibernate.Driver.SQLite20Driver");
+            cfg.SetProperty("dialect", "NHibernate.Dialect.SQLiteDialect");
             cfg.SetProperty("show_sql", "true");
             // thread_static gives each thread its own current session.
             cfg.SetProperty(NHibernate.Cfg.Environment.CurrentSessionContextClass, "thread_static");
-            cfg.SetProperty("connection.connection_string", "Data Source=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data\\local.db") + ";Pooling=true;FailIfMissing=false;");
+            cfg.SetProperty("connection.connection_string", "Data Source=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "local.db") + ";Pooling=true;FailIfMissing=false;");
             cfg.AddAssembly("ELRANOModel");
             return cfg;
         }
@@ -66,12 +67,11 @@ namespace PriviTra
         {
             Configuration cfg = new Configuration();
             cfg.SetProperty("connection.provider", "NHibernate.Connection.DriverConnectionProvider");
-            cfg.SetProperty("connection.driver_class", "NHibernate.Driver.MySqlDataDriver");
-            cfg.SetProperty("dialect", "NHibernate.Dialect.MySQLInnoDBDialect");
-            cfg.SetProperty("proxyfactory.factory_class", "NHibernate.ByteCode.Castle.ProxyFactoryFactory, NHibernate.ByteCode.Castle");
+            cfg.SetProperty("connection.driver_class", "NHibernate.Driver.SQLite20Driver");
+            cfg.SetProperty("dialect", "NHibernate.Dialect.SQLiteDialect");
             cfg.SetProperty("show_sql", "true");
             cfg.SetProperty(NHibernate.Cfg.Environment.CurrentSessionContextClass, "thread_static");
-            cfg.SetProperty("connection.connection_string", "Data Source=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data\\local_old.db") + ";Pooling=true;FailIfMissing=false;");
+            cfg.SetProperty("connection.connection_string", "Data Source=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "local_old.db") + ";Pooling=true;FailIfMissing=false;");
             cfg.AddAssembly("ELRANOModel");
             return cfg;
         }
