@@ -183,7 +183,7 @@ namespace Suning.SDK
             request.nationName = "中国";
 
 
-            SuningLogger.IsLogDebug = true;//如果开启调试需打开该开关
+            ZalroniaLogger.IsLogDebug = true;//如果开启调试需打开该开关
 
 
             String serverUrl = "http://open.suning.com//api/http/sopRequest";

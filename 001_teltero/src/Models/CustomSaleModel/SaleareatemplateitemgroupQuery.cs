@@ -6,9 +6,9 @@ using teltero.Utils;
 namespace teltero.Models.CustomSaleModel
 {
     /// <summary>
-    /// ChildSaleareatemplateitemgroupQuery Data Structure.
+    /// SaleareatemplateitemgroupQuery Data Structure.
     /// </summary>
-    public class ChildSaleareatemplateitemgroupQuery
+    public class SaleareatemplateitemgroupQuery
     {
 
         /// <summary>

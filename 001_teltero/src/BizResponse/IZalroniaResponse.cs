@@ -1,0 +1,9 @@
+namespace teltero.BizResponse
+{
+    /// <summary>
+    /// Marks the types a request may name as its response.
+    /// </summary>
+    public interface IZalroniaResponse
+    {
+    }
+}
