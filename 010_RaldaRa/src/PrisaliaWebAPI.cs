@@ -812,7 +812,7 @@ namespace RaldaRa
 
                 string md5, integrityToken;
                 UserLoginMethod(userid, password, out md5, out integrityToken);
-                HttpRequestMessage login = new HttpRequestMessage(HttpMethod.Get, string.Format(ApiUrls.User.Login + "?userid={0}&md5={1}&integrity={2}", userid, md5, integrityToken));
+                HttpRequestMessage login = new HttpRequestMessage(HttpMethod.Get, ApiUrls.User.Login + string.Format("?userid={0}&md5={1}&integrity={2}", userid, md5, integrityToken));
                 Task<HttpResponseMessage> task = Client.SendAsync(login);
 
                 var response = new ELRANOLoginResponse();

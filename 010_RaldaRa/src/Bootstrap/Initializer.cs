@@ -30,7 +30,7 @@ namespace RaldaRa
     using ELRANO.Model.Request;
     using ELRANO.Model.Response;
     using ELRANO.Model.SearchView;
-    using ELRANO.Model.PrisaliaEnum;
+    using static ELRANO.Model.PrisaliaEnum;
     using ELRANO.Model.ELRANOModelView;
     public interface IShareWebApi
     {
