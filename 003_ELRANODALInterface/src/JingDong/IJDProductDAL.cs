@@ -1,6 +1,5 @@
 using EC.SDK;
 using EC.SDK.JingDong;
-using EC.SDK.JingDong.JingDongApi.Response.ware;
 using EC.SDK.JingDong.JingDongDbModel;
 using EC.SDK.Model;
 using ELRANO.Model.ELRANOModel;

@@ -14,7 +14,6 @@ using JdSdk.Request.Category;
 using JdSdk.Request.Imgzone;
 using ELRANO.Model.ELRANOModel;
 using JdSdk.Response.Category;
-using JdSdk.Request.bizservice;
 using JdSdk.Response.Ware;
 using EC.SDK.Model;
 using PriviTra;
@@ -569,7 +568,7 @@ namespace EC.SDK.JingDong
                     ware.wareId = wareid.ToString();
                     ware.catId = catid;
                 }
-                images.ForEach(p => { p.SetOtherInfo("JD_WARE_ID", wareid.ToString()); });
+                images.ForEach(p => { p.SetOtherInfo("JD_WARE_ID", resp.WareId.Value.ToString()); });
                 images.ForEach(p => { p.SetOtherInfo("JD_SKU_ID_KEY", resp.SkuInfo[0].SkuId.ToString()); });
                 if (ware != null)
                 {

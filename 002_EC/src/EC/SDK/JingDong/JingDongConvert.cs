@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using EC.SDK.Suning;
-using JdSdk.Response.Product;
 
 namespace EC.SDK.JingDong
 {
@@ -934,7 +933,7 @@ namespace EC.SDK.JingDong
                         // for this attribute.
                         if (goods.GoodsMaterial == "和田玉")
                         {
-                            retLis.Add($"{attr.aid}:{86901}");
+                            retLis.Add($"{attr.aid}:{86910}");
                         }
 
                         if (goods.GoodsMaterial == "翡翠")

@@ -1,6 +1,5 @@
 using System;
 using ELRANO.Model;
-using api_sdk;
 using Newtonsoft.Json;
 
 namespace EC.SDK.JingDong

@@ -5,7 +5,8 @@ namespace EC.SDK.Model
     /// </summary>
     public enum ECDataSource
     {
-        srcPrisaliaTable,srcPrisaliaCoreTable,srcPrisaliaAppliedTable
+        srcPrisaliaTable,srcPrisaliaCoreTable,srcPrisaliaAppliedTable,
+        ELRANO = srcPrisaliaTable
     }
 
     public enum ECAppliedStatus

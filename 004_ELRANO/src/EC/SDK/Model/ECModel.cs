@@ -20,7 +20,8 @@ namespace EC.SDK.Model
     {
         上架,
         下架, 恢复商品,
-        删除商品, 清除商品
+        删除商品, 清除商品,
+        删除 = 删除商品, 恢复 = 恢复商品
     }
     /// <summary>
     /// Numbering starts at 1, so default(ECType), which is 0, names no marketplace.
@@ -81,7 +82,8 @@ namespace EC.SDK.Model
     {
         成功 = 0, 照片数量不够, 照片尺寸太小, 创建目录失败, 下载失败, 上传失败, 转换失败, 圈口不能为0, 重量不能为0
         , 商品款式未知, 获取库存失败, 获取商品失败, 测试中断, 缓存本地成功, 转换成功, 照片上传成功
-        , 苏宁服务不可用, 读取缓存图片成功 ,圈口不符合规则, 转换材质失败 , 苏宁上传失败, 京东上传失败 , 创建文件失败
+        , 苏宁服务不可用, 读取缓存图片成功 ,圈口不符合规则, 转换材质失败 , 苏宁上传失败, 京东上传失败 , 创建文件失败,
+        Success = 成功, ECDone = 成功, SuccessSave = 缓存本地成功, SUCCESS = 缓存本地成功, SuccessUpLoad = 照片上传成功, ItemGetError = 获取商品失败
     }
     /// <summary>
     /// Each number 0 to 19 here has a counterpart with the same number in ParsProName; for example,
