@@ -147,6 +147,10 @@ namespace OpenPlatformServer
                 case "inventory.get":
                     JObject child = FindChild(node);
                     return child == null ? Error("biz.inventory.get.product-not-found") : new JObject { ["invNum"] = child["invQty"] };
+                case "price.update": return UpdatePrice(node);
+                case "price.get":
+                    JObject priced = FindChild(node);
+                    return priced == null ? Error("biz.price.get.product-not-found") : new JObject { ["price"] = priced["price"] };
                 case "category.query": return Page("category", Rows("category", node, "categoryName"), body);
                 case "brand.query": return Page("brand", Rows("brand", node, "brandCode", "categoryCode", "brandName"), body);
                 case "logisticcompany.query": return Page("logisticCompany", Rows("logisticCompany", node), body);
@@ -213,6 +217,18 @@ namespace OpenPlatformServer
             if (!int.TryParse((string)node["destInvNum"], out quantity) || quantity < 0)
                 return Error("biz.inventory.modify.destinvnum-invalid");
             child["invQty"] = quantity.ToString();
+            return new JObject { ["result"] = "Y" };
+        }
+
+        private JObject UpdatePrice(JObject node)
+        {
+            JObject child = FindChild(node);
+            decimal price;
+            if (child == null)
+                return Error("biz.price.update.product-not-found");
+            if (!decimal.TryParse((string)node["price"], out price) || price <= 0)
+                return Error("biz.price.update.price-invalid");
+            child["price"] = (string)node["price"];
             return new JObject { ["result"] = "Y" };
         }
 

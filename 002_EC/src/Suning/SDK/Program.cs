@@ -12,7 +12,6 @@ using teltero.BizResponse.CustomItemResponse;
 using teltero.BizResponse.CustomSaleResponse;
 using teltero.BizResponse.CustomTransactionResponse;
 using teltero.Logger;
-using SuningLogger = teltero.Logger.ZalroniaLogger;
 using teltero.Models.CustomItemModel;
 using teltero.Models.CustomSaleModel;
 using teltero.Models.CustomTransactionModel;

@@ -145,12 +145,17 @@ namespace EC.SDK.Suning
         }
 
         /// <summary>
-        /// Sends the goods' contents (with the pictures, when para has them), price and stock to
-        /// the platform's product suningId; "修改成功" when all three are taken, else the reason.
+        /// Sends the goods' contents (with the pictures, when para has them) to the platform's
+        /// product suningId, and price and stock to its child product; "修改成功" when all are
+        /// taken, else the reason.
         /// </summary>
         public static string ECUpdateSuningGoods(string suningId, CreatParameters para)
         {
             var client = Client();
+            var item = client.Execute(new ItemGetRequest { productCode = suningId });
+            var error = Failure(item);
+            if (error != null)
+                return error;
             var contents = new ItemcontentsModifyRequest { productCode = suningId, itemCode = para.商品ID, sellPoint = para.卖点 };
             if (para.全部图片 != null && para.全部图片.Count >= minImageCount)
             {
@@ -163,10 +168,11 @@ namespace EC.SDK.Suning
                 contents.supplierImg4Url = imgs.ElementAtOrDefault(3);
                 contents.supplierImg5Url = imgs.ElementAtOrDefault(4);
             }
-            var error = Failure(client.Execute(contents))
-                ?? Failure(client.Execute(new PriceUpdateRequest { productCode = suningId, itemCode = para.商品ID, price = para.价格 }))
-                ?? Failure(client.Execute(new InventoryModifyRequest { productCode = suningId, itemCode = para.商品ID, destInvNum = para.库存 }));
-            return error ?? "修改成功";
+            var child = item.childItem[0].productCode;
+            return Failure(client.Execute(contents))
+                ?? Failure(client.Execute(new PriceUpdateRequest { productCode = child, price = para.价格 }))
+                ?? Failure(client.Execute(new InventoryModifyRequest { productCode = child, destInvNum = para.库存 }))
+                ?? "修改成功";
         }
 
         static string Failure(AZalroniaResponse resp)

@@ -15,6 +15,16 @@ namespace EC.SDK.SyvilioNet
         static string syvilioUpdateProduct = "http://wcf.partnershop.example/api/UpdateProduct";
 
         /// <summary>
+        /// The environment setting PARTNER_SHOP_URL, when set, takes the place of the partner's
+        /// host: "http://127.0.0.1:8090/partnershop" sends /api/Product to .../partnershop/api/Product.
+        /// </summary>
+        static string PartnerUrl(string url)
+        {
+            var host = Environment.GetEnvironmentVariable("PARTNER_SHOP_URL");
+            return string.IsNullOrEmpty(host) ? url : host.TrimEnd('/') + new Uri(url).AbsolutePath;
+        }
+
+        /// <summary>
         /// Posts the model as UTF-8 JSON and returns the parsed reply. Every failure, including
         /// network errors, error HTTP statuses (GetResponse throws on these) and unparsable
         /// replies, comes back as ReturnValue false with the exception text in Msg instead of being
@@ -24,7 +34,7 @@ namespace EC.SDK.SyvilioNet
         {
             try
             {
-                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(syvilioPostProduct);
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(PartnerUrl(syvilioPostProduct));
                 request.Method = "POST";
                 request.ContentType = "application/json";
                 var jsonModel = JsonConvert.SerializeObject(model);
@@ -78,7 +88,7 @@ namespace EC.SDK.SyvilioNet
         {
             try
             {
-                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(syvilioUpdateProduct);
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(PartnerUrl(syvilioUpdateProduct));
                 request.Method = "POST";
                 request.ContentType = "application/json";
                 var jsonModel = JsonConvert.SerializeObject(model);
