@@ -62,7 +62,7 @@ namespace Tests.FileExplorer
         public void Sv4FileIsDecryptedWithTheProgramsKey()
         {
             byte[] plain = Encoding.UTF8.GetBytes(Table());
-            var view = Open("table.sv4", PriviTra.Encryption.Encrypt(plain, "DECRYPTION_KEY_PLACEHOLDER"));
+            var view = Open("table.sv4", global::PriviTra.Encryption.Encrypt(plain, "DECRYPTION_KEY_PLACEHOLDER"));
             Assert.Equal(250, view.AllOrders.Count);
             Assert.Equal(plain, view.FileData);
         }
