@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using ELRANO.Model.PrisaliaEnum;
+using static ELRANO.Model.PrisaliaEnum;
 using ELRANO.Model.ELRANOModel;
 using PriviTra;
 using SyvoVia.PrisaliaControls;
@@ -205,23 +205,23 @@ namespace SyvoVia
             // this menu.
             ProductView productView = (ProductView)(this.cMenuStrip1.SourceControl);
             // All four menu items use this handler. A sender that matches none of them is reported
-            // as _View.
-            OperationOfStock operationOfStock = OperationOfStock._View;
+            // as 查看.
+            OperationOfStock operationOfStock = OperationOfStock.查看;
             if (sender.Equals(viewToolStripMenuItem2))
             {
-                operationOfStock = OperationOfStock._View;
+                operationOfStock = OperationOfStock.查看;
             }
             if (sender.Equals(updateToolStripMenuItem))
             {
-                operationOfStock = OperationOfStock._Update;
+                operationOfStock = OperationOfStock.修改;
             }
             if (sender.Equals(MenuItemDeletePro))
             {
-                operationOfStock = OperationOfStock._Delete;
+                operationOfStock = OperationOfStock.删除;
             }
             if (sender.Equals(MenuItemUpdateText))
             {
-                operationOfStock = OperationOfStock._Text;
+                operationOfStock = OperationOfStock.修改文字;
             }
             if (PrisaliaOperationEvent != null)
             {

@@ -47,7 +47,7 @@ namespace SyvoVia
 
         QueryELRANOGoods queryELRANOGoods = new QueryELRANOGoods();
 
-        QueryELRANOGoods.sourceType SourceType = QueryELRANOGoods.sourceType.WebService;
+        QueryELRANOGoods.sourceType SourceType = QueryELRANOGoods.sourceType.big;
         public readonly int CountOfPerPage = 15;
         private bool isPreviousPage = true;//是否点击上页操作，默认是上页（否则为下页）
         //私有变量
@@ -455,7 +455,7 @@ namespace SyvoVia
 
             // The web service and the other source types keep separate page counters. SourceType
             // is chosen in SetCondition.
-            if(SourceType==QueryELRANOGoods.sourceType.WebService)
+            if(SourceType==QueryELRANOGoods.sourceType.big)
                 result = queryELRANOGoods.HasNextPage();
             else
                 result = queryELRANOGoods.CoreHasNextPage();
@@ -469,7 +469,7 @@ namespace SyvoVia
         public bool HasPreviousPage()
         {
             bool result = false;
-            if(SourceType==QueryELRANOGoods.sourceType.WebService)
+            if(SourceType==QueryELRANOGoods.sourceType.big)
              result = queryELRANOGoods.HasPreviousPage();
             else
                 result = queryELRANOGoods.CoreHasPreviousPage();
@@ -484,20 +484,20 @@ namespace SyvoVia
         public void SetCondition(SaleSearch search,int type)
         {
 
-            QueryELRANOGoods.sourceType source=QueryELRANOGoods.sourceType.Goods;
+            QueryELRANOGoods.sourceType source=QueryELRANOGoods.sourceType.inBigInCore;
 
-            // Type 1 is the web service, 2 is Goods and 3 is Unlock. Any other value falls back to
-            // Goods.
+            // Type 1 is the web service (big), 2 the core store and 3 goods not yet in it. Any other
+            // value falls back to the core store.
             switch (type)
             {
                 case 1:
-                    source = QueryELRANOGoods.sourceType.WebService;
+                    source = QueryELRANOGoods.sourceType.big;
                     break;
                 case 2:
-                    source = QueryELRANOGoods.sourceType.Goods;
+                    source = QueryELRANOGoods.sourceType.inBigInCore;
                     break;
                 case 3:
-                    source = QueryELRANOGoods.sourceType.Unlock;
+                    source = QueryELRANOGoods.sourceType.inBigNotInCore;
                     break;
             }
             // The control and queryELRANOGoods must agree on the source type, because the paging
@@ -554,7 +554,7 @@ namespace SyvoVia
         public int CurrentPageNum()
         {
             int result = 0;
-            if(SourceType==QueryELRANOGoods.sourceType.WebService)
+            if(SourceType==QueryELRANOGoods.sourceType.big)
             result = queryELRANOGoods.CurrentPage;
             else
                 result=queryELRANOGoods.CoreCurrentPage;
@@ -600,7 +600,7 @@ namespace SyvoVia
             try
             {
                 List<ELRANOGoodsBase> list = new List<ELRANOGoodsBase>();
-                if (SourceType == QueryELRANOGoods.sourceType.WebService)
+                if (SourceType == QueryELRANOGoods.sourceType.big)
                 {
                     ELRANO.Model.Response.ELRANOGetGoodsListResponse response = null;
                     if (isPreviousPage)//点击上一页
@@ -623,11 +623,11 @@ namespace SyvoVia
                         else
                         {
                             querySuccessfully = false;
-                            // For UnApply the reason is the enum name, so the host can test for
+                            // For 没有权限执行此操作 (not applied) the reason is the enum name, so the host can test for
                             // it. Other failures carry the service message.
-                            if (response.ErrorCode == ELRANO.Model.Response.enumErrorCode.UnApply)
+                            if (response.ErrorCode == ELRANO.Model.Response.enumErrorCode.没有权限执行此操作)
                             {
-                                failedReason = ELRANO.Model.Response.enumErrorCode.UnApply.ToString();
+                                failedReason = ELRANO.Model.Response.enumErrorCode.没有权限执行此操作.ToString();
                             }
                             else
                             {

@@ -43,7 +43,7 @@ namespace SyvoVia
                 ProductView view = controls[index];
                 // Each visible tile shows the loading picture until its thumbnail arrives.
                 view.SetImage(loading);
-                view.ShareBind(goodsBase, Common.PriceViewModel.PriceModel == ePriceViewModel.ePriceView, false);
+                view.ShareBind(goodsBase, PriviTra.Common.PriceViewModel.PriceModel == ePriceViewModel.ePriceView, false);
                 view.Visible = true;
                 index++;
             }

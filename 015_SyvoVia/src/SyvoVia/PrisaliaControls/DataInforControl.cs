@@ -32,7 +32,7 @@ namespace SyvoVia.PrisaliaControls
             float fitem = 0.0f;
             try
             {
-                getWeight.GetW(ref fitem);
+                getWeight.GetW(out fitem);
             }
             catch (Exception ex)
             {
