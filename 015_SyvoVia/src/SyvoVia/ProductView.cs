@@ -34,7 +34,6 @@ namespace SyvoVia
         private ELRANOGoodsBaseToOne toOne = new ELRANOGoodsBaseToOne();
         private bool showLabelPrice;
         private bool hidePrice;
-        private bool followPriceModel;
         private readonly string priceActionID = Guid.NewGuid().ToString("N");
 
         public ProductView()
@@ -60,13 +59,12 @@ namespace SyvoVia
         }
 
         /// <summary>
-        /// 为true时，价格显示随全局价格模式（PriceViewModel）切换：顾客模式不显示价格
+        /// 为true时，价格随全局价格模式（PriceViewModel）切换：顾客模式显示标签价，同行模式显示共享价
         /// </summary>
         public bool UpdateWhileCustomer
         {
             set
             {
-                followPriceModel = value;
                 if (value)
                 {
                     PriceViewModel.AddPriceModelChangeAction(priceActionID, OnPriceModelChanged);
@@ -97,7 +95,7 @@ namespace SyvoVia
 
         private void ShowPrice()
         {
-            if (goodsBase == null || hidePrice || (followPriceModel && PriceViewModel.PriceModel == ePriceViewModel.Customer))
+            if (goodsBase == null || hidePrice)
             {
                 lbPrice.Text = string.Empty;
             }

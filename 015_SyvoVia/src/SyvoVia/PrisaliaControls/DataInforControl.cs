@@ -32,7 +32,7 @@ namespace SyvoVia.PrisaliaControls
             float fitem = 0.0f;
             try
             {
-                getWeight.GetW(out fitem);
+                getWeight.GetW(ref fitem);
             }
             catch (Exception ex)
             {

@@ -8,8 +8,8 @@ namespace SyvoVia.PrisaliaControls
 {
     /// <summary>
     /// 照片条：最多10张。每张照片有名字（Tag），PicSuffix是名字的逗号列表；
-    /// GetHDList是原图（Tag为名字），GetImageList是缩小图（Tag为名字+"_Thumbnail"），
-    /// 存盘后分别为"名字.jpg"和"名字_Thumbnail.jpg"。
+    /// GetImageList是显示用的图（Tag为名字，LocalImage存为"名字.jpg"），
+    /// GetHDList是原图（Tag为名字+".xl"，LocalImage存为"名字.xl"）。
     /// </summary>
     public partial class ShowPicsControl : UserControl
     {
@@ -27,6 +27,7 @@ namespace SyvoVia.PrisaliaControls
         public event ShowPicsControl_DeletePicHandler PrisaliaDeleteImage;
 
         const int MaxCount = 10;
+        const int ImageSize = 600;
         const int ThumbnailSize = 200;
 
         private readonly List<Image> images = new List<Image>();
@@ -130,7 +131,7 @@ namespace SyvoVia.PrisaliaControls
         }
 
         /// <summary>
-        /// 原图的副本，Tag为照片名字
+        /// 原图的副本，Tag为照片名字+".xl"
         /// </summary>
         public List<Image> GetHDList()
         {
@@ -138,22 +139,22 @@ namespace SyvoVia.PrisaliaControls
             for (int i = 0; i < images.Count; i++)
             {
                 Image copy = new Bitmap(images[i]);
-                copy.Tag = names[i];
+                copy.Tag = names[i] + ".xl";
                 list.Add(copy);
             }
             return list;
         }
 
         /// <summary>
-        /// 缩小图，Tag为照片名字+"_Thumbnail"
+        /// 显示用的图（长边不超过600），Tag为照片名字
         /// </summary>
         public List<Image> GetImageList()
         {
             List<Image> list = new List<Image>();
             for (int i = 0; i < images.Count; i++)
             {
-                Image small = Reduce(images[i]);
-                small.Tag = names[i] + "_Thumbnail";
+                Image small = Reduce(images[i], ImageSize);
+                small.Tag = names[i];
                 list.Add(small);
             }
             return list;
@@ -165,7 +166,7 @@ namespace SyvoVia.PrisaliaControls
         /// <param name="isNew">新增产品时为true；两种情况都取第一张照片</param>
         public Image GetThumbnailImage(bool isNew)
         {
-            return images.Count == 0 ? null : Reduce(images[0]);
+            return images.Count == 0 ? null : Reduce(images[0], ThumbnailSize);
         }
 
         /// <summary>
@@ -176,9 +177,9 @@ namespace SyvoVia.PrisaliaControls
             return needUpdate.ToList();
         }
 
-        private static Image Reduce(Image image)
+        private static Image Reduce(Image image, int size)
         {
-            double scale = Math.Min(1.0, (double)ThumbnailSize / Math.Max(image.Width, image.Height));
+            double scale = Math.Min(1.0, (double)size / Math.Max(image.Width, image.Height));
             return new Bitmap(image, Math.Max(1, (int)(image.Width * scale)), Math.Max(1, (int)(image.Height * scale)));
         }
 
