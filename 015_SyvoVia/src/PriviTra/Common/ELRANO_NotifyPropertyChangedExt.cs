@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Linq.Expressions;
 using System.Windows.Forms;
 
@@ -26,7 +27,20 @@ namespace PriviTra.Common
             MemberExpression dataEx = data.Body as MemberExpression;
             // OnPropertyChanged pushes each edit to the data source at once rather than on
             // validation.
-            obj.DataBindings.Add(mainEx.Member.Name, datasource, dataEx.Member.Name, true, DataSourceUpdateMode.OnPropertyChanged);
+            Binding binding = obj.DataBindings.Add(mainEx.Member.Name, datasource, dataEx.Member.Name, true, DataSourceUpdateMode.OnPropertyChanged);
+            // Mono's simple binding does not listen to INotifyPropertyChanged, so a change of the
+            // bound property is read back into the control here.
+            INotifyPropertyChanged notify = datasource as INotifyPropertyChanged;
+            if (notify != null)
+            {
+                notify.PropertyChanged += (sender, e) =>
+                {
+                    if (e.PropertyName == dataEx.Member.Name && obj.DataBindings.Contains(binding))
+                    {
+                        binding.ReadValue();
+                    }
+                };
+            }
         }
 
         #endregion
