@@ -35,7 +35,7 @@ namespace PriviTra.Common
             {
                 notify.PropertyChanged += (sender, e) =>
                 {
-                    if (e.PropertyName == dataEx.Member.Name && obj.DataBindings.Contains(binding))
+                    if (e.PropertyName == dataEx.Member.Name && obj.DataBindings[mainEx.Member.Name] == binding)
                     {
                         binding.ReadValue();
                     }
