@@ -18,7 +18,7 @@ namespace SyvoVia.PrisaliaControls
             SetStyle(ControlStyles.DoubleBuffer, true);
             Invalidate();
 
-            DefaultColor = PriteRo.Control;
+            DefaultColor = SystemColors.Control;
         }
 
         #region 轨迹图使用
