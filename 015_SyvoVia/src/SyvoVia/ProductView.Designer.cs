@@ -39,7 +39,7 @@ namespace SyvoVia
             this.pbImage.BackColor = System.Drawing.Color.White;
             this.pbImage.Location = new System.Drawing.Point(2, 2);
             this.pbImage.Name = "pbImage";
-            this.pbImage.Size = new System.Drawing.Size(116, 96);
+            this.pbImage.Size = new System.Drawing.Size(116, 90);
             this.pbImage.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbImage.TabIndex = 0;
             this.pbImage.TabStop = false;
@@ -58,9 +58,9 @@ namespace SyvoVia
             // 
             // lbNumber
             // 
-            this.lbNumber.Location = new System.Drawing.Point(2, 100);
+            this.lbNumber.Location = new System.Drawing.Point(2, 93);
             this.lbNumber.Name = "lbNumber";
-            this.lbNumber.Size = new System.Drawing.Size(116, 14);
+            this.lbNumber.Size = new System.Drawing.Size(116, 18);
             this.lbNumber.TabIndex = 2;
             this.lbNumber.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ProductView_MouseDown);
             this.lbNumber.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.ProductView_MouseDoubleClick);
@@ -68,9 +68,9 @@ namespace SyvoVia
             // lbName
             // 
             this.lbName.AutoEllipsis = true;
-            this.lbName.Location = new System.Drawing.Point(2, 115);
+            this.lbName.Location = new System.Drawing.Point(2, 111);
             this.lbName.Name = "lbName";
-            this.lbName.Size = new System.Drawing.Size(116, 14);
+            this.lbName.Size = new System.Drawing.Size(116, 18);
             this.lbName.TabIndex = 3;
             this.lbName.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ProductView_MouseDown);
             this.lbName.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.ProductView_MouseDoubleClick);
@@ -78,9 +78,9 @@ namespace SyvoVia
             // lbPrice
             // 
             this.lbPrice.ForeColor = System.Drawing.Color.Firebrick;
-            this.lbPrice.Location = new System.Drawing.Point(2, 130);
+            this.lbPrice.Location = new System.Drawing.Point(2, 129);
             this.lbPrice.Name = "lbPrice";
-            this.lbPrice.Size = new System.Drawing.Size(116, 14);
+            this.lbPrice.Size = new System.Drawing.Size(116, 18);
             this.lbPrice.TabIndex = 4;
             this.lbPrice.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ProductView_MouseDown);
             this.lbPrice.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.ProductView_MouseDoubleClick);
