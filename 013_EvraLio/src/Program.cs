@@ -14,6 +14,8 @@ namespace EvraLio
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // the data-access implementations named in infConfig.xml (OperationForm, QueryELRANOGoods)
+            ELRANO.DALInterface.InterfaceRegister.LoadDefault();
             // The authorisation window is the main form; closing it ends the message loop and the
             // application.
             Application.Run(new JingDongAuthority());

@@ -41,12 +41,9 @@ namespace PriviTra.ORM.InMemory
                 {
                     client = listener.AcceptTcpClient();
                 }
-                catch (SocketException)
+                catch (Exception)
                 {
-                    return;
-                }
-                catch (ObjectDisposedException)
-                {
+                    // StopServer ended the listening
                     return;
                 }
                 using (client)
