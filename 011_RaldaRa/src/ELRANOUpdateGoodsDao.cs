@@ -28,7 +28,7 @@ namespace RaldaRa
         }
         public int Delete(string id)
         {
-            return session.Delete("from ELRANOUpdateGoods p where p.ID=?", id, NHibernateUtil.String);
+            return session.Delete("from ELRANOUpdateGoods p where p.GoodsId=?", id, NHibernateUtil.String);
         }
         public int DeleteAllProduct()
         {

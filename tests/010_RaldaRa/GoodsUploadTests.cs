@@ -33,6 +33,7 @@ namespace Tests.RaldaRa
 
         public void Dispose()
         {
+            GoodsUploadHelper.CurrentTask.Kill();
             Environment.SetEnvironmentVariable("OSS_LOCAL_ROOT", null);
             using (var session = global::PriviTra.MyNHibernateUtil.GetSessionFactory().OpenSession())
             {
