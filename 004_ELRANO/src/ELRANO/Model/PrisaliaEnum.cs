@@ -53,7 +53,8 @@ namespace ELRANO.Model
 
         public enum LocalOrInternet
         {
-            本地, 网络
+            本地, 网络,
+            Local = 本地, Internet = 网络,
         }
 
         public enum OperationOfStock
@@ -166,7 +167,10 @@ namespace ELRANO.Model
 
         public enum TakePicOrViewPic
         {
-            查看模式, 拍照模式
+            查看模式, 拍照模式,
+            // The pages' names for the two modes: the live picture for taking, or a still picture shown.
+            Pic = 拍照模式, TakePic = 拍照模式, Taking = 拍照模式,
+            Video = 查看模式, View = 查看模式, ViewPic = 查看模式, 静态截图 = 查看模式,
         }
 
         public enum TakePictrueMode
@@ -176,6 +180,9 @@ namespace ELRANO.Model
             /// positions, so they must not be renumbered.
             /// </summary>
             近景 = 600, 远景 = 1200,
+            // The pages' names: small pieces are taken close up, the rest from a distance.
+            JadeWenJian = 近景, diamond = 近景, 每批一张 = 近景,
+            AutoCamera = 远景, Pic1200 = 远景, OtherSizeWithOut = 远景,
         }
 
         /// <summary>

@@ -20,6 +20,16 @@ namespace ELRANO.Model.ELRANOModel
 
         }
 
+        /// <summary>
+        /// The stock page a search is built for (StockSearchControl.GetSaleSearch); the value is
+        /// that page's number of tiles.
+        /// </summary>
+        public enum enumModelType
+        {
+            TPPrint = 15,
+            TPUpdate = 21,
+        }
+
         #region Member Variables
         public virtual DateTime OperationDate { get; set; }
         public virtual string ID
@@ -271,9 +281,9 @@ namespace ELRANO.Model.ELRANOModel
         /// <summary>
         /// Tells callers handling ELRANOGoodsBase which concrete goods type this is.
         /// </summary>
-        public override enumModelType ModelType()
+        public override ELRANO.Model.Request.enumModelType ModelType()
         {
-            return enumModelType.ELRANOGoods;
+            return ELRANO.Model.Request.enumModelType.ELRANOGoods;
         }
     }
     /// <summary>
