@@ -7,7 +7,7 @@ using RaldaRa;
 namespace SyvoVia.PrisaliaControls
 {
     /// <summary>
-    /// 删除、调拨、批量修改前再输一次登录密码：服务器认可这个账号和密码才返回OK
+    /// 删除、调拨、批量修改前再输一次登录密码：服务器认可登录的账号和这个密码才返回OK
     /// </summary>
     public partial class ValidateForm : Form
     {
@@ -30,11 +30,10 @@ namespace SyvoVia.PrisaliaControls
                 return;
             }
             ELRANOLoginResponse response;
+            string accessToken = ShopInf.UUID;
             try
             {
-                // The password is checked by logging the logged-in account in again; the page
-                // keeps its own session.
-                string accessToken = "";
+                // The password is checked by logging the logged-in account in again.
                 response = PrisaliaWebAPI.User.UserLogin(ShopInf.AccountInfo.Account, tbPassword.Text, ref accessToken);
             }
             catch (Exception ex)
@@ -45,6 +44,11 @@ namespace SyvoVia.PrisaliaControls
             }
             if (response.Success)
             {
+                // The server keeps one session an account, so the new login's session takes the
+                // place of the old one wherever the program keeps it.
+                ShopInf.UUID = accessToken;
+                ShopInf.AccountInfo.UUID = accessToken;
+                QueryELRANOGoods.accessToken = accessToken;
                 this.DialogResult = DialogResult.OK;
                 return;
             }
