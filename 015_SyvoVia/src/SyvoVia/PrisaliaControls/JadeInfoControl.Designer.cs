@@ -39,7 +39,7 @@ namespace SyvoVia.PrisaliaControls
             // lbOriginalPlace
             // 
             this.lbOriginalPlace.AutoSize = true;
-            this.lbOriginalPlace.Location = new System.Drawing.Point(3, 6);
+            this.lbOriginalPlace.Location = new System.Drawing.Point(3, 5);
             this.lbOriginalPlace.Name = "lbOriginalPlace";
             this.lbOriginalPlace.Size = new System.Drawing.Size(29, 12);
             this.lbOriginalPlace.TabIndex = 0;
@@ -48,7 +48,7 @@ namespace SyvoVia.PrisaliaControls
             // cbOriginalPlace
             // 
             this.cbOriginalPlace.FormattingEnabled = true;
-            this.cbOriginalPlace.Location = new System.Drawing.Point(34, 2);
+            this.cbOriginalPlace.Location = new System.Drawing.Point(34, 1);
             this.cbOriginalPlace.Name = "cbOriginalPlace";
             this.cbOriginalPlace.Size = new System.Drawing.Size(110, 20);
             this.cbOriginalPlace.TabIndex = 1;
@@ -57,7 +57,7 @@ namespace SyvoVia.PrisaliaControls
             // lbMaterialType
             // 
             this.lbMaterialType.AutoSize = true;
-            this.lbMaterialType.Location = new System.Drawing.Point(154, 6);
+            this.lbMaterialType.Location = new System.Drawing.Point(154, 5);
             this.lbMaterialType.Name = "lbMaterialType";
             this.lbMaterialType.Size = new System.Drawing.Size(29, 12);
             this.lbMaterialType.TabIndex = 2;
@@ -65,7 +65,7 @@ namespace SyvoVia.PrisaliaControls
             // 
             // tbMaterialType
             // 
-            this.tbMaterialType.Location = new System.Drawing.Point(185, 2);
+            this.tbMaterialType.Location = new System.Drawing.Point(185, 1);
             this.tbMaterialType.Name = "tbMaterialType";
             this.tbMaterialType.Size = new System.Drawing.Size(110, 21);
             this.tbMaterialType.TabIndex = 3;
@@ -74,7 +74,7 @@ namespace SyvoVia.PrisaliaControls
             // lbColor
             // 
             this.lbColor.AutoSize = true;
-            this.lbColor.Location = new System.Drawing.Point(305, 6);
+            this.lbColor.Location = new System.Drawing.Point(305, 5);
             this.lbColor.Name = "lbColor";
             this.lbColor.Size = new System.Drawing.Size(17, 12);
             this.lbColor.TabIndex = 4;
@@ -83,7 +83,7 @@ namespace SyvoVia.PrisaliaControls
             // cbColor
             // 
             this.cbColor.FormattingEnabled = true;
-            this.cbColor.Location = new System.Drawing.Point(324, 2);
+            this.cbColor.Location = new System.Drawing.Point(324, 1);
             this.cbColor.Name = "cbColor";
             this.cbColor.Size = new System.Drawing.Size(125, 20);
             this.cbColor.TabIndex = 5;

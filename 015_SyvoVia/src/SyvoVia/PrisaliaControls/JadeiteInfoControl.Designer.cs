@@ -39,7 +39,7 @@ namespace SyvoVia.PrisaliaControls
             // lbSpecies
             // 
             this.lbSpecies.AutoSize = true;
-            this.lbSpecies.Location = new System.Drawing.Point(3, 6);
+            this.lbSpecies.Location = new System.Drawing.Point(3, 5);
             this.lbSpecies.Name = "lbSpecies";
             this.lbSpecies.Size = new System.Drawing.Size(17, 12);
             this.lbSpecies.TabIndex = 0;
@@ -47,7 +47,7 @@ namespace SyvoVia.PrisaliaControls
             // 
             // tbSpecies
             // 
-            this.tbSpecies.Location = new System.Drawing.Point(22, 2);
+            this.tbSpecies.Location = new System.Drawing.Point(22, 1);
             this.tbSpecies.Name = "tbSpecies";
             this.tbSpecies.Size = new System.Drawing.Size(120, 21);
             this.tbSpecies.TabIndex = 1;
@@ -56,7 +56,7 @@ namespace SyvoVia.PrisaliaControls
             // lbTransparent
             // 
             this.lbTransparent.AutoSize = true;
-            this.lbTransparent.Location = new System.Drawing.Point(152, 6);
+            this.lbTransparent.Location = new System.Drawing.Point(152, 5);
             this.lbTransparent.Name = "lbTransparent";
             this.lbTransparent.Size = new System.Drawing.Size(17, 12);
             this.lbTransparent.TabIndex = 2;
@@ -64,7 +64,7 @@ namespace SyvoVia.PrisaliaControls
             // 
             // tbTransparent
             // 
-            this.tbTransparent.Location = new System.Drawing.Point(171, 2);
+            this.tbTransparent.Location = new System.Drawing.Point(171, 1);
             this.tbTransparent.Name = "tbTransparent";
             this.tbTransparent.Size = new System.Drawing.Size(120, 21);
             this.tbTransparent.TabIndex = 3;
@@ -73,7 +73,7 @@ namespace SyvoVia.PrisaliaControls
             // lbColor
             // 
             this.lbColor.AutoSize = true;
-            this.lbColor.Location = new System.Drawing.Point(301, 6);
+            this.lbColor.Location = new System.Drawing.Point(301, 5);
             this.lbColor.Name = "lbColor";
             this.lbColor.Size = new System.Drawing.Size(17, 12);
             this.lbColor.TabIndex = 4;
@@ -82,7 +82,7 @@ namespace SyvoVia.PrisaliaControls
             // cbColor
             // 
             this.cbColor.FormattingEnabled = true;
-            this.cbColor.Location = new System.Drawing.Point(320, 2);
+            this.cbColor.Location = new System.Drawing.Point(320, 1);
             this.cbColor.Name = "cbColor";
             this.cbColor.Size = new System.Drawing.Size(125, 20);
             this.cbColor.TabIndex = 5;
