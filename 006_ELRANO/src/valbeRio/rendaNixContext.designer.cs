@@ -36,27 +36,27 @@ namespace valbeRio
 		{
 		}
 		
-		public System.Data.Linq.Table<rendaNix.ELRANOGoods> ELRANOGoods
+		public System.Data.Linq.Table<JdDatabaseModel.ELRANOGoods> ELRANOGoods
 		{
 			get
 			{
-				return this.GetTable<rendaNix.ELRANOGoods>();
+				return this.GetTable<JdDatabaseModel.ELRANOGoods>();
 			}
 		}
 		
-		public System.Data.Linq.Table<rendaNix.valbeRioGoods> valbeRioGoods
+		public System.Data.Linq.Table<JdDatabaseModel.valbeRioGoods> valbeRioGoods
 		{
 			get
 			{
-				return this.GetTable<rendaNix.valbeRioGoods>();
+				return this.GetTable<JdDatabaseModel.valbeRioGoods>();
 			}
 		}
 		
-		public System.Data.Linq.Table<rendaNix.HCTECAppliedIndex> HCTECAppliedIndex
+		public System.Data.Linq.Table<JdDatabaseModel.HCTECAppliedIndex> HCTECAppliedIndex
 		{
 			get
 			{
-				return this.GetTable<rendaNix.HCTECAppliedIndex>();
+				return this.GetTable<JdDatabaseModel.HCTECAppliedIndex>();
 			}
 		}
 		

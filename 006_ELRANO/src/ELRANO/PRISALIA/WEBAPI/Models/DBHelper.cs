@@ -32,6 +32,34 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
     public class DBHelper
     {
         public static string CONNECTIONSTRING = "Server=db.example,3433;initial catalog=elrano;uid=<db-user>;pwd=<db-password>;";
+
+        /// <summary>
+        /// Called where a program starts: the connection string "elrano" of its app.config, when
+        /// there is one, replaces the defaults (see UseDatabase).
+        /// </summary>
+        public static void UseConfiguredDatabase()
+        {
+            var setting = System.Configuration.ConfigurationManager.ConnectionStrings["elrano"];
+            if (setting != null) UseDatabase(setting.ConnectionString);
+        }
+
+        /// <summary>
+        /// Points CONNECTIONSTRING and the Settings' connection strings at one database. A .sdf file
+        /// runs on the provider registered as System.Data.SqlServerCe.3.5; when the file is new,
+        /// elrano.sql (beside this assembly) creates its tables.
+        /// </summary>
+        public static void UseDatabase(string connectionString)
+        {
+            CONNECTIONSTRING = connectionString;
+            var settings = Properties.Settings.Default;
+            settings["testConnection"] = settings["elranoConnection"] = settings["elranoConnectionString"] = connectionString;
+            var file = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = connectionString }["Data Source"] as string;
+            if (file == null || !file.EndsWith(".sdf", StringComparison.OrdinalIgnoreCase) || File.Exists(file)) return;
+            using (var context = new JdDatabase.jdWareDataContext(connectionString))
+            {
+                context.ExecuteCommand(File.ReadAllText(Path.Combine(Path.GetDirectoryName(typeof(DBHelper).Assembly.Location), "elrano.sql")));
+            }
+        }
         /// <summary>
         /// 订单处理时限默认未30天
         /// </summary>

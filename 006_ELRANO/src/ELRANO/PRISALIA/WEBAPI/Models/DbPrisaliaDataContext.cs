@@ -6,6 +6,7 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
 	using System.Data.Linq.Mapping;
 	using System.Data;
 	using System.Linq.Expressions;
+	using ELRANO.Model.ELRANOModel;
 
 	/// <summary>
 	/// Maps the whole class to the database named elrano; the mapping source is built from
@@ -173,11 +174,11 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
 			}
 		}
 		
-		public System.Data.Linq.Table<ELRANOGoods> ELRANOGoods
+		public System.Data.Linq.Table<JdDatabaseModel.ELRANOGoods> ELRANOGoods
 		{
 			get
 			{
-				return this.GetTable<ELRANOGoods>();
+				return this.GetTable<JdDatabaseModel.ELRANOGoods>();
 			}
 		}
 		
@@ -208,15 +209,15 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
 			}
 		}
 		
-		public System.Data.Linq.Table<ELRANO.PRISALIA.WEBAPI.Models.HCTECAppliedIndex> HCTECAppliedIndex
+		public System.Data.Linq.Table<JdDatabaseModel.HCTECAppliedIndex> HCTECAppliedIndex
 		{
 			get
 			{
-				return this.GetTable<HCTECAppliedIndex>();
+				return this.GetTable<JdDatabaseModel.HCTECAppliedIndex>();
 			}
 		}
 		
-		public System.Data.Linq.Table<ELRANO.PRISALIA.WEBAPI.Models.HCTECOrderIndex> HCTECOrderIndex
+		public System.Data.Linq.Table<ELRANO.Model.ELRANOModel.HCTECOrderIndex> HCTECOrderIndex
 		{
 			get
 			{
@@ -224,7 +225,7 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
 			}
 		}
 		
-		public System.Data.Linq.Table<ELRANO.PRISALIA.WEBAPI.Models.HCTECOrderSubItemIndex> HCTECOrderSubItemIndex
+		public System.Data.Linq.Table<ELRANO.Model.ELRANOModel.HCTECOrderSubItemIndex> HCTECOrderSubItemIndex
 		{
 			get
 			{
@@ -232,11 +233,11 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
 			}
 		}
         
-		public System.Data.Linq.Table<ELRANO.PRISALIA.WEBAPI.Models.HCTECIndex> HCTECIndex
+		public System.Data.Linq.Table<rendaNix.HCTECIndex> HCTECIndex
 		{
 			get
 			{
-				return this.GetTable<HCTECIndex>();
+				return this.GetTable<rendaNix.HCTECIndex>();
 			}
 		}
 	}

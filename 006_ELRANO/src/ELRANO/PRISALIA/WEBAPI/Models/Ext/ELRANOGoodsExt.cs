@@ -1,4 +1,5 @@
 using ELRANO.Model;
+using JdDatabaseModel;
 
 namespace ELRANO.PRISALIA.WEBAPI.Models.Ext
 {

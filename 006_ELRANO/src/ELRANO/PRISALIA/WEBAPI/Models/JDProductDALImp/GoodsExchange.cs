@@ -19,7 +19,7 @@ namespace ELRANO.PRISALIA.WEBAPI.Models.JDProductDALImp
         {
             // Each member is copied by plain assignment, so reference-typed values such as strings
             // end up shared with the source record. Any member added to ELRANOGoods must also be
-            // added here and in the rendaNix overload.
+            // added here.
             ELRANOGoods temp = new ELRANOGoods();
             temp.BuyPrice = good.BuyPrice;
             temp.GemColor = good.GemColor;
@@ -56,7 +56,7 @@ namespace ELRANO.PRISALIA.WEBAPI.Models.JDProductDALImp
             temp.SharePrice = good.SharePrice;
             temp.Source = good.Source;
             temp.SourcePerson = good.SourcePerson;
-            good.StockCount = good.StockCount;
+            temp.StockCount = good.StockCount;
             temp.StockAvialiableCount = good.StockAvialiableCount;
             temp.StockDate = good.StockDate;
             temp.StockLendCount = good.StockLendCount;
@@ -70,73 +70,6 @@ namespace ELRANO.PRISALIA.WEBAPI.Models.JDProductDALImp
         /// kept. A null list throws on enumeration, and an empty list gives an empty result.
         /// </summary>
         public static List<ELRANOGoods> Exchange(List<JdDatabaseModel.ELRANOGoods> list)
-        {
-            List<Model.ELRANOModel.ELRANOGoods> result = new List<Model.ELRANOModel.ELRANOGoods>();
-            foreach (var item in list)
-            {
-                result.Add(Exchange(item));
-            }
-            return result;
-        }
-        /// <summary>
-        /// rendaNix.ELRANOGoods --> ELRANO.Goods
-        /// </summary>
-        /// <param name="good"></param>
-        /// <returns></returns>
-        public static ELRANOGoods Exchange(rendaNix.ELRANOGoods good)
-        {
-            // This mirrors the JdDatabaseModel overload line for line, so the two must be edited
-            // together to keep both sources mapped alike.
-            ELRANOGoods temp = new ELRANOGoods();
-            temp.BuyPrice = good.BuyPrice;
-            temp.GemColor = good.GemColor;
-            temp.GemCutGrade = good.GemCutGrade;
-            temp.GemDiameter = good.GemDiameter;
-            temp.GemGoldenWeight = good.GemGoldenWeight;
-            temp.GemMainWeight = good.GemMainWeight;
-            temp.GemMaterialType = good.GemMaterialType;
-            temp.GemMateWeight = good.GemMateWeight;
-            temp.GemNeatness = good.GemNeatness;
-            temp.GemOriginalPlace = good.GemOriginalPlace;
-            temp.GemSpecies = good.GemSpecies;
-            temp.GemTransparent =good.GemTransparent;
-            temp.GoodsCertificateNumber = good.GoodsCertificateNumber;
-            temp.GoodsDescription =good.GoodsDescription;
-            temp.GoodsIsShare = good.GoodsIsShare;
-            temp.GoodsLength = good.GoodsLength;
-            temp.GoodsMaterial = good.GoodsMaterial;
-            temp.GoodsName = good.GoodsName;
-            temp.GoodsNumber = good.GoodsNumber;
-            temp.GoodsRing = good.GoodsRing;
-            temp.GoodsShopNumber =good.GoodsShopNumber;
-            temp.GoodsSort = good.GoodsSort;
-            temp.GoodsStyle = good.GoodsStyle;
-            temp.GoodsTheme = good.GoodsTheme;
-            temp.GoodsThickness = good.GoodsThickness;
-            temp.GoodsWeight = good.GoodsWeight;
-            temp.GoodsWidth = good.GoodsWidth;
-            temp.ID = good.ID;
-            temp.LabelPrice = good.LabelPrice;
-            temp.MobilePhotoCount = good.MobilePhotoCount;
-            temp.OperationDate = good.OperationDate;
-            temp.PCPhotoCount =good.PCPhotoCount;
-            temp.SharePrice = good.SharePrice;
-            temp.Source = good.Source;
-            temp.SourcePerson = good.SourcePerson;
-            good.StockCount = good.StockCount;
-            temp.StockAvialiableCount = good.StockAvialiableCount;
-            temp.StockDate = good.StockDate;
-            temp.StockLendCount = good.StockLendCount;
-            temp.StockPerson = good.StockPerson;
-            temp.StockSaleCount =good.StockSaleCount;
-            return temp;
-        }
-
-        /// <summary>
-        /// Same rules as the other list overload: order and count are kept, null throws, and empty
-        /// gives empty.
-        /// </summary>
-        public static List<ELRANOGoods> Exchange(List<rendaNix.ELRANOGoods> list)
         {
             List<Model.ELRANOModel.ELRANOGoods> result = new List<Model.ELRANOModel.ELRANOGoods>();
             foreach (var item in list)

@@ -28,10 +28,10 @@ namespace ELRANO.PRISALIA.WEBAPI.Models.ValbeRioImp
             try
             {
                 //先处理成添加集合
-                List<rendaNix.valbeRioGoods> addlist = new List<rendaNix.valbeRioGoods>();
+                List<JdDatabaseModel.valbeRioGoods> addlist = new List<JdDatabaseModel.valbeRioGoods>();
                 foreach (string goodsid in ids)
                 {
-                    rendaNix.valbeRioGoods addmodel = new rendaNix.valbeRioGoods();
+                    JdDatabaseModel.valbeRioGoods addmodel = new JdDatabaseModel.valbeRioGoods();
                     addmodel.valbeRioId = goodsid;
                     // DateTime.Now is read twice, so timeCreate and timeUpdate can differ by a few
                     // ticks.
@@ -62,7 +62,7 @@ namespace ELRANO.PRISALIA.WEBAPI.Models.ValbeRioImp
             try
             {
                 //先查询下关系表里是否存在此商品
-                List<rendaNix.valbeRioGoods> removelist = new List<rendaNix.valbeRioGoods>();
+                List<JdDatabaseModel.valbeRioGoods> removelist = new List<JdDatabaseModel.valbeRioGoods>();
                 // Contains on the local list is sent to the database as an IN list.
                 removelist = context.valbeRioGoods.Where(p => ids.Contains(p.valbeRioId)).ToList();
                 context.valbeRioGoods.DeleteAllOnSubmit(removelist);
@@ -88,7 +88,7 @@ namespace ELRANO.PRISALIA.WEBAPI.Models.ValbeRioImp
                 foreach (ELRANO.DALInterface.DALModel.valbeRioGoods id in ids)
                 {
                     // SingleOrDefault throws if the curated list holds the same ID twice.
-                    rendaNix.valbeRioGoods updatemodel = context.valbeRioGoods.SingleOrDefault(p => p.valbeRioId == id.GoodsId);
+                    JdDatabaseModel.valbeRioGoods updatemodel = context.valbeRioGoods.SingleOrDefault(p => p.valbeRioId == id.GoodsId);
                     //修改
                     if (updatemodel != null)
                     {
@@ -158,7 +158,7 @@ namespace ELRANO.PRISALIA.WEBAPI.Models.ValbeRioImp
             try
             {
                 List<ELRANOGoodsBase> list = new List<ELRANOGoodsBase>();
-                List<rendaNix.ELRANOGoods> goodsview = new List<rendaNix.ELRANOGoods>();
+                List<JdDatabaseModel.ELRANOGoods> goodsview = new List<JdDatabaseModel.ELRANOGoods>();
 
                 // Products whose ID is in the curated list match only when isCore is true, so a
                 // Big search returns catalogue products that are not curated, never the whole
@@ -221,10 +221,10 @@ namespace ELRANO.PRISALIA.WEBAPI.Models.ValbeRioImp
         /// Maps each catalogue row to a display record marked as Activity; prices are narrowed to
         /// float.
         /// </summary>
-        public List<ELRANOGoodsView> goodsExchange(List<rendaNix.ELRANOGoods> list)
+        public List<ELRANOGoodsView> goodsExchange(List<JdDatabaseModel.ELRANOGoods> list)
         {
             List<ELRANOGoodsView> glist = new List<ELRANOGoodsView>();
-            foreach (rendaNix.ELRANOGoods item in list)
+            foreach (JdDatabaseModel.ELRANOGoods item in list)
             {
                 ELRANOGoodsView goodsView = new ELRANOGoodsView();
                 goodsView.GoodsName = item.GoodsName;
