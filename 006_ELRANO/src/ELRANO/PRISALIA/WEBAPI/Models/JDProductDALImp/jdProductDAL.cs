@@ -377,8 +377,8 @@ namespace ELRANO.PRISALIA.WEBAPI.Models.JDProductDALImp
             int low = (int)(expectedPrice * 0.7);
             var all = from p in context.ELRANOGoods
                       where !skuids.Contains(p.ID)
-                      && (datasource != ECDataSource.ELRANO || coreData.Contains(p.ID))
-                      && (datasource != ECDataSource.Gome || applied.Contains(p.ID))
+                      && (datasource != ECDataSource.srcPrisaliaCoreTable || coreData.Contains(p.ID))
+                      && (datasource != ECDataSource.srcPrisaliaAppliedTable || applied.Contains(p.ID))
                       && (shopNumber >= 100101 || p.GoodsShopNumber > 100100)
                       && p.StockAvialiableCount > 0
                       && p.GoodsStyle == style

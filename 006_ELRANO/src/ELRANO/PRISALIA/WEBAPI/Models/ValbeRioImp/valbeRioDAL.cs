@@ -176,7 +176,7 @@ namespace ELRANO.PRISALIA.WEBAPI.Models.ValbeRioImp
                    )
                    && ((
                            string.IsNullOrEmpty(saleSearch.GoodsNumber) ||
-                           SqlMethods.Like(a.ID, string.Format("%{0}%", keywords))
+                           SqlMethods.Like(a.ID, string.Format("%{0}%", saleSearch.GoodsNumber))
                            )
                     )
                    && ((lowprice == 1 || a.SharePrice >= lowprice))
