@@ -1,22 +1,20 @@
 using EC.SDK;
 using EC.SDK.JingDong;
 using EC.SDK.Suning;
-using JdSdk.Request.PositionService;
 using Newtonsoft.Json;
 using teltero;
 using teltero.BizRequest;
 using teltero.BizRequest.CustomItemRequest;
 using teltero.BizRequest.CustomSaleRequest;
 using teltero.BizRequest.CustomTransactionRequest;
-using teltero.BizRequest.CustomVenderRequest;
 using teltero.BizResponse;
 using teltero.BizResponse.CustomItemResponse;
 using teltero.BizResponse.CustomSaleResponse;
+using teltero.BizResponse.CustomTransactionResponse;
 using teltero.Logger;
 using teltero.Models.CustomItemModel;
 using teltero.Models.CustomSaleModel;
 using teltero.Models.CustomTransactionModel;
-using teltero.Models.VenderModel;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -183,7 +181,7 @@ namespace Suning.SDK
             request.nationName = "中国";
 
 
-            SuningLogger.IsLogDebug = true;//如果开启调试需打开该开关
+            ZalroniaLogger.IsLogDebug = true;//如果开启调试需打开该开关
 
 
             String serverUrl = "http://open.suning.com//api/http/sopRequest";
