@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using EC.SDK.Model;
+using ELRANO.DALInterface;
 using ELRANO.DALInterface.JingDong;
+using ELRANO.DALInterface.ValbeRioInterface;
 using ELRANO.Model.SearchView;
 using ELRANO.PRISALIA.WEBAPI.Models;
 using ELRANO.PRISALIA.WEBAPI.Models.JDProductDALImp;
@@ -41,7 +43,7 @@ namespace Tests.WebApiModels
             Directory.Delete(_dir, true);
         }
 
-        static readonly string Ring = ((int)EC.SDK.JingDong.enumJdCategory.戒指).ToString();
+        static readonly string Ring = ((int)global::EC.SDK.JingDong.enumJdCategory.戒指).ToString();
 
         static void AddGoods(params JdDatabaseModel.ELRANOGoods[] goods)
         {
@@ -150,7 +152,8 @@ namespace Tests.WebApiModels
             long serial = _dal.CreateELRANOProductSerial(Ring, "金戒", "广告").serial.elranoSerialId;
             var version = _dal.CreateELRANOProductVersion(serial, "小号", "a");
             _dal.AddSKU("G5", "S5", "W5", 1, 150, version.elranoVersionId, serial);
-            var single = new JDProductSingleDAL();
+            InterfaceRegister.LoadDefault();
+            var single = InterfaceRegister.GetInstance<IJDProductSingleDAL>();
 
             Assert.Equal(version.elranoVersionId, single.GetVersionFromJdAttrInfo("1000", "c1").elranoVersionId);
             Assert.Equal("小号", single.GetVersionFromSVId(version.elranoVersionId, serial).verName);
@@ -164,7 +167,8 @@ namespace Tests.WebApiModels
         public void CuratesCoreGoods()
         {
             AddGoods(Goods("C1", name: "翡翠"), Goods("C2"), Goods("C3"), Goods("C4", shop: 100100));
-            var dal = new valbeRioDAL();
+            InterfaceRegister.LoadDefault();
+            var dal = InterfaceRegister.GetInstance<IValbeRioDAL>();
             dal.AddCoreGoods(new List<string> { "C1", "C2" });
             var search = new SaleSearch { PageSize = 10, PageIndex = 1 };
 

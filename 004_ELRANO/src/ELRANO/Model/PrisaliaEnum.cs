@@ -71,6 +71,8 @@ namespace ELRANO.Model
             恢复,
             删除,
             退货,
+            // the goods changes after which 006 DBHelper.ECSyncStock sets a marketplace's stock
+            AddGoods, UpdateGoods, RemoveGoods, ReviseStock,
         }
 
         public enum OpetaionType

@@ -34,6 +34,8 @@ namespace EC.SDK.Model
         满艺网 = 2,
         [Description("京东")]
         京东 = 3,
+        // named by 006 DBHelper's EC goods search, which skips its catalogue for it; nothing sets it
+        MYERP = 4,
 
     }
     /// <summary>

@@ -1,12 +1,14 @@
 namespace ELRANO.Model.Request
 {
     /// <summary>
-    /// Values are implicit 0 to 2, so ELRANOGoods is also the default value.
+    /// Values are implicit 0 to 3, so ELRANOGoods is also the default value.
     /// </summary>
     public enum enumModelType
     {
         ELRANOGoods,
         ELRANODiamond,
-        ELRANOMetal
+        ELRANOMetal,
+        // 006 valbeRioDAL marks curated goods views with it
+        Activity
     }
 }

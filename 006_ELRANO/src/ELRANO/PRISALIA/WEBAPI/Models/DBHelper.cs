@@ -24,7 +24,7 @@ using teltero.BizRequest.CustomItemRequest;
 using teltero.BizResponse.CustomItemResponse;
 using teltero.BizRequest.CustomInventoryRequest;
 using teltero.BizResponse.CustomInventoryResponse;
-using ELRANO.Model.PrisaliaEnum;
+using static ELRANO.Model.PrisaliaEnum;
 using ELRANO.Model.Enum;
 using System.Data.Odbc;
 namespace ELRANO.PRISALIA.WEBAPI.Models
@@ -83,10 +83,10 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
         {
             switch (modelType)
             {
-                case enumModelType.ELRANO:
+                case enumModelType.ELRANOGoods:
                     return " ID,GoodsNumber,GoodsName,GoodsShopNumber,LabelPrice,SharePrice,StockAvialiableCount,PCPhotoCount ";
-                case enumModelType.PRISALIA:
-                case enumModelType.Metal:
+                case enumModelType.ELRANODiamond:
+                case enumModelType.ELRANOMetal:
                     return " ID,GoodsNumber,GoodsName,GoodsShopNumber,LabelPrice,SharePrice,StockAvialiableCount,PicNames as PCPhotoCount ";
                 default:
                     return "*";
@@ -137,10 +137,10 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
         {
             var sqlformat = string.Format(@" select top  {0} id  from HCTECIndex   where GoodsShop={1} and ECType={2} ", PageSize * PageIndex, shop, ectype);
             var sql = string.Format(@"select top {0} GoodsID from HCTECIndex where  id not in ( {1} ) and GoodsShop={2} and ECType={3}  ",PageSize,sqlformat,shop,ectype);
-            sql = "select " + selectgoodsview(enumModelType.ELRANO) + " from ELRANOGoods where id  in (" + sql + " ) ";
+            sql = "select " + selectgoodsview(enumModelType.ELRANOGoods) + " from ELRANOGoods where id  in (" + sql + " ) ";
             List<ELRANOGoodsView> lisre = new List<ELRANOGoodsView>();
 
-            ExcuteSelectELRANOGoodsView(enumModelType.ELRANO, lisre, sql);
+            ExcuteSelectELRANOGoodsView(enumModelType.ELRANOGoods, lisre, sql);
             return lisre;
         }
         public static List<ELRANOGoodsView> SearchECGoods(ELRANO.Model.Request.GetECGoodsRequest gr, int shop)
@@ -148,11 +148,11 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
             var sql = "";
             int lowprice = gr.SaleSearch.LowPrice;
             int heighprice = gr.SaleSearch.HighPrice;
-            int onlyselling = gr.GoodsStatus == ECProcType.seccess ? 1 : 0;
+            int onlyselling = gr.GoodsStatus == ECProcType.上架 ? 1 : 0;
             int ondelete = gr.IsDelete ? 1 : 0;
             switch (gr.GetGoodsType)
             {
-                case ECGetType.CanApplyiedGoods:
+                case ECGetType.AppliedGoods:
                     #region 可申请商品
                     string swhere = " and StockAvialiableCount>0";
                     if (!string.IsNullOrEmpty(gr.SaleSearch.GoodsMaterial))
@@ -175,10 +175,10 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
                         swhere += string.Format(" and GoodsStyle='{0}'", SqlText(gr.SaleSearch.GoodsStyle));
                     }
 
-                    sql = string.Format(@"select top {0} {3} from (select top {1} * from hctgoods where id in ( select GoodsID from HCTECAppliedIndex where AppliedStatus=0 ) {2} order by id desc) b  order by b.ID desc ", gr.PageSize, gr.PageSize * (gr.PageIndex + 1), swhere, selectgoodsview(enumModelType.ELRANO));
+                    sql = string.Format(@"select top {0} {3} from (select top {1} * from hctgoods where id in ( select GoodsID from HCTECAppliedIndex where AppliedStatus=0 ) {2} order by id desc) b  order by b.ID desc ", gr.PageSize, gr.PageSize * (gr.PageIndex + 1), swhere, selectgoodsview(enumModelType.ELRANOGoods));
                     #endregion
                     break;
-                case ECGetType.CTLGoods:
+                case ECGetType.UploadGoods:
                     #region 查看电商目录商品
                     if(gr.ECType!=ECType.MYERP)
                     {
@@ -213,12 +213,12 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
                         }
 
 
-                        sql = "select top " + gr.PageSize + " " + selectgoodsview(enumModelType.ELRANO) + "  from ELRANOGoods a where id  in ( select top " + gr.PageSize * (gr.PageIndex + 1) + " id from (select * from ELRANOGoods where " + goodsshop + " ) b  where   not exists( select id from  ( select GoodsID  as id from HCTECAppliedIndex  union   select GoodsID   as id from HCTECIndex where   GoodsIsDelete=0 and ECType="+((int)gr.ECType)+" )  c where c.id=b.id ) and StockAvialiableCount>0   and GoodsIsShare=1 " + where + " order by ID desc  )  order by id asc";
+                        sql = "select top " + gr.PageSize + " " + selectgoodsview(enumModelType.ELRANOGoods) + "  from ELRANOGoods a where id  in ( select top " + gr.PageSize * (gr.PageIndex + 1) + " id from (select * from ELRANOGoods where " + goodsshop + " ) b  where   not exists( select id from  ( select GoodsID  as id from HCTECAppliedIndex  union   select GoodsID   as id from HCTECIndex where   GoodsIsDelete=0 and ECType="+((int)gr.ECType)+" )  c where c.id=b.id ) and StockAvialiableCount>0   and GoodsIsShare=1 " + where + " order by ID desc  )  order by id asc";
                     }
 
                     #endregion
                     break;
-                case ECGetType.GetErpGoods:
+                case ECGetType.ManageGoods:
                     if(gr.ECType!=ECType.MYERP)
                     #region 查看电商已上架商品
                     {
@@ -260,7 +260,7 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
             }
             List<ELRANOGoodsView> lisre = new List<ELRANOGoodsView>();
 
-            ExcuteSelectELRANOGoodsView(enumModelType.ELRANO, lisre, sql);
+            ExcuteSelectELRANOGoodsView(enumModelType.ELRANOGoods, lisre, sql);
 
             return lisre;
         }
@@ -280,7 +280,7 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
                   (saleSearch.ShopNumber > 0 ? saleSearch.ShopNumber == p.q.GoodsShopNumber : true) && (string.IsNullOrEmpty(saleSearch.KeyWords) ? true : p.q.GoodsName.Contains(saleSearch.KeyWords) || p.q.GoodsDescription.Contains(saleSearch.KeyWords))
                   );
 
-            var selected = wheres.Select(p => new ELRANOGoodsView() { GoodsName = p.q.GoodsName, GoodsNumber = p.q.GoodsNumber, GoodsShopNumber = p.q.GoodsShopNumber, ID = p.q.ID, ImageNames = p.q.PCPhotoCount, LabelPrice = (float)p.q.LabelPrice, SharePrice = (float)p.q.SharePrice, ModelType = enumModelType.ELRANO, StockAvialiableCount = p.q.StockAvialiableCount });
+            var selected = wheres.Select(p => new ELRANOGoodsView() { GoodsName = p.q.GoodsName, GoodsNumber = p.q.GoodsNumber, GoodsShopNumber = p.q.GoodsShopNumber, ID = p.q.ID, ImageNames = p.q.PCPhotoCount, LabelPrice = (float)p.q.LabelPrice, SharePrice = (float)p.q.SharePrice, ModelType = enumModelType.ELRANOGoods, StockAvialiableCount = p.q.StockAvialiableCount });
             return selected.Skip(pageIndex * pageSize).Take(pageSize).ToList();
         }
         public static List<ELRANOGoodsView> SearchECGoods(int PageSize, int PageIndex, int shop, int ectype,string where)
@@ -288,10 +288,10 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
             where = string.IsNullOrEmpty(where) ? "" : " and " + where;
             var sqlformat = string.Format(@" select top  {0} id  from HCTECIndex   where GoodsShop={1} and ECType={2} {3} ", PageSize * PageIndex, shop, ectype, where);
             var sql = string.Format(@"select top {0} GoodsID from HCTECIndex where  id not in ( {1} ) and GoodsShop={2} and ECType={3} {4}", PageSize, sqlformat, shop, ectype, where);
-            sql = "select " + selectgoodsview(enumModelType.ELRANO) + " from ELRANOGoods where id  in (" + sql + " ) ";
+            sql = "select " + selectgoodsview(enumModelType.ELRANOGoods) + " from ELRANOGoods where id  in (" + sql + " ) ";
             List<ELRANOGoodsView> lisre = new List<ELRANOGoodsView>();
 
-            ExcuteSelectELRANOGoodsView(enumModelType.ELRANO, lisre, sql);
+            ExcuteSelectELRANOGoodsView(enumModelType.ELRANOGoods, lisre, sql);
             return lisre;
         }
         public static List<ELRANOGoodsView> SearchECGoods(SaleSearch ss, int PageSize, int PageIndex, int shop, int ectype)
@@ -311,7 +311,7 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
 
             List<ELRANOGoodsView> lisre = new List<ELRANOGoodsView>();
 
-            ExcuteSelectELRANOGoodsView(enumModelType.ELRANO, lisre, sql);
+            ExcuteSelectELRANOGoodsView(enumModelType.ELRANOGoods, lisre, sql);
             return lisre;
         }
         public static void WriteEmailLog(string msg, string region, string receiver = "alerts@mail.example")
@@ -457,7 +457,7 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
                                                       accout, shoporder, SqlText(sname),
                                                       SqlText(name), SqlText(phone), companynum, SqlText(sname), SqlText(city), SqlText(dis), SqlText(mark), SqlText(floor), SqlText(email));
                                 cmd.CommandText = sql;
-                                WriteLog(enumLogType.CreateUserInfo, sql);
+                                WriteLog(enumLogType.Create, sql);
                                 if (cmd.ExecuteNonQuery() > 0)
                                 {
                                     var pwd = NewPassword();
@@ -543,7 +543,7 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
 
             switch (gsv.ModelType)
             {
-                case enumModelType.ELRANO:
+                case enumModelType.ELRANOGoods:
 
 
                     if (!string.IsNullOrEmpty(gsv.GoodsMaterial)) { list.Add( @"GoodsMaterial='" + SqlText(gsv.GoodsMaterial) + "'"); }
@@ -560,11 +560,11 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
 
                     if (gsv.GoodsRing > 0) { list.Add(@"GoodsRing=" + gsv.GoodsRing); }
                     break;
-                case enumModelType.Metal:
+                case enumModelType.ELRANOMetal:
                     if (!string.IsNullOrEmpty(gsv.GoodsMaterial)) { list.Add(@"GoodsMaterial='" + SqlText(gsv.GoodsMaterial) + "'"); }
                     if (!string.IsNullOrEmpty(gsv.GoodsStyle)) { list.Add(@"GoodsStyle='" + SqlText(gsv.GoodsStyle) + "'"); }
                     break;
-                case enumModelType.PRISALIA:
+                case enumModelType.ELRANODiamond:
                     if (!string.IsNullOrEmpty(gsv.GemColor)) { list.Add(@"GemColor='" + SqlText(gsv.GemColor) + "'"); }
                     if (!string.IsNullOrEmpty(gsv.GemCutGrade)) { list.Add(@"GemCutGrade='" + SqlText(gsv.GemCutGrade) + "'"); }
                     if (!string.IsNullOrEmpty(gsv.GoodsStyle)) { list.Add(@"GoodsStyle='" + SqlText(gsv.GoodsStyle) + "'"); }
@@ -618,7 +618,7 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
             List<string> list = new List<string>();
             switch (ss.ModelType)
             {
-                case enumModelType.ELRANO:
+                case enumModelType.ELRANOGoods:
 
                     if (ss.IsAgent)
                     {
@@ -635,7 +635,7 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
               
                     }
                     break;
-                case enumModelType.PRISALIA:
+                case enumModelType.ELRANODiamond:
                     if (!string.IsNullOrWhiteSpace(ss.GemCutGrade)) { list.Add(@"GemCutGrade='" + SqlText(ss.GemCutGrade) + "'"); }
                     if (!string.IsNullOrWhiteSpace(ss.GemNeatness)) { list.Add(@"GemNeatness='" + SqlText(ss.GemNeatness) + "'"); }
                     if (!string.IsNullOrWhiteSpace(ss.GemShape)) { list.Add(@"GemShape='" + SqlText(ss.GemShape) + "'"); }
@@ -646,7 +646,7 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
                     }
 
                     break;
-                case enumModelType.Metal:
+                case enumModelType.ELRANOMetal:
 
                     if (!string.IsNullOrWhiteSpace(ss.GoodsMaterial)) { list.Add(@"GoodsMaterial='" + SqlText(ss.GoodsMaterial) + "'"); }
                     if (!string.IsNullOrWhiteSpace(ss.GoodsStyle)) { list.Add(@"GoodsStyle='" + SqlText(ss.GoodsStyle) + "'"); }
@@ -716,7 +716,7 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
             list.Add("StockAvialiableCount>-1 ");
             switch (ss.ModelType)
             {
-                case enumModelType.PRISALIA:
+                case enumModelType.ELRANODiamond:
                     if (!string.IsNullOrWhiteSpace(ss.GoodsMaterial))
                     {
                         list.Add(@"GoodsMaterial='" + SqlText(ss.GoodsMaterial) + "'");
@@ -729,7 +729,7 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
                     list.Add(string.Format("GemMainWeight between {0} and {1} ", ss.LowWeight, ss.HighWeight));
 
                     break;
-                case enumModelType.ELRANO:
+                case enumModelType.ELRANOGoods:
                     if (!string.IsNullOrWhiteSpace(ss.GoodsMaterial))
                     {
                         list.Add(@"GoodsMaterial='" + SqlText(ss.GoodsMaterial) + "'");
@@ -744,7 +744,7 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
                     }
                     list.Add(string.Format("GoodsWeight between {0} and {1} ", ss.LowWeight, ss.HighWeight));
                     break;
-                case enumModelType.Metal:
+                case enumModelType.ELRANOMetal:
                     if (!string.IsNullOrWhiteSpace(ss.GoodsMaterial))
                     {
                         list.Add(@"GoodsMaterial='" + SqlText(ss.GoodsMaterial) + "'");
@@ -830,11 +830,11 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
                         cmd.Transaction = tran;
                         switch (type)
                         {
-                            case enumLogType.ViewGoodsDetail:
+                            case enumLogType.GetGoodsDetail:
                                 cmd.CommandText = "update hctgoods set goodssort=goodssort+" + 20 + " where id='" + SqlText(id) + "'";
                                 break;
 
-                            case enumLogType.ViewGood:
+                            case enumLogType.GetGoodsList:
                                 cmd.CommandText = "update hctgoods set goodssort=goodssort+" + 1 + " where id='" + SqlText(id) + "'";
                                 break;
                             default:
@@ -1081,7 +1081,7 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
         {
             switch (modelType)
             {
-                case enumModelType.ELRANO:
+                case enumModelType.ELRANOGoods:
 
                     switch (id[6])
                     {
@@ -1097,9 +1097,9 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
                     }
 
                     break;
-                case enumModelType.PRISALIA:
+                case enumModelType.ELRANODiamond:
                     return SQLDiamondSelect;
-                case enumModelType.Metal:
+                case enumModelType.ELRANOMetal:
                     return SQLMetalSelect;
                 default:
                     return " * ";
@@ -1115,7 +1115,7 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
         {
             switch (type)
             {
-                case EC.SDK.Model.ECType.SuNing:
+                case EC.SDK.Model.ECType.苏宁:
                     if (idec != null)
                     {
                         #region 苏宁同步库存
@@ -1166,7 +1166,7 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
                         #endregion
                     }
                     return ECError.Success;
-                case EC.SDK.Model.ECType.SyviLio:
+                case EC.SDK.Model.ECType.满艺网:
 
                     SyvilioNetApi.UpdateOnSyvilioNet(new ELRANO.SyvilioModel.SyvilioModel()
                     {
@@ -1206,15 +1206,15 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
                     {
                         switch (priceModifyType)
                         {
-                            case PriceModifyType.Increase:
+                            case PriceModifyType.BaseLabel:
                                 cmd.CommandText = string.Format("update {2} set shareprice=labelprice*{0}  where {1} ", p, where, saleSearch.ModelType);
 
                                 break;
-                            case PriceModifyType.DownByPercent:
+                            case PriceModifyType.BaseSharePriceDown:
                                 cmd.CommandText = string.Format("update {2} set shareprice=shareprice-shareprice*{0}  where {1} ", p, where, saleSearch.ModelType);
 
                                 break;
-                            case PriceModifyType.UpByPercent:
+                            case PriceModifyType.BaseSharePriceUp:
                                 cmd.CommandText = string.Format("update {2} set shareprice=shareprice+shareprice*{0}   where {1} ", p, where, saleSearch.ModelType);
 
                                 break;
