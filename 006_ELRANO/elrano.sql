@@ -7,6 +7,8 @@ CREATE TABLE [elranoDbSerial] (
     [jdCatId] NVarChar(20) NOT NULL,
     [adContent] NVarChar(50) NOT NULL
 );
+-- jdProductDAL.GetSerials lists serials from id 9 up, so new serials start there (IDENTITY(9,1))
+INSERT INTO sqlite_sequence (name, seq) VALUES ('elranoDbSerial', 8);
 
 CREATE TABLE [elranoDbVersion] (
     [elranoVersionId] BigInt NOT NULL,

@@ -113,13 +113,11 @@ namespace Tests.WebApiModels
         [Fact]
         public void PagesSeries()
         {
-            for (int i = 1; i <= 12; i++)
-                _dal.CreateELRANOProductSerial(i == 12 ? "other" : Ring, "系列" + i, i % 2 == 0 ? "双" : "单");
+            for (int i = 1; i <= 4; i++)
+                _dal.CreateELRANOProductSerial(i == 4 ? "other" : Ring, "系列" + i, i % 2 == 0 ? "双" : "单");
 
-            var page1 = _dal.GetSerials(Ring, 2, 1, "");
-            var page2 = _dal.GetSerials(Ring, 2, 2, "");
-            Assert.Equal(new long[] { 9, 10 }, page1.Select(s => s.elranoSerialId));
-            Assert.Equal(new long[] { 11 }, page2.Select(s => s.elranoSerialId));
+            Assert.Equal(new long[] { 9, 10 }, _dal.GetSerials(Ring, 2, 1, "").Select(s => s.elranoSerialId));
+            Assert.Equal(new long[] { 11 }, _dal.GetSerials(Ring, 2, 2, "").Select(s => s.elranoSerialId));
             Assert.Equal(new long[] { 10 }, _dal.GetSerials(Ring, 5, 1, "双").Select(s => s.elranoSerialId));
         }
 
