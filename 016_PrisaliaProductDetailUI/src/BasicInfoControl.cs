@@ -7,7 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using ELRANO.Model;
 using ELRANO.Model.ELRANOModel;
-using ELRANO.Model.PrisaliaEnum;
+using static ELRANO.Model.PrisaliaEnum;
 using SyvoVia.PrisaliaSimpleClass;
 using System.Drawing.Printing;
 using PriviTra;
@@ -75,8 +75,8 @@ namespace Prisalia.ProductDetail.UI
 
             SetSpecial(product);
 
-            // A Source of 0 shows Internal; any other value shows External.
-            tbSource.Text = toOne.Source == 0 ? GoodsSource.Internal.ToString() : GoodsSource.External.ToString();
+            // A Source of 0 shows 经销; any other value shows 代销.
+            tbSource.Text = toOne.Source == 0 ? GoodsSource.经销.ToString() : GoodsSource.代销.ToString();
             // The shop name comes from ShopInf, not from the product.
             tbShopName.Text = ShopInf.ShopName;
             tbTheme.Text = toOne.GoodsTheme;

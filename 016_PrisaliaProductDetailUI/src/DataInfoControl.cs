@@ -7,7 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using ELRANO.Model;
 using ELRANO.Model.ELRANOModel;
-using ELRANO.Model.PrisaliaEnum;
+using static ELRANO.Model.PrisaliaEnum;
 using SyvoVia.PrisaliaSimpleClass;
 using System.Drawing.Printing;
 using PriviTra;

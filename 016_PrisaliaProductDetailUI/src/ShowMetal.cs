@@ -345,11 +345,11 @@ namespace Prisalia.ProductDetail.UI
         /// <summary>
         /// 产品整理
         /// </summary>
-        private Util.LocalImage localImage;
+        private LocalImage localImage;
         /// <summary>
         /// 显示内网指定产品图片
         /// </summary>
-        private Util.InternetImage internetImage;
+        private InternetImage internetImage;
 
         private Thread threadGetAllPic;
         private SyvoVia.PrisaliaControls.ShowPicsControl showPicsControl1;
@@ -485,7 +485,7 @@ namespace Prisalia.ProductDetail.UI
             this.Text = "贵金属详细信息";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ProductMore_FormClosing);
             this.Load += new System.EventHandler(this.ProductMore_Load);
-            this.StyleChanged += new System.EventHandler(this.ProductMore_SizeChanged);
+            this.SizeChanged += new System.EventHandler(this.ProductMore_SizeChanged);
             ((System.ComponentModel.ISupportInitialize)(this.pbShowPic)).EndInit();
             this.ResumeLayout(false);
 

@@ -340,11 +340,11 @@ namespace Prisalia.ProductDetail.UI
         /// <summary>
         /// 产品整理
         /// </summary>
-        private Util.LocalImage localImage;
+        private LocalImage localImage;
         /// <summary>
         /// 显示内网指定产品图片
         /// </summary>
-        private Util.InternetImage internetImage;
+        private InternetImage internetImage;
 
         private Thread threadGetAllPic;
         private SyvoVia.PrisaliaControls.ShowPicsControl showPicsControl1;
