@@ -1,0 +1,92 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using ELRANO.Model.ELRANOModel;
+using Prisalia.ProductDetail.UI;
+using PriviTra;
+using SyvoVia.PrisaliaControls;
+using Xunit;
+
+namespace Tests.ProductDetailUI
+{
+    /// <summary>The three detail windows, for staff, with their pictures from the image-store stand-in or the local folder.</summary>
+    public class ProductDetailTests : IDisposable
+    {
+        readonly string _root = Path.Combine(Path.GetTempPath(), "oss_" + Guid.NewGuid().ToString("N"));
+
+        public ProductDetailTests()
+        {
+            Directory.CreateDirectory(Path.Combine(_root, InternetImage.bucketName));
+            Environment.SetEnvironmentVariable("OSS_LOCAL_ROOT", _root);
+        }
+
+        public void Dispose()
+        {
+            Environment.SetEnvironmentVariable("OSS_LOCAL_ROOT", null);
+            Directory.Delete(_root, true);
+        }
+
+        public static IEnumerable<object[]> Windows()
+        {
+            foreach (bool internet in new[] { true, false })
+            {
+                yield return new object[] { new ELRANOGoods { ID = "100203JD0101", GoodsMaterial = "翡翠", BuyPrice = 4321, LabelPrice = 9000, PCPhotoCount = "0,1" }, internet };
+                yield return new object[] { new ELRANOMetal { ID = "100203JM0102", GoodsMaterial = "黄金", GoodsWeight = 12.5f, BuyPrice = 4322, PicNames = "0,1" }, internet };
+                yield return new object[] { new ELRANODiamond { ID = "100203JZ0103", GoodsMaterial = "钻石", GemCutGrade = "EX", BuyPrice = 4323, PicNames = "0,1" }, internet };
+            }
+        }
+
+        [Theory]
+        [MemberData(nameof(Windows))]
+        public void StaffDetailShowsValuesPricesAndPicturesAndEnlargesAClickedOne(ELRANOGoodsBase goods, bool internet)
+        {
+            var photos = new List<Image> { new Bitmap(60, 40) { Tag = "0" }, new Bitmap(90, 60) { Tag = "1" } };
+            Assert.True(internet ? new InternetImage().SetImage(photos, goods.GetID()) : new LocalImage().SetImage(photos, goods.GetID()));
+
+            bool closed = false;
+            Form window;
+            if (goods is ELRANOMetal)
+            {
+                var metal = new ShowMetal(goods, false) { IsInternet = internet };
+                metal.SetObjectNull += b => closed = b;
+                window = metal;
+            }
+            else if (goods is ELRANODiamond)
+            {
+                var diamond = new ShowDiamonds(goods, false) { IsInternet = internet };
+                diamond.SetObjectNull += b => closed = b;
+                window = diamond;
+            }
+            else
+            {
+                var manager = new ShowToManager(false, goods) { IsInternet = internet };
+                manager.SetObjectNull += b => closed = b;
+                window = manager;
+            }
+            window.Show();
+            var strip = window.Controls.OfType<ShowPicsControl>().Single();
+            for (int i = 0; i < 100 && strip.ImageCount < 2; i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(30);
+            }
+            Assert.Equal(2, strip.ImageCount);
+
+            PriceControl price = window.Controls.OfType<PriceControl>().Single();
+            Assert.True(price.Visible);
+            Assert.False(window.Controls.OfType<PriceControlSimple>().Single().Visible);
+            Assert.Contains(price.Controls[0].Controls.OfType<TextBox>(), t => t.Text == ((dynamic)goods).BuyPrice.ToString());
+            Assert.Contains(window.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>().SelectMany(g => g.Controls.OfType<TextBox>())),
+                t => t.Text == ((dynamic)goods).GoodsMaterial);
+
+            PictureBox second = strip.Controls.OfType<PictureBox>().ElementAt(1);
+            Tests.SyvoVia.Ui.Raise(second, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 3, 3, 0));
+            Assert.Equal(new Size(90, 60), window.Controls.OfType<PictureBox>().Single(p => p.Parent == window && p.Image != null).Image.Size);
+            window.Close();
+            Assert.True(closed);
+        }
+    }
+}
