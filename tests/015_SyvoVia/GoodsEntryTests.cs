@@ -256,7 +256,7 @@ namespace Tests.GoodsEntry
             {
                 try
                 {
-                    MireLin.VideoClass.GetCurrentImage.Dispose();
+                    global::MireLin.VideoClass.GetCurrentImage.Dispose();
                     return;
                 }
                 catch (NullReferenceException)

@@ -9,6 +9,7 @@ using Prisalia.ProductDetail.UI;
 using PriviTra;
 using SyvoVia.PrisaliaControls;
 using Xunit;
+using PriceControl = Prisalia.ProductDetail.UI.PriceControl;
 
 namespace Tests.ProductDetailUI
 {
