@@ -1,6 +1,4 @@
 using System;
-using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Threading;
 using ELRANO.Model.ELRANOModel;
@@ -55,8 +53,9 @@ namespace Tests.RaldaRa
                 session.Flush();
             }
             Directory.CreateDirectory(_images);
-            using (var photo = new Bitmap(40, 30))
-                photo.Save(Path.Combine(_images, "1.jpg"), ImageFormat.Jpeg);
+            // a JPEG file's frame: the upload reads the bytes and decodes nothing
+            byte[] photo = { 0xFF, 0xD8, 0xFF, 0xE0, 0, 0x10, (byte)'J', (byte)'F', (byte)'I', (byte)'F', 0, 1, 1, 0, 0, 1, 0, 1, 0, 0, 0xFF, 0xD9 };
+            File.WriteAllBytes(Path.Combine(_images, "1.jpg"), photo);
 
             var done = new ManualResetEventSlim();
             bool ok = false;
@@ -68,7 +67,7 @@ namespace Tests.RaldaRa
             Assert.True(ok, message);
             var onServer = PrisaliaWebAPI.Sale.GetSingleGoods(Id, enumModelType.ELRANOGoods, _s.Token);
             Assert.Equal("上传手镯", onServer.GetGoodsByType(enumModelType.ELRANOGoods).GetPropertyValue("GoodsName"));
-            Assert.NotNull(global::PriviTra.InternetImage.GetImageById(Id + "1", ConstHelper.OSSBIGBUCKETNAME));
+            Assert.Equal(photo, global::PriviTra.InternetImage.GetImageById(Id + "1", ConstHelper.OSSBIGBUCKETNAME));
             using (var session = global::PriviTra.MyNHibernateUtil.GetSessionFactory().OpenSession())
                 Assert.Null(session.Get<ELRANOUpdateGoods>(Id));
         }

@@ -18,6 +18,10 @@ namespace Tests.RaldaRa
 
         public StandIn()
         {
+            // Under Mono, when HTTP (listener or client) is the first to read the configuration, the
+            // provider factories are later read from machine.config alone, without Tests.dll.config's
+            // SQL Server Compact stand-in that 006's tests need: read them first.
+            System.Data.Common.DbProviderFactories.GetFactoryClasses();
             Server = PrisaliaWebApi.Server.Start(FreePort());
             ApiUrls.baseurl = "http://127.0.0.1:" + Server.Port;
             string token = null;
