@@ -66,7 +66,10 @@ namespace RaldaRa
         TextChanged,
         ImageChanged,
         ImageCountChanged,
-        Insert
+        Insert,
+        // The edit dialogs' names (019): goods data changed, or pictures changed.
+        Info = TextChanged, Data = TextChanged, Update = TextChanged, EditGoods = TextChanged,
+        Image = ImageChanged, Pic = ImageChanged, AddPic = ImageChanged,
     }
     /// <summary>
     /// Four outcomes: continue, wait, or stop returning false or true.

@@ -199,7 +199,7 @@ namespace RenneDor.BLL
         {
             switch (product.ModelType())
             {
-                case enumModelType.jade:
+                case enumModelType.ELRANOGoods:
 
                     if (showProduct == null)
                     {
@@ -218,7 +218,7 @@ namespace RenneDor.BLL
                         showProduct.Focus();
                     }
                     break;
-                case enumModelType.diamond:
+                case enumModelType.ELRANODiamond:
                     if (showDiamonds == null)
                     {
                         showDiamonds = new ShowDiamonds(product, false);
@@ -233,7 +233,7 @@ namespace RenneDor.BLL
                     }
 
                     break;
-                case enumModelType.metal:
+                case enumModelType.ELRANOMetal:
                    
                     if (showMetal == null)
                     {

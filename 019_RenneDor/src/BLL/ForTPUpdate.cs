@@ -79,7 +79,7 @@ namespace RenneDor.BLL
                 // through and nothing is shown.
                 switch (product.ModelType())
                 {
-                    case enumModelType.jade:                       
+                    case enumModelType.ELRANOGoods:                       
                         // One view window per goods type is kept open and reused; it is created
                         // only when the field is null, which its SetObjectNull handler restores
                         // once the window asks to be released.
@@ -103,7 +103,7 @@ namespace RenneDor.BLL
                         }
 
                         break;
-                    case enumModelType.diamond:
+                    case enumModelType.ELRANODiamond:
                         if (showDiamonds == null)
                         {
                             showDiamonds = new ShowDiamonds(product, false);
@@ -118,7 +118,7 @@ namespace RenneDor.BLL
                         }
 
                         break;
-                    case enumModelType.metal:
+                    case enumModelType.ELRANOMetal:
                       
                         if (showMetal == null)
                         {
@@ -177,7 +177,7 @@ namespace RenneDor.BLL
                 bool b = false;
                 switch (product.ModelType())
                 {
-                    case enumModelType.jade:
+                    case enumModelType.ELRANOGoods:
                         // A product reporting the jade type must be an ELRANOGoods, or this cast
                         // throws; the catch below then logs it and returns false.
                         updateJade = new UpdateJade((ELRANOGoods)product);
@@ -198,7 +198,7 @@ namespace RenneDor.BLL
                         }
 
                         break;
-                    case enumModelType.diamond:
+                    case enumModelType.ELRANODiamond:
                         // The diamond and metal dialogs are local variables with no SetNull
                         // handler, so each call builds a new dialog.
                         UpdateDiamonds updateDiamonds = new UpdateDiamonds((ELRANODiamond)product);
@@ -214,7 +214,7 @@ namespace RenneDor.BLL
                         }
 
                         break;
-                    case enumModelType.metal:
+                    case enumModelType.ELRANOMetal:
                         // The metal dialog gets its product through a field instead of the
                         // constructor, so it must be set before ShowDialog.
                         UpdateMetal updateMetal = new UpdateMetal();

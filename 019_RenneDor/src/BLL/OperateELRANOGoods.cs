@@ -67,7 +67,7 @@ namespace RenneDor.BLL
                         // the save is the one recorded here.
                         goods.GoodsId = product.ID;
                         // This overload always records the change as jade.
-                        goods.ModelType = enumModelType.jade;
+                        goods.ModelType = enumModelType.ELRANOGoods;
                         goods.OperationDate = DateTime.Now;
                         // Each save adds another update-list row, so goods saved several times
                         // have several rows.
@@ -115,14 +115,14 @@ namespace RenneDor.BLL
                         //货品ID
                         string productID = string.Empty;
                         //货品类型
-                        enumModelType enumModelType = enumModelType.jade;
+                        enumModelType enumModelType = enumModelType.ELRANOGoods;
 
                         //判断 保存的货品类型
                         #region 初始化传入对象   
 
                         if (product.GetType() == type_ELRANOGoods) //原先的翡翠型货品
                         {
-                            enumModelType = enumModelType.jade;
+                            enumModelType = enumModelType.ELRANOGoods;
                             ELRANOGoods elranoGoods = (ELRANOGoods)product;
                             #region Sql脚本过滤
                             elranoGoods.GoodsName = SQLExtends.SqlFilter3(SQLExtends.SqlFilter2(SQLExtends.SqlFilter1(elranoGoods.GoodsName)));
@@ -136,7 +136,7 @@ namespace RenneDor.BLL
                         }
                         if (product.GetType() == type_ELRANODiamond)//钻石
                         {
-                            enumModelType = enumModelType.diamond;
+                            enumModelType = enumModelType.ELRANODiamond;
                             ELRANODiamond elranoDiamond = (ELRANODiamond)product;
 
                             #region Sql脚本过滤
@@ -153,7 +153,7 @@ namespace RenneDor.BLL
                         // an object has just one exact type.
                         if (product.GetType() == type_ELRANOMetal)
                         {
-                            enumModelType = enumModelType.metal;
+                            enumModelType = enumModelType.ELRANOMetal;
                             ELRANOMetal elranoMetal = (ELRANOMetal)product;
                             #region Sql脚本过滤
                             elranoMetal.GoodsName = SQLExtends.SqlFilter3(SQLExtends.SqlFilter2(SQLExtends.SqlFilter1(elranoMetal.GoodsName)));

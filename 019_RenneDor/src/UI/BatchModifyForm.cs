@@ -3,9 +3,9 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using ELRANO.Model;
-using RaldaRa.PrisaliaWebAPI;
+using static RaldaRa.PrisaliaWebAPI;
 using PriviTra;
-using ELRANO.Model.PrisaliaEnum;
+using static ELRANO.Model.PrisaliaEnum;
 using PrisaliaStock = RaldaRa.PrisaliaWebAPI.Stock;
 
 namespace RenneDor.UI

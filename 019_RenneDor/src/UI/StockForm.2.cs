@@ -11,6 +11,8 @@ using ELRANO.Model.jewelry.Commodity;
 using FenreRa.Aliyun;
 using ELRANO.Model.Response;
 using RenneDor.BLL;
+using Util = PriviTra;
+using DAL = RaldaRa;
 
 namespace RenneDor.UI
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using ELRANO.Model;
 using ELRANO.Model.ELRANOModel;
-using ELRANO.Model.PrisaliaEnum;
+using static ELRANO.Model.PrisaliaEnum;
 using RenneDor.BLL;
 using PriviTra;
 using SyvoVia;

@@ -8,7 +8,7 @@ using RenneDor.BLL;
 using SyvoVia;
 using ELRANO.Model.Response;
 using PriviTra;
-using ELRANO.Model.PrisaliaEnum;
+using static ELRANO.Model.PrisaliaEnum;
 using SyvoVia.PrisaliaControls;
 using ELRANO.Model.ELRANOModel;
 using System.Threading;

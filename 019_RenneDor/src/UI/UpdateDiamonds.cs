@@ -15,7 +15,7 @@ using SyvoVia.PrisaliaControls;
 using SyvoVia.PrisaliaControls.Goods;
 using SyvoVia.PrisaliaControls.diamonds;
 using ELRANO.Model;
-using ELRANO.Model.PrisaliaEnum;
+using static ELRANO.Model.PrisaliaEnum;
 using ELRANO.Model.Request;
 using ELRANO.Model.ELRANOModel;
 using ELRANO.Model.ELRANOModel.Fancy;
@@ -223,7 +223,7 @@ namespace RenneDor.UI
             {          
                 if (textChanged)
                 {
-                    UploadEntity entity = new UploadEntity(product.ID, enumModelType.ELRANOGoodsPC);
+                    UploadEntity entity = new UploadEntity(product.ID, enumModelType.ELRANODiamond);
                     // product still holds the values from before the edit.
                     entity.OldGoods = product;
                     entity.UType = UploadType.Data;
@@ -231,7 +231,7 @@ namespace RenneDor.UI
                 }
                 if (showPicsControl1.ValueChanged)
                 {
-                    UploadEntity entity = new UploadEntity(product.ID, enumModelType.ELRANOGoodsPC);
+                    UploadEntity entity = new UploadEntity(product.ID, enumModelType.ELRANODiamond);
                     entity.UType = UploadType.Pic;
                     ELRANOGoods temp = new ELRANOGoods();
                     temp.ID = product.ID;

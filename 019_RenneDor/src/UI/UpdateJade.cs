@@ -12,7 +12,7 @@ using RenneDor.BLL;
 
 using ELRANO.Model.Request;
 using ELRANO.Model.ELRANOModel;
-using ELRANO.Model.PrisaliaEnum;
+using static ELRANO.Model.PrisaliaEnum;
 
 namespace RenneDor.UI
 {
@@ -464,7 +464,7 @@ namespace RenneDor.UI
                 {
                     if (infoIsChanged)
                     {
-                        UploadEntity up = new UploadEntity(product.ID, enumModelType.UploadGoods);
+                        UploadEntity up = new UploadEntity(product.ID, enumModelType.ELRANOGoods);
                         up.OldGoods = product;
 
                         up.UType = UploadType.Info;
@@ -474,7 +474,7 @@ namespace RenneDor.UI
 
                     if (imageIsChanged)
                     {
-                        UploadEntity up = new UploadEntity(product.ID, enumModelType.UploadGoods);
+                        UploadEntity up = new UploadEntity(product.ID, enumModelType.ELRANOGoods);
                         up.UType = UploadType.Image;
                         ELRANOGoods newGoods = new ELRANOGoods();//变更PCPhotoCount
                         newGoods.ID = product.ID;

@@ -1,7 +1,7 @@
 namespace RenneDor.UI
 {
     using ELRANO.Model.ELRANOModel;
-    using ELRANO.Model.PrisaliaEnum;
+    using static ELRANO.Model.PrisaliaEnum;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -13,6 +13,7 @@ namespace RenneDor.UI
     using RaldaRa;
     using RenneDor.BLL;
     using PriviTra;
+    using PriteRo = System.Drawing.SystemColors;
 
     /// <summary>
     /// Edit dialog for one metal item. It loads the item's fields, photos and QR code, and on
@@ -141,14 +142,14 @@ namespace RenneDor.UI
                 // carries the old state.
                 if (this.textChanged)
                 {
-                    UploadEntity entity = new UploadEntity(this.product.ID, ELRANO.Model.Request.enumModelType.etGoods);
+                    UploadEntity entity = new UploadEntity(this.product.ID, ELRANO.Model.Request.enumModelType.ELRANOMetal);
                     entity.OldGoods = this.product;
                     entity.UType = UploadType.EditGoods;
                     GoodsUploadHelper.CurrentTask.Put(entity);
                 }
                 if (this.showPicsControl1.ValueChanged)
                 {
-                    UploadEntity entity2 = new UploadEntity(this.product.ID, ELRANO.Model.Request.enumModelType.etGoods);
+                    UploadEntity entity2 = new UploadEntity(this.product.ID, ELRANO.Model.Request.enumModelType.ELRANOMetal);
                     entity2.UType = UploadType.AddPic;
                     goods2 = new ELRANOGoods();
                     goods2.ID = this.product.ID;

@@ -59,7 +59,9 @@ namespace ELRANO.Model
 
         public enum OperationOfStock
         {
-            查看, 修改, 删除, 修改文字
+            查看, 修改, 删除, 修改文字,
+            // The stock page's names (019 StockForm): view, edit, delete, edit the text only.
+            Look = 查看, Update = 修改, Delete = 删除, Simple = 修改文字
         }
 
         public enum OperationType
@@ -117,6 +119,8 @@ namespace ELRANO.Model
             BaseLabel,
             BaseSharePriceDown,
             BaseSharePriceUp,
+            // 019 BatchModifyForm's names: a discount on the label price, the share price down or up.
+            ByLabel = BaseLabel, ByShare = BaseSharePriceDown, ByShareDownOrPlus = BaseSharePriceUp,
         }
 
         /// <summary>

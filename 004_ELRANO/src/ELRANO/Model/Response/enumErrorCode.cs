@@ -13,5 +13,7 @@ namespace ELRANO.Model.Response
         服务器内部错误 = 5,
         GoodsExits = 6,
         GoodsCreateSuccess = 7,
+        // 019 StockForm's names for an ended session: it shows the login again.
+        NeedToLogin = 登陆超时, 老板已被删除 = 登陆超时,
     }
 }
