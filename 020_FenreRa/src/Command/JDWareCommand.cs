@@ -1,6 +1,6 @@
 using System;
 using EC.SDK.JingDong;
-using RaldaRa.PrisaliaWebAPI;
+using static RaldaRa.PrisaliaWebAPI;
 using FenreRa.JingDong.CategoryProvider;
 using FenreRa.ViewModel.JingDongViewModel;
 using ELRANO.DALInterface.JingDong;
@@ -79,7 +79,7 @@ namespace FenreRa.Command
         {
 
             _productDAL.BeginDbProcess();
-            if (this.JDShelfType == ECProcType.Clear)
+            if (this.JDShelfType == ECProcType.清除商品)
             {
                 try
                 {
@@ -111,8 +111,8 @@ namespace FenreRa.Command
                 api.JDWareShelf(serial.WareId, JDShelfType);
                 try
                 {
-                    isdelete = this.JDShelfType == ECProcType.Delete;
-                    isSelling = this.JDShelfType == ECProcType.Shelf;
+                    isdelete = this.JDShelfType == ECProcType.删除商品;
+                    isSelling = this.JDShelfType == ECProcType.上架;
 
                     // Flags follow the operation type: Delete marks deleted and not selling, Shelf
                     // marks selling, any other type clears both.

@@ -3,7 +3,7 @@ using EC.SDK.JingDong;
 using EC.SDK.Model;
 using ELRANO.DALInterface.JingDong;
 using ELRANO.Model.ELRANOModel;
-using RaldaRa.PrisaliaWebAPI;
+using static RaldaRa.PrisaliaWebAPI;
 using FenreRa.JingDong.CategoryProvider;
 using FenreRa.ViewModel.JingDongViewModel;
 using System;

@@ -1,4 +1,4 @@
-using RaldaRa.PrisaliaWebAPI;
+using static RaldaRa.PrisaliaWebAPI;
 using FenreRa.ViewModel;
 using ELRANO.Model.Response;
 using System;
@@ -215,13 +215,13 @@ namespace FenreRa.Controls
 
                     this.BindOpList(response.Records);
                 }
-                else if (response.ErrorCode == ELRANO.Model.Response.enumErrorCode.AccessDeny && this.onResponse != null)
+                else if (response.ErrorCode == ELRANO.Model.Response.enumErrorCode.没有权限执行此操作 && this.onResponse != null)
                 {
                     this.onResponse(response);
                 }
             }
 
-            if (PriviTra.ShopInf.AccountInfo.UserRole == ELRANO.Model.PrisaliaEnum.enumUserRole.管理员)
+            if (PriviTra.ShopInf.AccountInfo.UserRole == ELRANO.Model.PrisaliaEnum.enumUserRole.ShopOwner)
             {
                 ShowProfit = Visibility.Visible;
             }
@@ -270,7 +270,7 @@ namespace FenreRa.Controls
                     Day = 1,
                     GoodsID = "12312312312",
                     Month = 2,
-                    OperationType = ELRANO.Model.PrisaliaEnum.OperationType.Sale,
+                    OperationType = ELRANO.Model.PrisaliaEnum.OperationType.出售,
                     Remark = "asdas",
                     SaleCount = 100,
                     SalePrice = 10000,

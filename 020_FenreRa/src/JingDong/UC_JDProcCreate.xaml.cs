@@ -54,6 +54,8 @@ namespace FenreRa.JingDong
         public UC_JDProcCreate()
         {
             InitializeComponent();
+            // No series is chosen until UC_JDProdList opens one, so the Loaded call binds nothing.
+            IndexOfSerial = -1;
         }
 
         private void addVerClick(object sender, RoutedEventArgs e)
@@ -529,8 +531,8 @@ namespace FenreRa.JingDong
             {
                 var editImages = allimgs.Select(p => new jdPicture(p)).ToList();
                 foreach (var ss in editImages)
-                    ss.UpdateWhere<jdPicture, bool>(p => p.picIndex == ss.picIndex,
-                        p => p.picId == ss.picId && p.skuId == ss.skuId && p.wareid == wareid);
+                    ss.UpdateWhere<jdPicture, bool>(p => p.picId == ss.picId && p.skuId == ss.skuId && p.wareid == wareid,
+                        p => p.picIndex == ss.picIndex);
 
                 ECDBHelper.CommitUpdate();
 
@@ -666,9 +668,8 @@ namespace FenreRa.JingDong
                 var images = allimages.Select(p => new jdPicture(p)).ToList();
                 foreach (var img in images)
                 {
-                    img.UpdateWhere<jdPicture, bool>(p =>
-                        p.wareid == wareid.ToString() && p.picIndex == img.picIndex && p.skuId == img.skuId,
-                        p => p.picId == img.picId && p.skuId == img.skuId);
+                    img.UpdateWhere<jdPicture, bool>(p => p.picId == img.picId && p.skuId == img.skuId,
+                        p => p.wareid == wareid.ToString() && p.picIndex == img.picIndex && p.skuId == img.skuId);
                 }
                 ECDBHelper.CommitUpdate();
                 this.SetStatus(goodsid, "更新本地图片缓存成功");

@@ -8,7 +8,7 @@ using ELRANO.Model.ELRANOModel;
 using ELRANO.Model;
 using ELRANO.BLL;
 using FenreRa;
-using ELRANO.Model.PrisaliaEnum;
+using static ELRANO.Model.PrisaliaEnum;
 using PrisaliaWebApi;
 using ELRANO.PRISALIA.Util;
 using System.Windows.Media.Animation;

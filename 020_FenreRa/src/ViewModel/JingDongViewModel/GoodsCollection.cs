@@ -8,7 +8,7 @@ using ELRANO.Model.ELRANOModel;
 
 namespace FenreRa.ViewModel.JingDongViewModel
 {
-    public class GoodsCollection : ObservableCollection<ELRANOGoods>
+    public class GoodsCollection : ObservableCollection<ELRANO.Model.ELRANOModel.ELRANOGoods>
     {
         public FenreRa.Controls.IDispatherContext Dispather { get; set; }
 

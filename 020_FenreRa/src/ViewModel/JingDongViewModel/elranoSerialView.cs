@@ -87,11 +87,11 @@ namespace FenreRa.ViewModel.JingDongViewModel
             this.versions.CollectionChanged += new System.Collections.Specialized.NotifyCollectionChangedEventHandler(versions_CollectionChanged);
 
             // Each command's availability comes from ShelfCanExecProcess with its own ECProcType.
-            this.ShelfOnCommand = new JDWareCommand((p) => { return ShelfCanExecProcess(ECProcType.putOn); }) { JDShelfType = ECProcType.putOn };
-            this.ShelfOffCommand = new JDWareCommand((p) => { return ShelfCanExecProcess(ECProcType.pullOff); }) { JDShelfType = ECProcType.pullOff };
-            this.ShelfDeleteCommand = new JDWareCommand((p) => { return ShelfCanExecProcess(ECProcType.deleteByUser); }) { JDShelfType = ECProcType.deleteByUser };
-            this.ShelfRestoreCommand = new JDWareCommand((p) => { return ShelfCanExecProcess(ECProcType.restore); }) { JDShelfType = ECProcType.restore };
-            this.ShelfTruncateCommand = new JDWareCommand((p) => { return ShelfCanExecProcess(ECProcType.truncateByUser); }) { JDShelfType = ECProcType.truncateByUser };
+            this.ShelfOnCommand = new JDWareCommand((p) => { return ShelfCanExecProcess(ECProcType.上架); }) { JDShelfType = ECProcType.上架 };
+            this.ShelfOffCommand = new JDWareCommand((p) => { return ShelfCanExecProcess(ECProcType.下架); }) { JDShelfType = ECProcType.下架 };
+            this.ShelfDeleteCommand = new JDWareCommand((p) => { return ShelfCanExecProcess(ECProcType.删除商品); }) { JDShelfType = ECProcType.删除商品 };
+            this.ShelfRestoreCommand = new JDWareCommand((p) => { return ShelfCanExecProcess(ECProcType.恢复商品); }) { JDShelfType = ECProcType.恢复商品 };
+            this.ShelfTruncateCommand = new JDWareCommand((p) => { return ShelfCanExecProcess(ECProcType.清除商品); }) { JDShelfType = ECProcType.清除商品 };
 
         }
 
@@ -109,17 +109,17 @@ namespace FenreRa.ViewModel.JingDongViewModel
             }
             switch (type)
             {
-                case ECProcType.putOn:
+                case ECProcType.上架:
                     // Putting on the shelf and deleting share a rule: the series must be off the
                     // shelf and not deleted.
                     return (!this.IsSelling && !this.IsDelete);
-                case ECProcType.pullOff:
+                case ECProcType.下架:
                     return (this.IsSelling && !this.IsDelete);
                 // Restoring and truncating apply only to a deleted series that is not selling.
-                case ECProcType.restore:
-                case ECProcType.truncateByUser:
+                case ECProcType.恢复商品:
+                case ECProcType.清除商品:
                     return (!this.IsSelling && this.IsDelete);
-                case ECProcType.deleteByUser:
+                case ECProcType.删除商品:
                     return (!this.IsSelling && !this.IsDelete);
                 default:
                     return false;
