@@ -20,17 +20,17 @@ namespace FenreRa
 
         private void Button_Click(object sender, RoutedEventArgs e)
         {
-
+            opstatic.ChangeGroup(FenreRa.ViewModel.enumGroup.Day);
         }
 
         private void weekClick(object sender, RoutedEventArgs e)
         {
-
+            opstatic.ChangeGroup(FenreRa.ViewModel.enumGroup.Week);
         }
 
         private void yearClick(object sender, RoutedEventArgs e)
         {
-
+            opstatic.ChangeGroup(FenreRa.ViewModel.enumGroup.Year);
         }
     }
 }

@@ -1,5 +1,4 @@
 using EC.SDK.JingDong;
-using ELRANO.Model.JingDong;
 
 namespace FenreRa.Command
 {

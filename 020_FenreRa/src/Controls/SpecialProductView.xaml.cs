@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using ELRANO.Model.JingDong;
 using PriviTra;
 using RaldaRa;
 

@@ -11,14 +11,11 @@ using ELRANO.DALInterface.JingDong;
 using EC.SDK.JingDong.JingDongDbModel;
 using FenreRa.ViewModel.JingDongViewModel;
 using PriviTra;
-using PrisaliaPrintLabel;
 using ELRANO.Model;
 using FenreRa.Controls;
-using FenreRa.SearchGoods;
 using System.Windows.Documents;
 using System.Threading.Tasks;
 using System.Collections.Concurrent;
-using EC.SDK.JingDong.JsonSdk;
 
 
 namespace FenreRa.JingDong

@@ -1,10 +1,7 @@
-using ELRANO.PRISALIA.Util;
 using System.Windows;
-using PrisaliaPrintLabel;
 using ELRANO.Model.ELRANOModel;
 using ELRANO.Model;
 using System.Windows.Controls;
-using ELRANO.BLL;
 
 namespace FenreRa.PrintClass
 {

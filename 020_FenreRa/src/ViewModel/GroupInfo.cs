@@ -1,5 +1,3 @@
-using PrisaliaWebApi;
-using ELRANO.DBSystem.Models;
 
 namespace FenreRa.ViewModel
 {

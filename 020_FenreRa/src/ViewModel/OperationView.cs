@@ -6,16 +6,11 @@ using System.Windows.Threading;
 
 using ELRANO.Model.ELRANOModel;
 using ELRANO.Model;
-using ELRANO.BLL;
 using FenreRa;
 using static ELRANO.Model.PrisaliaEnum;
-using PrisaliaWebApi;
-using ELRANO.PRISALIA.Util;
 using System.Windows.Media.Animation;
 using System.Windows.Controls;
-using ELRANO.DBSystem.Models;
 using ELRANO.DALInterface;
-using ELRANO.DBSystem;
 
 namespace FenreRa.ViewModel
 {

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using EC.SDK.JingDong;
-using EC.SDK.JingDong.DataStruct;
 
 namespace FenreRa.ViewModel.JingDongViewModel
 {

@@ -1,11 +1,7 @@
 using System;
 using System.Linq;
-using DALInterface;
-using ELRANO.DALInterface.DALExp;
 using ELRANO.Model.ELRANOModel;
 using System.ComponentModel;
-using ELRANO.Util;
-using ELRANO.Common.IService;
 using FenreRa.Command;
 using EC.SDK.Model;
 using EC.SDK;

@@ -5,16 +5,11 @@ using System.Linq;
 using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
-using ELRANO.JINGDONG;
 
-using FenreRa.JingDong.JDBLL;
 using ELRANO.Model;
 using ELRANO.PRISALIA.WEBAPI.Models;
 using EC.SDK.JingDong;
 using ELRANO.Model.ELRANOModel;
-using ELRANO.JINGDONG.Product;
-using EC.SDK.JingDong.Product.Request;
-using ELRANO.JINGDONG.JDBLL;
 using FenreRa.Controls;
 namespace FenreRa.ViewModel.JingDongViewModel
 {

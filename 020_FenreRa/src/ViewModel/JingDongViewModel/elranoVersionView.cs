@@ -1,7 +1,5 @@
 using ELRANO.Model.ELRANOModel;
 using System.ComponentModel;
-using DALInterface;
-using ELRANO.Util;
 using FenreRa.Command;
 using EC.SDK.Model;
 using EC.SDK;
