@@ -114,7 +114,7 @@ namespace FenreRa.Command
                     isdelete = this.JDShelfType == ECProcType.删除商品;
                     isSelling = this.JDShelfType == ECProcType.上架;
 
-                    // Flags follow the operation type: Delete marks deleted and not selling, Shelf
+                    // Flags follow the operation type: 删除商品 marks deleted and not selling, 上架
                     // marks selling, any other type clears both.
                     serial.IsDelete = isdelete;
                     serial.IsSelling = isSelling;
