@@ -35,7 +35,7 @@ namespace ELRANO.Office.Utility.Excel
                     // Every record makes one web-service call, and each good is stored in record
                     // order. The text pass indexes goods by row, so the two lists must stay the
                     // same length.
-                    ELRANOGoods good = (ELRANOGoods)RaldaRa.PrisaliaWebAPI.Sale.GetSingleGoods(item.GoodsID, ELRANO.Model.Request.enumModelType.Goods, PriviTra.ShopInf.AccountInfo.UUID).GetGoodsByType(ELRANO.Model.Request.enumModelType.Goods);
+                    ELRANOGoods good = (ELRANOGoods)RaldaRa.PrisaliaWebAPI.Sale.GetSingleGoods(item.GoodsID, ELRANO.Model.Request.enumModelType.ELRANOGoods, PriviTra.ShopInf.AccountInfo.UUID).GetGoodsByType(ELRANO.Model.Request.enumModelType.ELRANOGoods);
                     goods.Add(good);
                     byte[] b;
                     // The image key is the goods ID followed by the first entry of the
