@@ -7,6 +7,7 @@ using static RaldaRa.PrisaliaWebAPI;
 using PriviTra;
 using static ELRANO.Model.PrisaliaEnum;
 using PrisaliaStock = RaldaRa.PrisaliaWebAPI.Stock;
+using SearchView = ELRANO.Model.SearchView;
 
 namespace RenneDor.UI
 {
