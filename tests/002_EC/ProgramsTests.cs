@@ -5,7 +5,6 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
-using System.Threading;
 using EC.SDK.SyvilioNet;
 using Xunit;
 
@@ -41,22 +40,7 @@ namespace Tests.EC
             l.Start();
             int port = ((IPEndPoint)l.LocalEndpoint).Port;
             l.Stop();
-            var listener = new HttpListener();
-            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-            listener.Start();
-            string seen = null;
-            new Thread(() =>
-            {
-                while (listener.IsListening)
-                {
-                    HttpListenerContext c;
-                    try { c = listener.GetContext(); } catch (Exception) { return; }
-                    seen = c.Request.Url.AbsolutePath + " " + new StreamReader(c.Request.InputStream).ReadToEnd();
-                    var reply = Encoding.UTF8.GetBytes("{\"ReturnValue\":true,\"Msg\":\"\"}");
-                    c.Response.OutputStream.Write(reply, 0, reply.Length);
-                    c.Response.Close();
-                }
-            }) { IsBackground = true }.Start();
+            var server = PrisaliaWebApi.Server.Start(port);
             try
             {
                 Environment.SetEnvironmentVariable("PARTNER_SHOP_URL", "http://127.0.0.1:" + port + "/partnershop");
@@ -65,13 +49,17 @@ namespace Tests.EC
                 goods.LabelPrice = 2500;
                 var model = SyvilioNetApi.ConvertFromELRANOGoods(goods);
                 Assert.Equal("长度40mm宽度30mm厚度5mm圈口18", model.ProductSize);
-                Assert.True(SyvilioNetApi.CreateOnSyvilioNet(model).ReturnValue);
-                Assert.StartsWith("/partnershop/api/Product {", seen);
-                Assert.Contains("\"ThirdPartyId\":\"PS1\"", seen);
+                var created = SyvilioNetApi.CreateOnSyvilioNet(model);
+                Assert.True(created.ReturnValue, created.Msg);
+                Assert.Equal(2500f, server.Store.PartnerProducts.Single(p => p.ThirdPartyId == "PS1").ProductPrice);
+                Assert.False(SyvilioNetApi.CreateOnSyvilioNet(model).ReturnValue);
+
                 model.StockCount = 0;
                 Assert.True(SyvilioNetApi.UpdateOnSyvilioNet(model).ReturnValue);
-                Assert.StartsWith("/partnershop/api/UpdateProduct {", seen);
-                listener.Stop();
+                Assert.Equal(0, server.Store.PartnerProducts.Single(p => p.ThirdPartyId == "PS1").StockCount);
+                model.ThirdPartyId = "PS2";
+                Assert.False(SyvilioNetApi.UpdateOnSyvilioNet(model).ReturnValue);
+                server.Stop();
                 var failed = SyvilioNetApi.UpdateOnSyvilioNet(model);
                 Assert.False(failed.ReturnValue);
                 Assert.Contains("WebException", failed.Msg);
@@ -79,7 +67,7 @@ namespace Tests.EC
             finally
             {
                 Environment.SetEnvironmentVariable("PARTNER_SHOP_URL", null);
-                listener.Close();
+                server.Stop();
             }
         }
     }

@@ -47,6 +47,8 @@ namespace EC.SDK.SyvilioNet
                 // Do the request to get the response
                 var sIn = new StreamReader(request.GetResponse().GetResponseStream(), System.Text.Encoding.UTF8);
                 var timeStr = sIn.ReadToEnd();
+                // closing the reply gives its connection back; the client keeps two per host
+                sIn.Close();
                 var ret2 = JsonConvert.DeserializeObject<SyvilioCreateReturn>(timeStr);
                 return ret2;
             }
@@ -99,6 +101,8 @@ namespace EC.SDK.SyvilioNet
                 // Do the request to get the response
                 var sIn = new StreamReader(request.GetResponse().GetResponseStream(), System.Text.Encoding.UTF8);
                 var timeStr = sIn.ReadToEnd();
+                // closing the reply gives its connection back; the client keeps two per host
+                sIn.Close();
                 var ret2 = JsonConvert.DeserializeObject<SyvilioCreateReturn>(timeStr);
                 return ret2;
             }
