@@ -83,15 +83,18 @@ namespace RenneDor.BLL
 
         /// <summary>
         /// One label: shop, name, number, material and style, weight, certificate and label price on
-        /// the left, the QR code of the goods ID on the right.
+        /// the left, the QR code of the goods ID on the right. It is drawn on a 300 dpi picture that
+        /// fills the page, so the printer's page units do not matter.
         /// </summary>
-        private static void DrawLabel(Graphics g, ELRANOGoodsBase goods)
+        private static void DrawLabel(Graphics page, ELRANOGoodsBase goods)
         {
-            g.PageUnit = GraphicsUnit.Millimeter;
-            using (Font font = new Font("宋体", 2.6f, GraphicsUnit.Millimeter))
-            using (Font bold = new Font("宋体", 3.2f, FontStyle.Bold, GraphicsUnit.Millimeter))
+            using (Bitmap label = new Bitmap(708, 471))
+            using (Graphics g = Graphics.FromImage(label))
+            using (Font font = new Font("宋体", 28f, GraphicsUnit.Pixel))
+            using (Font bold = new Font("宋体", 38f, FontStyle.Bold, GraphicsUnit.Pixel))
             using (Bitmap qr = new QRCode().Encode(goods.GetID()))
             {
+                g.Clear(Color.White);
                 string[] lines =
                 {
                     ShopInf.AccountInfo == null ? "" : ShopInf.AccountInfo.ComName,
@@ -101,14 +104,15 @@ namespace RenneDor.BLL
                     "重量: " + Text(goods, "GoodsWeight", "MetalWeight"),
                     "证书: " + Text(goods, "GoodsCertificateNumber", "GoodsCerNumber"),
                 };
-                float y = 2;
+                float y = 24;
                 foreach (string line in lines)
                 {
-                    g.DrawString(line, font, Brushes.Black, 2, y);
-                    y += 4;
+                    g.DrawString(line, font, Brushes.Black, 24, y);
+                    y += 48;
                 }
-                g.DrawString("￥" + Text(goods, "LabelPrice"), bold, Brushes.Black, 2, y + 1);
-                g.DrawImage(qr, 38, 4, 20, 20);
+                g.DrawString("￥" + Text(goods, "LabelPrice"), bold, Brushes.Black, 24, y + 12);
+                g.DrawImage(qr, 450, 48, 234, 234);
+                page.DrawImage(label, 0, 0, 236, 157);
             }
         }
 
