@@ -137,7 +137,8 @@ namespace PriviTra
             return Path.HasExtension(name) ? name : name + ".jpg";
         }
         /// <summary>
-        /// The default picture is stored as L.jpg, apart from the numbered slots.
+        /// The default picture (the thumbnail the pages show) is stored as default.jpg, apart from the
+        /// numbered slots; the pages read it as GetImage(id, "default").
         /// </summary>
         public bool SetDefaultImage(Image image, string productID)
         {
@@ -149,7 +150,7 @@ namespace PriviTra
                 }
 
                 string filepath = GetFilePath(productID);
-                PriviTra.Common.EncryptFile.WriteImage(filepath + @"/L.jpg", image, ImageFormat.Jpeg);
+                PriviTra.Common.EncryptFile.WriteImage(filepath + @"/default.jpg", image, ImageFormat.Jpeg);
                 return true;
             }
             catch (Exception ex)
@@ -159,7 +160,7 @@ namespace PriviTra
             }
         }
         /// <summary>
-        /// imageOrder is a string so that named slots like "L" can be read too. The loaded image
+        /// imageOrder is a string so that named slots like "default" can be read too. The loaded image
         /// goes through Repaint before it is returned.
         /// </summary>
         public Image GetImage(string productID, string imageOrder)

@@ -3,8 +3,9 @@ namespace RaldaRa
     /// <summary>Names, paths and console messages of GoodsUploadHelper.</summary>
     public static class ConstHelper
     {
-        /// <summary>Put before a goods item's image list on insert; empty: the list is used as it is.</summary>
-        public const string FileRoot = "";
+        /// <summary>Put before a goods item's image list on insert: its default picture (LocalImage's
+        /// default.jpg) goes up with the photos, as "&lt;id&gt;default", the thumbnail the pages read.</summary>
+        public const string FileRoot = "default,";
         /// <summary>The id under which GoodsUploadHelper follows the network state.</summary>
         public const string AddNetProc = "GoodsUploadHelper";
         /// <summary>Removes a goods item's pending upload from the local database (parameter :id).</summary>

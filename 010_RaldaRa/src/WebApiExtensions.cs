@@ -258,9 +258,9 @@ namespace RaldaRa
             var arrays = new List<string>();
             var rtn = new Dictionary<string, byte[]>();
             // GoodsID must be at least 8 characters long. Its 7th and 8th characters pick a
-            // two-level folder, so "ABCDEF12XY" is read from Images/1/2/ABCDEF12XY under the
-            // application folder.
-            string basedirtemp = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Images/" + GoodsID[6] + "/" + GoodsID[7] + "/" + GoodsID);
+            // two-level folder, so "ABCDEF12XY" is read from Assets/prisalia/uploadimg/1/2/ABCDEF12XY
+            // under the application folder, where PriviTra.LocalImage keeps the goods' photos.
+            string basedirtemp = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Assets/prisalia/uploadimg/" + GoodsID[6] + "/" + GoodsID[7] + "/" + GoodsID);
             if (!System.IO.Directory.Exists(basedirtemp))
             {
                 return rtn;

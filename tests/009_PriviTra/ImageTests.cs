@@ -75,7 +75,7 @@ namespace Tests.PriviTra
                 Assert.Equal(new object[] { "0", "1" }, back.ConvertAll(i => i.Tag).ToArray());
                 List<Image> backHd = local.GetImageList(id, "0", true);
                 Assert.Equal(256, Assert.Single(backHd).Width);
-                Assert.Equal(32, local.GetImage(id, "L").Width);
+                Assert.Equal(32, local.GetImage(id, "default").Width);
             }
             finally
             {

@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests.RaldaRa
 {
     /// <summary>
-    /// A goods item entered locally (local database row, pending-upload row, photo under Images/) is
+    /// A goods item entered locally (local database row, pending-upload row, photo where LocalImage keeps it) is
     /// queued with GoodsUploadHelper, which uploads the photos to the image store (its stand-in, in a
     /// folder of this test) and creates the goods on the web API stand-in.
     /// </summary>
@@ -18,7 +18,7 @@ namespace Tests.RaldaRa
         const string Id = "1002010099";
         readonly StandIn _s;
         readonly string _oss = Path.Combine(Path.GetTempPath(), "raldara-oss-" + Guid.NewGuid().ToString("N"));
-        readonly string _images = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Images", "0", "0", Id);
+        readonly string _images = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Assets", "prisalia", "uploadimg", "0", "0", Id);
 
         public GoodsUploadTests(StandIn s)
         {
