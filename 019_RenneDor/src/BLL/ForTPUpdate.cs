@@ -242,13 +242,10 @@ namespace RenneDor.BLL
             }
         }
 
-        /// <summary>
-        /// This handler leaves returnGoods and returnImage untouched, so after a metal edit they
-        /// still hold the values of an earlier edit.
-        /// </summary>
         void updateMetal_ReturnValue(ELRANOMetal goods, System.Drawing.Image image)
         {
-            
+            returnGoods = goods;
+            returnImage = image;
         }
 
         void updateDiamonds_ReturnValue(ELRANODiamond goods, System.Drawing.Image image)

@@ -286,7 +286,7 @@ namespace RenneDor.UI {
                 }
                 // Uploaded goods are deleted on the server first. The local row is marked deleted
                 // only after the server succeeds, so a server failure leaves both copies in place.
-                ELRANO.Model.Response.ELRANOResponse response = RaldaRa.PrisaliaWebAPI.Stock.DeleteGoods(e.GoodsBase.GetID(), ELRANO.Model.Request.enumModelType.ELRANODiamond, PriviTra.ShopInf.UUID);
+                ELRANO.Model.Response.ELRANOResponse response = RaldaRa.PrisaliaWebAPI.Stock.DeleteGoods(e.GoodsBase.GetID(), e.GoodsBase.ModelType(), PriviTra.ShopInf.UUID);
                 if (response.Success) {
                     this.LogicDeleteGoods(e.GoodsBase.GetID());
                     MessageBox.Show(this, "删除成功", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
