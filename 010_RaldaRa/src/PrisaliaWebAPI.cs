@@ -648,9 +648,16 @@ namespace RaldaRa
                             }
                             ms.Dispose();
 
-                            var file = fi.GetAccessControl();
-                            file.AddAccessRule(new System.Security.AccessControl.FileSystemAccessRule("Everyone", System.Security.AccessControl.FileSystemRights.FullControl, System.Security.AccessControl.AccessControlType.Allow));
-                            fi.SetAccessControl(file);
+                            try
+                            {
+                                var file = fi.GetAccessControl();
+                                file.AddAccessRule(new System.Security.AccessControl.FileSystemAccessRule("Everyone", System.Security.AccessControl.FileSystemRights.FullControl, System.Security.AccessControl.AccessControlType.Allow));
+                                fi.SetAccessControl(file);
+                            }
+                            catch (PlatformNotSupportedException)
+                            {
+                                // Mono has no file access-control lists: the file keeps the owner's rights.
+                            }
                         }
                     }
 

@@ -97,7 +97,9 @@ namespace PrisaliaWebApi
             Get("/api/sales/{accesstoken}/{weight}", null, c =>
             {
                 var ws = c.Req["WeightSearch"].ToObject<WeightSearch>();
-                return Ok(new ELRANOGetGoodsListResponse { Goods = Page(Store.Search(ws, c.S.Shop.Number), ws.CurrentIndex, ws.PageSize).Select(View).ToList() });
+                // The page size asked for holds one goods item past the page (019 ForTpCheckOut
+                // looks at it to know whether a next page follows), so pages start PageSize - 1 apart.
+                return Ok(new ELRANOGetGoodsListResponse { Goods = Store.Search(ws, c.S.Shop.Number).Skip(ws.CurrentIndex * Math.Max(1, ws.PageSize - 1)).Take(ws.PageSize).Select(View).ToList() });
             });
             Get("/api/sales/{uuid}/stock/{profitloss}", itDt, c => Ok(new ELRANOGoodsStockInfoResponse
             {

@@ -1,0 +1,313 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using ELRANO.Model;
+using ELRANO.Model.ELRANOModel;
+using ELRANO.Model.Request;
+using ELRANO.Model.SearchView;
+using PriviTra;
+using PriviTra.Common;
+using RaldaRa;
+using RenneDor.BLL;
+using RenneDor.UI;
+using Xunit;
+using StandIn = Tests.RaldaRa.StandIn;
+
+namespace Tests.RenneDor
+{
+    /// <summary>
+    /// The stock page's jobs (019) through its BLL, its dialogs and the web API and image-store
+    /// stand-ins, logged in as the shop owner 100201.
+    /// </summary>
+    public class StockPageTests : IDisposable
+    {
+        readonly StandIn _s = new StandIn();
+        readonly string _oss = Path.Combine(Path.GetTempPath(), "renne-oss-" + Guid.NewGuid().ToString("N"));
+        readonly List<string> _local = new List<string>();
+
+        public StockPageTests()
+        {
+            ShopInf.UUID = _s.Token;
+            ShopInf.AccountInfo = _s.Account;
+            _s.Account.UUID = _s.Token;
+            ShopInf.ShopNumber = _s.Account.ShopNumber;
+            Directory.CreateDirectory(Path.Combine(_oss, InternetImage.bucketName));
+            Environment.SetEnvironmentVariable("OSS_LOCAL_ROOT", _oss);
+        }
+
+        public void Dispose()
+        {
+            GoodsUploadHelper.CurrentTask.Kill();
+            using (var session = MyNHibernateUtil.GetSessionFactory().OpenSession())
+            {
+                foreach (string id in _local)
+                {
+                    if (Directory.Exists(Pictures(id))) Directory.Delete(Pictures(id), true);
+                    session.Delete("from ELRANOGoods g where g.ID = '" + id + "'");
+                    session.Delete("from ELRANOMetal g where g.ID = '" + id + "'");
+                    session.Delete("from ELRANOUpdateGoods g where g.GoodsId = '" + id + "'");
+                }
+                session.Flush();
+            }
+            Environment.SetEnvironmentVariable("OSS_LOCAL_ROOT", null);
+            Directory.Delete(_oss, true);
+            _s.Dispose();
+        }
+
+        static string Pictures(string id) => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Assets/prisalia/uploadimg", id.Substring(6, 1), id.Substring(7, 1), id);
+
+        ELRANOGoods Jade(string number)
+        {
+            _local.Add("100201" + number);
+            if (Directory.Exists(Pictures("100201" + number))) Directory.Delete(Pictures("100201" + number), true);
+            return new ELRANOGoods { ID = "100201" + number, GoodsNumber = number, GoodsName = "翡翠'挂件", GoodsShopNumber = 100201, GoodsMaterial = "翡翠", LabelPrice = 3000, StockCount = 1, StockAvialiableCount = 1, PCPhotoCount = "0" };
+        }
+
+        static Bitmap Photo()
+        {
+            var bmp = new Bitmap(64, 48);
+            using (Graphics g = Graphics.FromImage(bmp)) g.Clear(Color.SeaGreen);
+            return bmp;
+        }
+
+        /// <summary>Runs act while a timer hands every open window but the page to answer (message boxes are closed).</summary>
+        static void Answering(Func<Form, bool> answer, Action act, Form page = null)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (open != page && open.Visible && !answer(open) && open.Text == "提示")
+                    {
+                        open.Close();
+                    }
+                }
+            };
+            timer.Start();
+            act();
+            timer.Stop();
+        }
+
+        static void Pump(Func<bool> until, int seconds = 20)
+        {
+            for (int i = 0; i < seconds * 20 && !until(); i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+        }
+
+        [Fact]
+        public void EnteredGoodsAreQueuedLocallyAndUploadedWithTheirPictures()
+        {
+            // as the add button stores one record: encrypted photos, the thumbnail, the record
+            ELRANOGoods goods = Jade("RDT001");
+            var photo = Photo();
+            photo.Tag = "0";
+            var local = new LocalImage();
+            Assert.True(local.SetImage(EncryptFile.GetEncBytes(new List<Image> { photo }, ImageFormat.Jpeg), goods.ID));
+            Assert.True(local.SetDefaultImage(Photo(), goods.ID));
+            var operate = new OperateELRANOGoods();
+            Assert.True(operate.SaveGoods((ELRANOGoodsBase)goods));
+
+            Assert.Equal("翡翠’挂件", operate.GetSingleELRANOGoods(goods.ID).GoodsName);
+            Assert.False(operate.ELRANOGoodsWasUpLoad(goods.ID));
+
+            GoodsUploadHelper.CurrentTask.Put(new UploadEntity(goods.ID, enumModelType.ELRANOGoods) { UType = UploadType.Insert });
+            Pump(() => operate.ELRANOGoodsWasUpLoad(goods.ID), 30);
+            Assert.True(operate.ELRANOGoodsWasUpLoad(goods.ID), "the goods were not uploaded");
+            Assert.Equal("翡翠’挂件", PrisaliaWebAPI.Sale.GetSingleGoods(goods.ID, enumModelType.ELRANOGoods, _s.Token).GetGoodsByType(enumModelType.ELRANOGoods).GetPropertyValue("GoodsName"));
+            Assert.NotNull(InternetImage.GetLittleImage(goods.ID + "default"));
+            Assert.NotNull(InternetImage.GetLittleImage(goods.ID + "0"));
+        }
+
+        [Fact]
+        public void LocalQueryPagesTheGoodsWaitingForUpload()
+        {
+            var operate = new OperateELRANOGoods();
+            for (int i = 1; i <= 5; i++)
+            {
+                operate.SaveGoods((ELRANOGoodsBase)Jade("RDP00" + i));
+            }
+            var query = new LocalQuery { SetSaleSearch = new SaleSearch { GoodsNumber = "RDP", PageSize = 2 } };
+
+            Assert.Equal(new[] { "RDP005", "RDP004" }, query.NextPage().Select(g => g.GetPropertyValue("GoodsNumber")));
+            Assert.True(query.HasNextPage());
+            query.NextPage();
+            Assert.Equal(new[] { "RDP001" }, query.NextPage().Select(g => g.GetPropertyValue("GoodsNumber")));
+            Assert.False(query.HasNextPage());
+            Assert.Equal(3, query.CurrentPage);
+            Assert.Equal(2, query.PreviousPage().Count);
+            Assert.True(query.HasPreviousPage());
+
+            // uploaded goods (no pending row) leave the local list
+            using (var session = MyNHibernateUtil.GetSessionFactory().OpenSession())
+            {
+                session.Delete("from ELRANOUpdateGoods g where g.GoodsId = '100201RDP005'");
+                session.Flush();
+            }
+            query.SetSaleSearch = new SaleSearch { GoodsNumber = "RDP", PageSize = 10 };
+            Assert.Equal(4, query.NextPage().Count);
+        }
+
+        [Fact]
+        public void AnEditedMetalComesBackToThePage()
+        {
+            _local.Add("100201RDM001");
+            var metal = new ELRANOMetal { ID = "100201RDM001", GoodsNumber = "RDM001", GoodsName = "足金手链", GoodsShopNumber = 100201, GoodsMaterial = "黄金", GoodsStyle = "手链", GoodsWeight = 10, LabelPrice = 5600, StockCount = 1, StockAvialiableCount = 1, PicNames = "" };
+            new OperateELRANOGoods().SaveGoods((ELRANOGoodsBase)metal);
+            var forUpdate = new ForTPUpdate();
+            bool saved = false;
+
+            Answering(open =>
+            {
+                if (!(open is UpdateMetal) || open.Tag != null) return false;
+                open.Tag = "edited";
+                open.Controls.Find("tbName", true)[0].Text = "足金手链(改)";
+                open.BeginInvoke(new Action(() => ((Button)open.Controls.Find("btUpdate", true)[0]).PerformClick()));
+                return true;
+            }, () => saved = forUpdate.UpdateProduct(metal, false));
+
+            Assert.True(saved);
+            Assert.Equal("足金手链(改)", Assert.IsType<ELRANOMetal>(forUpdate.returnGoods).GoodsName);
+            using (var session = MyNHibernateUtil.GetSessionFactory().OpenSession())
+            {
+                Assert.Equal("足金手链(改)", session.Get<ELRANOMetal>("100201RDM001").GoodsName);
+            }
+        }
+
+        [Fact]
+        public void DeletingUploadedGoodsAsksThePasswordAndRemovesThemFromTheServer()
+        {
+            var goods = PrisaliaWebAPI.Sale.GetSingleGoods("1002010003", enumModelType.ELRANOGoods, _s.Token).GetGoodsByType(enumModelType.ELRANOGoods);
+            var page = new StockForm();
+            page.Show();
+            Pump(() => false, 1);
+            bool asked = false;
+            var delete = typeof(StockForm).GetMethod("productViewsBigControl1_PrisaliaOperationEvent", BindingFlags.NonPublic | BindingFlags.Instance);
+
+            Answering(open =>
+            {
+                if (!(open is global::SyvoVia.PrisaliaControls.ValidateForm) || asked) return false;
+                asked = true;
+                open.Controls.Find("tbPassword", true)[0].Text = "a100201";
+                open.BeginInvoke(new Action(() => open.AcceptButton.PerformClick()));
+                return true;
+            }, () => delete.Invoke(page, new object[] { null, new global::SyvoVia.PrisaliaControls.PrisaliaOperationEventArgs(goods, PrisaliaEnum.OperationOfStock.Delete) }), page);
+            // the page reloads its list on a thread of its own: let it end before the page closes
+            var loader = typeof(StockForm).GetField("thread", BindingFlags.NonPublic | BindingFlags.Instance);
+            Pump(() => !((Thread)loader.GetValue(page)).IsAlive);
+            page.Close();
+
+            Assert.True(asked);
+            Assert.False(PrisaliaWebAPI.Sale.GetSingleGoods("1002010003", enumModelType.ELRANOGoods, ShopInf.UUID).Success);
+        }
+
+        [Fact]
+        public void BatchModifyUnderThePagesNamesSetsTheSharePrices()
+        {
+            var search = new SaleSearch { GoodsNumber = "F001", PageSize = 21 };
+            Func<object> share = () => PrisaliaWebAPI.Sale.GetSingleGoods("1002010001", enumModelType.ELRANOGoods, _s.Token).GetGoodsByType(enumModelType.ELRANOGoods).GetPropertyValue("SharePrice");
+
+            Assert.True(PrisaliaWebAPI.Stock.BatchModifyPrice(0.8f, PrisaliaEnum.PriceModifyType.ByLabel, search, _s.Token).Success);
+            Assert.Equal(10240, share());
+            PrisaliaWebAPI.Stock.BatchModifyPrice(0.25f, PrisaliaEnum.PriceModifyType.ByShareDownOrPlus, search, _s.Token);
+            Assert.Equal(12800, share());
+            PrisaliaWebAPI.Stock.BatchModifyPrice(0.5f, PrisaliaEnum.PriceModifyType.ByShare, search, _s.Token);
+            Assert.Equal(6400, share());
+        }
+
+        [Fact]
+        public void LabelsPrintOnTheGoDEXPrinterWithTheCopiesAsked()
+        {
+            string pdfs = Path.Combine(Environment.GetEnvironmentVariable("HOME") ?? "/root", "PDF");
+            Directory.CreateDirectory(pdfs);
+            var before = Directory.GetFiles(pdfs, "*.pdf");
+            var print = new ForTPPrint();
+            print.printList = new List<ELRANOGoodsBase> { Jade("RDL001"), Jade("RDL002") };
+
+            Assert.True(Prisalia.PrintLabel.CheckPrintLabel.CheckPrinter("GoDEX"), "no printer named GoDEX (CUPS)");
+            Assert.Equal(4, print.Print(new Dictionary<string, int> { { "RDL001", 3 } }));
+
+            string pdf = null;
+            Pump(() => (pdf = Directory.GetFiles(pdfs, "*.pdf").Except(before).FirstOrDefault()) != null && new FileInfo(pdf).Length > 0, 30);
+            Assert.NotNull(pdf);
+            Thread.Sleep(500);
+            Assert.Equal(4, System.Text.RegularExpressions.Regex.Matches(File.ReadAllText(pdf, Encoding.ASCII), @"/Type\s*/Page\b").Count);
+        }
+
+        [Fact]
+        public void StockTableExportsEncryptedOrAsCsvForTheAccountNamed()
+        {
+            string dir = Path.Combine(_oss, "export");
+            Directory.CreateDirectory(dir);
+            string sheet = Path.Combine(dir, "示例一店盘点表.PrisaliaCheckOrder");
+            Assert.True(PrisaliaWebAPI.Stock.DownloadCheck(sheet, _s.Token));
+            string[] rows = Encoding.UTF8.GetString(Encryption.Decrypt(File.ReadAllBytes(sheet), "ENCRYPTION_KEY_PLACEHOLDER")).Trim('\uFEFF').Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
+            Assert.StartsWith("序号,货号", rows[0]);
+            Assert.Contains(rows, r => r.EndsWith(",1002010001"));
+
+            _s.Account.Account = 100203;
+            string csv = Path.Combine(dir, "盘点表.csv");
+            Assert.True(PrisaliaWebAPI.Stock.DownloadCheck(csv, _s.Token));
+            Assert.StartsWith("序号,货号", File.ReadAllLines(csv)[0].Trim('\uFEFF'));
+        }
+
+        [Fact]
+        public void StockTakeCountsTheScannedGoodsAndScanningHandsThemOn()
+        {
+            Func<StockCheck, string[], string> scan = (dialog, codes) =>
+            {
+                dialog.Show();
+                var box = (TextBox)dialog.Controls.Find("tbCode", true)[0];
+                Pump(() => box.Enabled);
+                foreach (string code in codes)
+                {
+                    box.Text = code;
+                    typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
+                }
+                return dialog.Controls.Find("lblInfo", true)[0].Text;
+            };
+
+            var check = new StockCheck();
+            string info = scan(check, new[] { "F001", "1002010006", "1002010006", "NOSUCH" });
+            Assert.Equal("在库货品中没有 NOSUCH", info);
+            Assert.Equal("在库 10 件，已盘 3 件，未盘 7 件", check.Summary());
+            Assert.Equal(6, ((DataGridView)check.Controls.Find("dgvGoods", true)[0]).Rows.Count);
+            check.Close();
+
+            List<ELRANOGoods> handed = null;
+            var sale = new StockCheck { IsShowForCheck = false, OnClickProc = p => handed = p };
+            sale.SetOKClickTitle("销售");
+            scan(sale, new[] { "f003", "1002010001" });
+            ((Button)sale.Controls.Find("btnOk", true)[0]).PerformClick();
+            Assert.Equal(new[] { "F003", "F001" }, handed.Select(g => g.GoodsNumber));
+            Assert.Equal(DialogResult.OK, sale.DialogResult);
+            sale.Close();
+        }
+
+        [Fact]
+        public void WeightMatchPagesTheServerGoodsInTheRange()
+        {
+            var compare = new ForTpCheckOut { SetWeightSearch = new WeightSearch { ModelType = enumModelType.ELRANOGoods, LowWeight = 0, HighWeight = 60, PageSize = 3 } };
+
+            Assert.Equal(3, compare.NextPage().Count);
+            Assert.True(compare.HasNextPage());
+            compare.NextPage();
+            Assert.Equal(2, compare.NextPage().Count);
+            Assert.False(compare.HasNextPage());
+            Assert.Equal(3, compare.CurrentPage);
+
+            compare.SetWeightSearch = new WeightSearch { ModelType = enumModelType.ELRANOGoods, LowWeight = 40, HighWeight = 50, PageSize = 21 };
+            Assert.Equal(new object[] { "F001" }, compare.NextPage().Select(g => g.GetPropertyValue("GoodsNumber")));
+        }
+    }
+}
