@@ -92,6 +92,30 @@ namespace Tests.SyvoVia
         }
 
         [Fact]
+        public void BigGridMenuRaisesTheOperationWithTheGoods()
+        {
+            var big = Ui.OnForm(new ProductViewsBigControl());
+            big.BindProductList(Ui.Goods(1, 21), true);
+            var seen = new List<string>();
+            big.PrisaliaOperationEvent += (s, e) => seen.Add(e.OperationOfStock + " " + e.GoodsBase.GetID());
+            PrisaliaMouseDoubleClickEvent twice = null;
+            big.PrisaliaMouseDoubleClickEvent += (s, e) => twice = e;
+
+            var tile = (ProductView)big.Controls[20];
+            ContextMenuStrip menu = tile.ContextMenuStrip;
+            foreach (ToolStripItem item in menu.Items)
+            {
+                Ui.RightClick(Ui.Find<PictureBox>(tile, "pbImage"));
+                item.PerformClick();
+                menu.Close();
+            }
+            Ui.Raise(Ui.Find<PictureBox>(tile, "pbImage"), "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0));
+
+            Assert.Equal(new[] { "查看 1002030021", "修改 1002030021", "修改文字 1002030021", "删除 1002030021" }, seen);
+            Assert.Equal("1002030021", twice.ProductID);
+        }
+
+        [Fact]
         public void TileFollowsThePriceMode()
         {
             ePriceViewModel before = PriceViewModel.PriceModel;
