@@ -10,12 +10,11 @@ using System.Reflection;
 using System.Collections.ObjectModel;
 using ELRANO.Model.Response;
 
-using SyvoVia.Service;
 using ELRANO.Model.ELRANOModel;
 using ELRANO.Model.SearchView;
 
 using ELRANO.Model.League;
-using RaldaRa.PrisaliaWebAPI;
+using static RaldaRa.PrisaliaWebAPI;
 using ELRANO.Model.Request;
 
 
@@ -232,7 +231,7 @@ namespace Prisalia.ShareProduct.BLL.UI
             }
             else
             {
-                if (ret.ErrorCode == enumErrorCode.need_login)
+                if (ret.ErrorCode == enumErrorCode.登陆超时)
                 {
                     onResponse(ret);
                     return;
@@ -281,7 +280,7 @@ namespace Prisalia.ShareProduct.BLL.UI
             else
             {
                 //判断是否发生用户ID异常
-                if (resp.ErrorCode == enumErrorCode.need_login)
+                if (resp.ErrorCode == enumErrorCode.登陆超时)
                 {
                     if (onResponse != null)
                         onResponse(resp);
@@ -331,7 +330,7 @@ namespace Prisalia.ShareProduct.BLL.UI
 
         void ShowProduct(ELRANOGoodsBase goodsBase, eContactInfoState cont)
         {
-            var ret = ShareWebApi.ShareGetGoodsProperty(goodsBase.GetID(), goodsBase.ModelType(), Util.ShopInf.UUID);
+            var ret = ShareWebApi.ShareGetGoodsProperty(goodsBase.GetID(), goodsBase.ModelType(), PriviTra.ShopInf.UUID);
 
             if (ret.Success)
             {
@@ -356,7 +355,7 @@ namespace Prisalia.ShareProduct.BLL.UI
             else
             {
                 //判断是否发生用户ID异常
-                if (ret.ErrorCode == enumErrorCode.need_login)
+                if (ret.ErrorCode == enumErrorCode.登陆超时)
                 {
                     onResponse(ret);
                     return;

@@ -16,7 +16,7 @@ using ELRANO.Model.SearchView;
 using SyvoVia;
 
 using RaldaRa;
-using RaldaRa.PrisaliaWebAPI;
+using static RaldaRa.PrisaliaWebAPI;
 
 using PriviTra;
 
@@ -120,17 +120,17 @@ namespace Prisalia.ShareProduct.BLL.UI
             {
                 if (this.myCheck1.Checked)
                 {
-                    Common.PriceViewModel.SetPriceViewModel(ePriceViewModel.Sale); 
+                    PriviTra.Common.PriceViewModel.SetPriceViewModel(ePriceViewModel.Sale); 
                 }
                 else
                 {
-                    Common.PriceViewModel.SetPriceViewModel(ePriceViewModel.Purchase); 
+                    PriviTra.Common.PriceViewModel.SetPriceViewModel(ePriceViewModel.Purchase); 
                 }
             };
 
             // Checked means Sale and unchecked means Purchase. This keeps the box in step when the
             // price mode is changed elsewhere.
-            Common.PriceViewModel.AddPriceModelChangeAction("searchShareCheck",(p) =>
+            PriviTra.Common.PriceViewModel.AddPriceModelChangeAction("searchShareCheck",(p) =>
             {
                 myCheck1.Checked = p== ePriceViewModel.Sale;
             });
@@ -184,9 +184,9 @@ namespace Prisalia.ShareProduct.BLL.UI
             // Two requests are made: the current page and the one after it. PageIndex is bumped in
             // place on the same condition, so the second call asks for the next page. The next
             // page only decides whether Next stays enabled.
-            var resp = ShareWebApi.ShareSearch(condition, ShopInf.UUID);
+            var resp = PrisaliaWebAPI.ShareWebApi.ShareSearch(condition, ShopInf.UUID);
             condition.PageIndex += 1;
-            var nextresp = ShareWebApi.ShareSearch(condition, ShopInf.UUID);
+            var nextresp = PrisaliaWebAPI.ShareWebApi.ShareSearch(condition, ShopInf.UUID);
 
             if (resp.Success)
             {
@@ -200,7 +200,7 @@ namespace Prisalia.ShareProduct.BLL.UI
             }
             else
             {
-                if (resp.ErrorCode == enumErrorCode.NetLimit)
+                if (resp.ErrorCode == enumErrorCode.没有权限执行此操作)
                 {
                     if (this.onResponse != null)
                     {
@@ -278,7 +278,7 @@ namespace Prisalia.ShareProduct.BLL.UI
         private void ShowProduct(ELRANOGoodsBase goodsBase, eContactInfoState cont)
         {
             initialShowProductForm(goodsBase.ModelType());
-            var resp = ShareWebApi.ShareGetGoodsProperty(goodsBase.GetID(), goodsBase.ModelType(), ShopInf.UUID);
+            var resp = PrisaliaWebAPI.ShareWebApi.ShareGetGoodsProperty(goodsBase.GetID(), goodsBase.ModelType(), ShopInf.UUID);
 
             if (resp.Success)
             {
@@ -286,13 +286,13 @@ namespace Prisalia.ShareProduct.BLL.UI
 
                 ShowProductPattern.BindProduct(goodsBase);
                 ShowProductPattern.SetContactInfo(cont);
-                ShowProductPattern.SwitchViewModel(Common.PriceViewModel.PriceModel);
+                ShowProductPattern.SwitchViewModel(PriviTra.Common.PriceViewModel.PriceModel);
                 ShowProductPattern.Show();
                 ShowProductPattern.Focus(); 
             }
             else
             {
-                if (resp.ErrorCode == enumErrorCode.NetLimit)
+                if (resp.ErrorCode == enumErrorCode.没有权限执行此操作)
                 {
                     onResponse(resp);
                     return;

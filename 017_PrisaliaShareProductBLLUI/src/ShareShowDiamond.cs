@@ -4,14 +4,14 @@ using System.Drawing;
 using System.Windows.Forms;
 using ELRANO.Model.Response;
 using ELRANO.Model.ELRANOModel;
-using RaldaRa.PrisaliaWebAPI;
+using static RaldaRa.PrisaliaWebAPI;
 using ELRANO.Model.Share;
 using PriviTra;
 using PriviTra.Common;
 
 namespace Prisalia.ShareProduct.BLL.UI
 {
-    public class ShareShowDiamond : PriviTra.Common.ShowProductPattern
+    public class ShareShowDiamond : ShowProductPattern
     {
         protected ContactInfo ContactInfo;
         private System.ComponentModel.IContainer components;
@@ -137,7 +137,7 @@ namespace Prisalia.ShareProduct.BLL.UI
             {
                 // An expired session is passed to onResponse and then closes the window. Every
                 // other failure keeps the window open and shows the server's message.
-                if (response.ErrorCode == enumErrorCode.NotLoginOrSessionTimeout)
+                if (response.ErrorCode == enumErrorCode.登陆超时)
                 {
                     this.onResponse((ELRANOResponse)response);
                     this.Close();

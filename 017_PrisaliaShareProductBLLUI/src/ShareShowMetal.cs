@@ -5,8 +5,7 @@ using ELRANO.Model.ELRANOModel;
 using ELRANO.Model.League;
 using ELRANO.Model.Response;
 using ELRANO.Model.Share;
-using RaldaRa.PrisaliaWebAPI;
-using Prisalia.ShareProduct.UI;
+using static RaldaRa.PrisaliaWebAPI;
 using PriviTra;
 using PriviTra.Common;
 
@@ -83,7 +82,7 @@ namespace Prisalia.ShareProduct.BLL.UI
             });
 
             // The contact group's visibility follows ShowContactInfo from here on.
-            this.gbContactInfo.SearchViewBinding(p => p.Visible, this, p => p.ShowContactInfo);
+            this.gbContactInfo.SearchViewBinding(this, p => p.Visible, p => p.ShowContactInfo);
         }
 
         /// <summary>
@@ -106,11 +105,11 @@ namespace Prisalia.ShareProduct.BLL.UI
                 }
                 if (ContactInfo != null)
                 {
-                    this.tbShopAddress.SearchViewBinding(p => p.Text, ContactInfo, p => p.addr);
-                    this.tbShopKeeperName.SearchViewBinding(p => p.Text, ContactInfo, p => p.shopkeepername);
-                    this.tbShopKeeperPhone.SearchViewBinding(p => p.Text, ContactInfo, p => p.shopkeeperphone);
-                    this.tbShopName.SearchViewBinding(p => p.Text, ContactInfo, p => p.shopname);
-                    this.tbCompanyName.SearchViewBinding(p => p.Text, ContactInfo, p => p.companyname);
+                    this.tbShopAddress.SearchViewBinding(ContactInfo, p => p.Text, p => p.addr);
+                    this.tbShopKeeperName.SearchViewBinding(ContactInfo, p => p.Text, p => p.shopkeepername);
+                    this.tbShopKeeperPhone.SearchViewBinding(ContactInfo, p => p.Text, p => p.shopkeeperphone);
+                    this.tbShopName.SearchViewBinding(ContactInfo, p => p.Text, p => p.shopname);
+                    this.tbCompanyName.SearchViewBinding(ContactInfo, p => p.Text, p => p.companyname);
 
                     SetContactInfo(eContactInfoState.Show);
                 }
@@ -119,7 +118,7 @@ namespace Prisalia.ShareProduct.BLL.UI
                     SetContactInfo(eContactInfoState.Hide);
                 }
             }
-            else if (res.ErrorCode == enumErrorCode.NotAssociation)
+            else if (res.ErrorCode == enumErrorCode.没有权限执行此操作)
             {
                 // When the shop is not associated, the reply goes to onResponse and the dialog
                 // closes. Nothing is bound.
@@ -140,11 +139,11 @@ namespace Prisalia.ShareProduct.BLL.UI
         {
             // Partner details are passed in ready-made, so no fetch button is offered.
             this.btGetContactInfo.Visible = false;
-            this.tbShopAddress.SearchViewBinding(p => p.Text, contactinfo, p => p.Addr);
-            this.tbShopKeeperName.SearchViewBinding(p => p.Text, contactinfo, p => p.FriendShopKeeper);
-            this.tbShopKeeperPhone.SearchViewBinding(p => p.Text, contactinfo, p => p.FriendPhone);
-            this.tbShopName.SearchViewBinding(p => p.Text, contactinfo, p => p.FriendShopName);
-            this.tbCompanyName.SearchViewBinding(p => p.Text, contactinfo, p => p.CompanyName);
+            this.tbShopAddress.SearchViewBinding(contactinfo, p => p.Text, p => p.Addr);
+            this.tbShopKeeperName.SearchViewBinding(contactinfo, p => p.Text, p => p.FriendShopKeeper);
+            this.tbShopKeeperPhone.SearchViewBinding(contactinfo, p => p.Text, p => p.FriendPhone);
+            this.tbShopName.SearchViewBinding(contactinfo, p => p.Text, p => p.FriendShopName);
+            this.tbCompanyName.SearchViewBinding(contactinfo, p => p.Text, p => p.CompanyName);
 
             SetContactInfo(eContactInfoState.Show);
         }

@@ -149,30 +149,31 @@ namespace Prisalia.ShareProduct.BLL.UI
                     lbSharePrice.Text = "标价";
                 }
             });
-            // Enum.Parse matches GoodsMaterial against the GemMaterial member names, ignoring
-            // case. It throws if the text is not a member name. Any material without a case here
-            // leaves the attribute labels and boxes holding whatever the previous binding put
-            // there.
-            switch ((ELRANO.Model.PrisaliaEnum.GemMaterial)System.Enum.Parse(typeof(ELRANO.Model.PrisaliaEnum.GemMaterial), goods.GoodsMaterial, true))
+            // GoodsMaterial is matched against the GemMaterial member names, ignoring case. A
+            // material that is no member, or has no case here, leaves the attribute labels and
+            // boxes holding whatever the previous binding put there.
+            ELRANO.Model.PrisaliaEnum.GemMaterial material;
+            if (System.Enum.TryParse(goods.GoodsMaterial, true, out material))
+            switch (material)
             {
-                case ELRANO.Model.PrisaliaEnum.GemMaterial.珠石:
+                case ELRANO.Model.PrisaliaEnum.GemMaterial.翡翠:
                     lbhome.Text = "种";
                     lbmt.Text = "水";
                     tbHome.Text = goods.GemSpecies;
                     tbMType.Text = goods.GemTransparent;
                     break;
-                case ELRANO.Model.PrisaliaEnum.GemMaterial.翡翠:
+                case ELRANO.Model.PrisaliaEnum.GemMaterial.和田玉:
                     lbhome.Text = "产地";
                     lbmt.Text = "料型";
                     tbHome.Text = goods.GemOriginalPlace;
                     tbMType.Text = goods.GemMaterialType;
                     break;
-                case ELRANO.Model.PrisaliaEnum.GemMaterial.钻石:
+                case ELRANO.Model.PrisaliaEnum.GemMaterial.彩宝:
                     lbhome.Text = "净度";
                     lbmt.Text = "切工";
                     tbHome.Text = goods.GemNeatness;
                     tbMType.Text = goods.GemCutGrade;
-                    // For diamonds, the main stone, side stone and gold weights are appended to
+                    // For coloured gems, the main stone, side stone and gold weights are appended to
                     // the description, so tbDescription differs from GoodsDescription for this
                     // material only.
                     tbDescription.Text = goods.GoodsDescription + string.Format(" 主石重{0}副石重{1}金重{2}", goods.GemMainWeight, goods.GemMateWeight, goods.GemGoldenWeight);
@@ -218,7 +219,7 @@ namespace Prisalia.ShareProduct.BLL.UI
             {
                 // With this error code the response is passed to onResponse and the window closes.
                 // Every other failure only shows the message.
-                if (response.ErrorCode == enumErrorCode.WindowNotResponse)
+                if (response.ErrorCode == enumErrorCode.登陆超时)
                 {
                     onResponse(response);//返回到登录页
                     this.Close();
@@ -1119,7 +1120,7 @@ namespace Prisalia.ShareProduct.BLL.UI
             // ShareShowProduct
             // 
             this.AutoScaleMode = AutoScaleMode.None;
-            this.BackColor = PriteRo.Control;
+            this.BackColor = SystemColors.Control;
             this.ClientSize = new Size(1016, 561);
             this.Controls.Add(this.button1);
             this.Controls.Add(this.groupBox1);

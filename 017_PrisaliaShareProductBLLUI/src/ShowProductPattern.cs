@@ -44,13 +44,13 @@ namespace Prisalia.ShareProduct.BLL.UI
 
             switch (modelType)
             {
-                case enumModelType.Product:
+                case enumModelType.ELRANOGoods:
                     sp = new ShareShowProduct();
                     break;
-                case enumModelType.Diamond:
+                case enumModelType.ELRANODiamond:
                     sp = new ShareShowDiamond();
                     break;
-                case enumModelType.Metal:
+                case enumModelType.ELRANOMetal:
                     sp = new ShareShowMetal();
                     break;
                 default:

@@ -137,7 +137,7 @@ namespace Prisalia.ShareProduct.BLL.UI
 			System.Console.WriteLine("材质：{0}，款式：{1}，题材：{2}",_searchView.Material,_searchView.Style,_searchView.Theme);
 								
 			var key = new ELRANOGoodsSearchView();
-			key.ModelType= enumModelType.All;
+			key.ModelType= enumModelType.ELRANOGoods;
 
 			// Customer pricing sends PriceMode 0, and trade pricing sends 1.
 			if(_searchView.IsCustomer)
@@ -264,7 +264,7 @@ namespace Prisalia.ShareProduct.BLL.UI
 			    // For diamonds the theme list holds cut grades, so Theme feeds GemCutGrade. These
 			    // fields are copied even when they hold "所有".
 			    case "钻石":
-			        key.ModelType = enumModelType.Diamond;//单料
+			        key.ModelType = enumModelType.ELRANODiamond;//单料
 			        key.GoodsMaterial = "钻石";
 			        key.GemCutGrade = _searchView.Theme;//切工
 			        key.GemNeatness = _searchView.GemNeatness;//净度
@@ -277,7 +277,7 @@ namespace Prisalia.ShareProduct.BLL.UI
 			    // GoodsMaterial. That replaces the material set above, and ModelType is switched
 			    // too.
 			    case "贵金属":
-			        key.ModelType = enumModelType.Gemstone; 
+			        key.ModelType = enumModelType.ELRANOMetal; 
 			        key.GoodsMaterial = _searchView.Theme; 
 			        key.GoodsStyle = _searchView.Style; 
 			        break;

@@ -66,7 +66,7 @@ namespace VelmeVik.UI
             else {
                 // Only the other-login error is passed on. Any other failure leaves the previous
                 // stock figures on screen without a message.
-                if (rq.ErrorCode == enumErrorCode.enOtherLoginSucc)
+                if (rq.ErrorCode == enumErrorCode.登陆超时)
                 {
                     if (onResponse != null) {
                         onResponse(rq);
@@ -233,7 +233,7 @@ namespace VelmeVik.UI
                 this.dgvEmployee.DataSource = elraNoEmpSaleStatisticResponse.SaleStatistic;
             }
             else {
-                if (elraNoEmpSaleStatisticResponse.ErrorCode == enumErrorCode.enOtherLoginSucc)
+                if (elraNoEmpSaleStatisticResponse.ErrorCode == enumErrorCode.登陆超时)
                 {
                     if (onResponse != null) {
                         onResponse(elraNoEmpSaleStatisticResponse);
@@ -357,7 +357,7 @@ namespace VelmeVik.UI
                 
             }
             else {
-                if (rq.ErrorCode == enumErrorCode.enOtherLoginSucc)
+                if (rq.ErrorCode == enumErrorCode.登陆超时)
                 {
                     if (onResponse != null)
                     {
@@ -461,7 +461,7 @@ namespace VelmeVik.UI
                          }
                          else
                          {
-                             if (rq.ErrorCode == enumErrorCode.enOtherLoginSucc)
+                             if (rq.ErrorCode == enumErrorCode.登陆超时)
                              {
                                  if (onResponse != null)
                                  {

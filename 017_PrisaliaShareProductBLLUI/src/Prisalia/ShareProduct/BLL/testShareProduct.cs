@@ -4,11 +4,8 @@ using System.Windows.Forms;
 using ELRANO.Model.ELRANOModel;
 using RaldaRa;
 using Prisalia.ShareProduct.BLL.UI;
-using RaldaRa.ELRANOService;
-using RaldaRa.PrisaliaService;
 using PriteRo;
 using PriviTra;
-using PriviTra.PrisaliaService;
 
 namespace Prisalia.ShareProduct.BLL
 {
@@ -25,7 +22,9 @@ namespace Prisalia.ShareProduct.BLL
             Application.SetCompatibleTextRenderingDefault(false);
             // UUID is passed by ref so the login call can fill ShopInf.UUID; the keep-alive
             // handler and the query token both rely on it being set here.
-            var ret = PrisaliaWebAPI.User.UserLogin(int.Parse("100030"), "YOUR_PASSWORD", ref ShopInf.UUID);
+            // The account and password are the program's settings (app.config).
+            var login = System.Configuration.ConfigurationManager.AppSettings;
+            var ret = PrisaliaWebAPI.User.UserLogin(int.Parse(login["Account"]), login["Password"], ref ShopInf.UUID);
             if (ret.Success)
             {
                 // The handler reads ShopInf.UUID each time it fires, so it follows any later
