@@ -26,40 +26,57 @@ namespace Tests.ShareProduct
             _s = s;
         }
 
+        static IEnumerable<T> All<T>(Control parent) where T : Control
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => All<T>(c).Concat(c is T ? new[] { (T)c } : new T[0]));
+        }
+
         static List<ProductView> Tiles(Form form)
         {
             return Find<FlowLayoutPanel>(form, "flowLayoutPanel1").Controls.Cast<ProductView>().ToList();
         }
 
+        /// <summary>
+        /// Main runs in a domain of its own, as in its own process: Mono's System.Web, which the web
+        /// API client and the stand-in use, puts its own configuration in place of the program's
+        /// app.config once it is used, and the program reads its login before that.
+        /// </summary>
         [Fact]
         public void StartLogsInWithTheAccountOfItsSettingsAndOpensTheSearch()
         {
-            ShopInf.ShopNumber = 0;
-            MethodInfo main = typeof(FormSearchProduct).Assembly.GetType("Prisalia.ShareProduct.BLL.testShareProduct").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
-            Exception error = null;
-            var program = new Thread(() =>
+            var setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
+            AppDomain program = AppDomain.CreateDomain("testShareProduct", null, setup);
+            try
             {
-                try { main.Invoke(null, new object[] { new string[0] }); }
-                catch (Exception e) { error = e; }
-            });
-            program.SetApartmentState(ApartmentState.STA);
-            program.Start();
-            FormSearchProduct form = null;
-            for (int i = 0; i < 400 && form == null; i++)
-            {
-                Thread.Sleep(25);
-                form = Application.OpenForms.OfType<FormSearchProduct>().FirstOrDefault(f => f.IsHandleCreated);
+                program.SetData("baseurl", ApiUrls.baseurl);
+                program.DoCallBack(RunProgram);
+                Assert.Equal("FormSearchProduct 100201 示例一店 True", program.GetData("seen"));
             }
+            finally
+            {
+                AppDomain.Unload(program);
+            }
+        }
+
+        static void RunProgram()
+        {
+            ApiUrls.baseurl = (string)AppDomain.CurrentDomain.GetData("baseurl");
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (o, e) =>
+            {
+                Form shown = Application.OpenForms.Cast<Form>().FirstOrDefault();
+                if (shown != null)
+                {
+                    timer.Stop();
+                    AppDomain.CurrentDomain.SetData("seen", string.Join(" ", shown.GetType().Name, ShopInf.ShopNumber, ShopInf.ShopName,
+                        !string.IsNullOrEmpty(ShopInf.UUID) && ShopInf.UUID == QueryELRANOGoods.accessToken));
+                    shown.Close();
+                }
+            };
+            timer.Start();
+            typeof(FormSearchProduct).Assembly.GetType("Prisalia.ShareProduct.BLL.testShareProduct").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static)
+                .Invoke(null, new object[] { new string[0] });
             GoodsUploadHelper.CurrentTask.Kill();
-            Assert.NotNull(form);
-            Assert.Equal(100201, ShopInf.ShopNumber);
-            Assert.Equal("示例一店", ShopInf.ShopName);
-            Assert.False(string.IsNullOrEmpty(ShopInf.UUID));
-            Assert.Equal(ShopInf.UUID, QueryELRANOGoods.accessToken);
-            form.Invoke(new Action(form.Close));
-            Assert.True(program.Join(10000));
-            Assert.Null(error);
-            ShopInf.UUID = _s.Api.Token;
         }
 
         [Fact]
@@ -87,20 +104,20 @@ namespace Tests.ShareProduct
 
                 var check = Find<MyCheck>(form, "myCheck1");
                 Label price = Find<Label>(Tiles(form)[0], "lbPrice");
-                check.Checked = false;
-                Assert.Equal(ePriceViewModel.Purchase, PriceViewModel.PriceModel);
-                Assert.Equal("共享价:823", price.Text);
                 check.Checked = true;
                 Assert.Equal(ePriceViewModel.Sale, PriceViewModel.PriceModel);
                 Assert.Equal("标签价:1023", price.Text);
+                check.Checked = false;
+                Assert.Equal(ePriceViewModel.Purchase, PriceViewModel.PriceModel);
+                Assert.Equal("共享价:823", price.Text);
             }
         }
 
         [Theory]
-        [InlineData(enumModelType.ELRANOGoods, "1003019023", typeof(ShareShowProduct))]
-        [InlineData(enumModelType.ELRANODiamond, "1003011001", typeof(ShareShowDiamond))]
-        [InlineData(enumModelType.ELRANOMetal, "1003012001", typeof(ShareShowMetal))]
-        public void DoubleClickedSharedGoodsOpensItsDetailAndGivesTheSellersContact(enumModelType type, string id, Type window)
+        [InlineData(enumModelType.ELRANOGoods, "1003019023", "墨翠", typeof(ShareShowProduct))]
+        [InlineData(enumModelType.ELRANODiamond, "1003011001", "钻石", typeof(ShareShowDiamond))]
+        [InlineData(enumModelType.ELRANOMetal, "1003012001", "足金", typeof(ShareShowMetal))]
+        public void DoubleClickedSharedGoodsOpensItsDetailAndGivesTheSellersContact(enumModelType type, string id, string material, Type window)
         {
             using (var form = new FormSearchProduct())
             {
@@ -110,7 +127,7 @@ namespace Tests.ShareProduct
                 Tests.SyvoVia.Ui.Raise(Tiles(form)[0], "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 3, 3, 0));
                 var detail = Application.OpenForms.OfType<ShowProductPattern>().Last();
                 Assert.IsType(window, detail);
-                Assert.Contains(detail.Controls.Find("tbSharePrice", true).Cast<TextBox>(), t => t.Text != "");
+                Assert.Contains(All<TextBox>(detail), t => t.Text == material);
 
                 Find<Button>(detail, "btGetContactInfo").PerformClick();
                 Pump(() => Find<TextBox>(detail, "tbShopName").Text != "");
@@ -144,16 +161,15 @@ namespace Tests.ShareProduct
                 Assert.Equal(15, Tiles(form).Count(t => t.Visible));
                 Assert.True(Find<Button>(form, "btnNex").Enabled);
 
-                int added = 1 - partner;
-                typeof(DataGridView).GetMethod("OnCellMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(0, added, 3, 3, new MouseEventArgs(MouseButtons.Right, 1, 3, 3, 0)) });
+                typeof(DataGridView).GetMethod("OnCellMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(0, partner, 3, 3, new MouseEventArgs(MouseButtons.Right, 1, 3, 3, 0)) });
                 var menu = (ContextMenuStrip)typeof(FormLeagueProduct).GetField("contextMenuStrip1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
                 menu.Close();
                 using (Answer(dialog => { }))
                 {
                     menu.Items[0].PerformClick();
                 }
-                Assert.Equal(100301, ((ELRANO.Model.League.LeagueContactInfoView)grid.Rows.Cast<DataGridViewRow>().Single().DataBoundItem).FriendShopNumber);
-                Assert.DoesNotContain(_s.Api.Server.Store.Leagues, l => l.FromShopNumber == 100201 && l.FriendShopNumber == 100202);
+                Assert.Equal(100202, ((ELRANO.Model.League.LeagueContactInfoView)grid.Rows.Cast<DataGridViewRow>().Single().DataBoundItem).FriendShopNumber);
+                Assert.DoesNotContain(_s.Api.Server.Store.Leagues, l => l.FromShopNumber == 100201 && l.FriendShopNumber == 100301);
             }
         }
     }

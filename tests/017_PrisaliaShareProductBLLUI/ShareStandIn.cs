@@ -78,8 +78,8 @@ namespace Tests.ShareProduct
         }
 
         /// <summary>
-        /// While a modal dialog runs, answers it on the UI thread: a message box with its Yes or OK
-        /// button, any other dialog with the given action.
+        /// While a modal dialog runs, answers it on the UI thread: a message box with its first button
+        /// (Yes or OK), any other dialog with the given action.
         /// </summary>
         internal static Timer Answer(Action<Form> other)
         {
@@ -88,10 +88,9 @@ namespace Tests.ShareProduct
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
-                    var yes = f.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes || b.DialogResult == DialogResult.OK);
-                    if (f.GetType().Name.Contains("MessageBox") && yes != null)
-                        yes.PerformClick();
-                    else if (!f.GetType().Name.Contains("MessageBox"))
+                    if (f.GetType().Name.Contains("MessageBox"))
+                        f.Controls.OfType<Button>().First().PerformClick();
+                    else
                         other(f);
                 }
             };
