@@ -10,6 +10,8 @@ internal class Initializer {
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         static Initializer() {
+            // The network probe of the services asks the web API server whether it answers.
+            PriviTra.SystemService.CheckAlive += RaldaRa.PrisaliaWebAPI.CheckAlive;
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -28,7 +30,7 @@ namespace RaldaRa
     using ELRANO.Model.Request;
     using ELRANO.Model.Response;
     using ELRANO.Model.SearchView;
-    using ELRANO.Model.PrisaliaEnum;
+    using static ELRANO.Model.PrisaliaEnum;
     using ELRANO.Model.ELRANOModelView;
     public interface IShareWebApi
     {
