@@ -15,7 +15,7 @@ using ELRANO.Model.Request;
 
 namespace Prisalia.ShareProduct.BLL.UI
 {
-    public class ShowProductPattern : Form, IFormInterface, IHCT_NotifyPropertyChanged
+    public class ShowProductPattern : Form, IFormInterface, IHCT_NotifyPropertyChanged, System.ComponentModel.INotifyPropertyChanged
     {
         protected ELRANOGoodsBase _product;
         private CancellationTokenSource _cts;

@@ -589,7 +589,8 @@ namespace PrisaliaWebApi
             foreach (var prop in typeof(GemProperty).GetProperties().Where(x => x.CanWrite && g.GetType().GetProperty(x.Name) != null))
                 prop.SetValue(p, System.Convert.ChangeType(P(g, prop.Name), prop.PropertyType), null);
             if (p.GoodsCertificateNumber == null) p.GoodsCertificateNumber = S(g, "GoodsCerNumber");
-            return Ok(new ELRANOGetGoodsPropertyResponse { GoodsProperty = p, GoodsPropertyJson = JsonConvert.SerializeObject(p) });
+            // The client reads the JSON back into the goods' own class (017's detail windows), so it carries the goods.
+            return Ok(new ELRANOGetGoodsPropertyResponse { GoodsProperty = p, GoodsPropertyJson = JsonConvert.SerializeObject(g) });
         }
 
         List<LeagueContactInfoView> LeagueList(Session s) => Store.Leagues.Where(l => l.FromShopNumber == s.Shop.Number).Select(l =>

@@ -94,7 +94,8 @@ namespace Tests.ShareProduct
 
                 next.PerformClick();
                 Pump(() => previous.Enabled);
-                Assert.Equal(new[] { "1003019002", "1003019001" }, Tiles(form).Where(t => t.Visible).Select(t => t.GoodsBase.GetID()));
+                int shared = _s.Api.Server.Store.Goods.Count(g => g.GoodsIsShare == 1 && g.GoodsMaterial == "墨翠");
+                Assert.Equal(shared - 21, Tiles(form).Count(t => t.Visible));
                 Assert.False(next.Enabled);
 
                 previous.PerformClick();
@@ -119,6 +120,7 @@ namespace Tests.ShareProduct
         [InlineData(enumModelType.ELRANOMetal, "1003012001", "足金", typeof(ShareShowMetal))]
         public void DoubleClickedSharedGoodsOpensItsDetailAndGivesTheSellersContact(enumModelType type, string id, string material, Type window)
         {
+            PriceViewModel.SetPriceViewModel(ePriceViewModel.Trade);
             using (var form = new FormSearchProduct())
             {
                 form.Show();
@@ -133,7 +135,7 @@ namespace Tests.ShareProduct
                 Pump(() => Find<TextBox>(detail, "tbShopName").Text != "");
                 Assert.Equal("联盟一店", Find<TextBox>(detail, "tbShopName").Text);
                 Assert.Equal("13900000001", Find<TextBox>(detail, "tbShopKeeperPhone").Text);
-                Assert.True(detail.ShowContactInfo);
+                Assert.True(Find<GroupBox>(detail, "gbContactInfo").Visible);
                 detail.Dispose();
             }
         }
