@@ -4,7 +4,7 @@ using ELRANO.Model.Request;
 using ELRANO.Model.SearchView;
 using PriviTra.OtherModel;
 using Prisalia.DALFactory;
-using RaldaRa.PrisaliaWebAPI;
+using static RaldaRa.PrisaliaWebAPI;
 
 namespace EvraLio.BLL
 {

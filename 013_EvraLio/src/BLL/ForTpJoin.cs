@@ -1,6 +1,6 @@
 using System;
 using Prisalia.ProductDetail.UI;
-using RaldaRa.PrisaliaWebAPI;
+using static RaldaRa.PrisaliaWebAPI;
 using PriviTra;
 using EvraLio.Manage;
 using EvraLio.Model;
@@ -32,7 +32,7 @@ namespace EvraLio.BLL
         {
             enumModelType modelType = product.ModelType();
             // Any other model type opens nothing.
-            if (modelType == enumModelType.Single)
+            if (modelType == enumModelType.ELRANOGoods)
             {
                 // 如果是单货品就开启弹出框
                 if (this.showProduct == null)

@@ -1,6 +1,6 @@
 using System;
 using Prisalia.ProductDetail.UI;
-using RaldaRa.PrisaliaWebAPI;
+using static RaldaRa.PrisaliaWebAPI;
 using PriviTra;
 using EvraLio.Manage;
 using EvraLio.Model;
@@ -169,7 +169,7 @@ namespace EvraLio.BLL
         public void ShowProduct(ELRANOGoodsBase product)
         {
             enumModelType modelType = product.ModelType();
-            if (modelType == enumModelType.Single)
+            if (modelType == enumModelType.ELRANOGoods)
             {
                 // 如果是单货品就开启弹出框
                 if (this.showProduct == null)

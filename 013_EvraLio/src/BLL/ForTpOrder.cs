@@ -1,6 +1,6 @@
 using ELRANO.Model.Request;
 using ELRANO.Model.Response;
-using RaldaRa.PrisaliaWebAPI;
+using static RaldaRa.PrisaliaWebAPI;
 using PriviTra;
 using EvraLio.Model;
 

@@ -7,7 +7,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using ELRANO.Model;
-using ELRANO.Model.PrisaliaEnum;
+using static ELRANO.Model.PrisaliaEnum;
 using PriviTra;
 using PrisaliaPrivilege;
 using System.Threading;
@@ -207,7 +207,7 @@ namespace EvraLio.UI
                 btnQueryTpOrder_Click(null, null);
                 MessageBox.Show(this, "发货信息填写成功", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
-            else if (response.ErrorCode == ELRANO.Model.Response.enumErrorCode.CrossUUID)
+            else if (response.ErrorCode == ELRANO.Model.Response.enumErrorCode.登陆超时)
             {
                 onResponse(response);
             }
@@ -334,9 +334,9 @@ namespace EvraLio.UI
                     // The checkbox can only be edited while the line waits for the seller to
                     // receive the goods. Once that receipt has been refused or accepted, the row
                     // is locked again.
-                    if (deliverList[i].ECOrderState.OrderStateHas(ecOrderState.等待商家收货))
+                    if (deliverList[i].ECOrderState.OrderStateHas(ecOrderState.客户申请退货))
                     {
-                        if (deliverList[i].ECOrderState.OrderStateHas(ecOrderState.商家收货拒绝) || deliverList[i].ECOrderState.OrderStateHas(ecOrderState.商家已收货))
+                        if (deliverList[i].ECOrderState.OrderStateHas(ecOrderState.已拒绝退货) || deliverList[i].ECOrderState.OrderStateHas(ecOrderState.已同意退货))
                         {
                             dgvDetailOrdertpReturnGoods[0, i].ReadOnly = true;
                         }
@@ -360,25 +360,25 @@ namespace EvraLio.UI
                     // Every state flag present is listed on its own line, so a row can show
                     // several states at once.
                     string batch = string.Empty;
-                    if (deliverList[i].ECOrderState.OrderStateHas(ecOrderState.用户发起退款))
+                    if (deliverList[i].ECOrderState.OrderStateHas(ecOrderState.客户申请退款))
                     {
-                        batch += ecOrderState.用户发起退款.ToString() + "\r\n";
+                        batch += ecOrderState.客户申请退款.ToString() + "\r\n";
                     }
                     if (deliverList[i].ECOrderState.OrderStateHas(ecOrderState.买家已发货))
                     {
                         batch += ecOrderState.买家已发货.ToString() + "\r\n";
                     }
-                    if (deliverList[i].ECOrderState.OrderStateHas(ecOrderState.等待商家收货))
+                    if (deliverList[i].ECOrderState.OrderStateHas(ecOrderState.客户申请退货))
                     {
-                        batch += ecOrderState.等待商家收货.ToString() + "\r\n";
+                        batch += ecOrderState.客户申请退货.ToString() + "\r\n";
                     }
-                    if (deliverList[i].ECOrderState.OrderStateHas(ecOrderState.商家已收货))
+                    if (deliverList[i].ECOrderState.OrderStateHas(ecOrderState.已同意退货))
                     {
-                        batch += ecOrderState.商家已收货.ToString() + "\r\n";
+                        batch += ecOrderState.已同意退货.ToString() + "\r\n";
                     }
-                    if (deliverList[i].ECOrderState.OrderStateHas(ecOrderState.商家收货拒绝))
+                    if (deliverList[i].ECOrderState.OrderStateHas(ecOrderState.已拒绝退货))
                     {
-                        batch += ecOrderState.商家收货拒绝.ToString() + "\r\n";
+                        batch += ecOrderState.已拒绝退货.ToString() + "\r\n";
                     }
                     if (deliverList[i].ECOrderState.OrderStateHas(ecOrderState.用户终止申请))
                     {
@@ -477,7 +477,7 @@ namespace EvraLio.UI
                 btnQuerytpReturnGoods_Click(null, null);
                 MessageBox.Show(this, "处理成功", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
-            else if (response.ErrorCode == ELRANO.Model.Response.enumErrorCode.CrossUUID)
+            else if (response.ErrorCode == ELRANO.Model.Response.enumErrorCode.登陆超时)
             {
                 onResponse(response);
             }
@@ -755,7 +755,7 @@ namespace EvraLio.UI
                     var goods = (ELRANO.Model.ELRANOModel.ELRANOGoodsBase)null;
                     // IDs that fail validation are left out, and their errors pile up in msg so
                     // they can be shown in one box at the end.
-                    goods = GetValidetedGoods(_id, enumModelType.TYPE_ALL, ref msg);
+                    goods = GetValidetedGoods(_id, enumModelType.ELRANOGoods, ref msg);
                     if (goods != null)
                     {
                         seleted.Add(goods);
@@ -798,7 +798,7 @@ namespace EvraLio.UI
 
             if (!okResp1.Success)
             {
-                if (okResp1.ErrorCode == ELRANO.Model.Response.enumErrorCode.CrossUUID)
+                if (okResp1.ErrorCode == ELRANO.Model.Response.enumErrorCode.登陆超时)
                 {
                     // A CrossUUID error adds nothing to msg and returns null after onResponse has
                     // handled it.

@@ -19,7 +19,7 @@ namespace EvraLio.UI
 		{
 			// Unchecking the box does nothing, and the JDAPI platform skips the picture check
 			// entirely.
-			if (this.chbCheckImgCount.Checked == false || this.platformControltpJoin.PlatForm == ECType.JDAPI)
+			if (this.chbCheckImgCount.Checked == false || this.platformControltpJoin.PlatForm == ECType.京东)
 			{
 				return;
 			}
@@ -40,10 +40,10 @@ namespace EvraLio.UI
 			{
 				// One request per product in the source list, made from this handler; products
 				// whose fetch or conversion fails are never added.
-				ELRANOSingleGoodsResponse singleGoods = PrisaliaWebAPI.Sale.GetSingleGoods(souce[i].GetID(), enumModelType.Goods, ShopInf.AccountInfo.UUID);
+				ELRANOSingleGoodsResponse singleGoods = PrisaliaWebAPI.Sale.GetSingleGoods(souce[i].GetID(), enumModelType.ELRANOGoods, ShopInf.AccountInfo.UUID);
 				if (singleGoods.Success)
 				{
-					ECError eCError = SuningHelper.ECGoodsConvert(singleGoods.GetGoodsByType(enumModelType.Goods) as ELRANOGoods, ref pars);
+					ECError eCError = SuningHelper.ECGoodsConvert(singleGoods.GetGoodsByType(enumModelType.ELRANOGoods) as ELRANOGoods, ref pars);
 					Console.WriteLine("ID:{0},{1}", souce[i].GetID(), eCError);
 					if (eCError == ECError.Success)
 					{
@@ -72,7 +72,7 @@ namespace EvraLio.UI
 		{
 			bool ifDeleted = this.rbHasDeleted.Checked;
 			// When rbHasDeleted is checked, Tran ignores this type.
-			ECProcType type = this.rbOnTheShelf.Checked ? ECProcType.OnTheShelf : ECProcType.Offshelf;
+			ECProcType type = this.rbOnTheShelf.Checked ? ECProcType.上架 : ECProcType.下架;
 			List<string> items = this.Tran(type, ifDeleted);
 			this.cbbOperationItemsTpManage.Items.Clear();
 			this.cbbOperationItemsTpManage.Items.AddRange(items.ToArray());
@@ -100,7 +100,7 @@ namespace EvraLio.UI
 				ELRANOSingleGoodsResponse singleELRANOGoods = this.forTpManage.queryELRANOGoods.GetSingleELRANOGoods(selectedList[i].GetID(), selectedList[i].ModelType());
 				if (!singleELRANOGoods.Success)
 				{
-					if (singleELRANOGoods.ErrorCode == enumErrorCode.Redirect)
+					if (singleELRANOGoods.ErrorCode == enumErrorCode.登陆超时)
 					{
 						this.onResponse(singleELRANOGoods);
 						return;
@@ -147,10 +147,10 @@ namespace EvraLio.UI
 		/// </summary>
 		private List<string> Tran(ECProcType type, bool ifDeleted)
 		{
-			string text = ECProcType.Uploaded.ToString();
-			string text2 = ECProcType.OnTheShelf.ToString();
-			string text3 = ECProcType.Offshelf.ToString();
-			string str = ECProcType.FreezeGoods.ToString();
+			string text = ECProcType.恢复商品.ToString();
+			string text2 = ECProcType.上架.ToString();
+			string text3 = ECProcType.下架.ToString();
+			string str = ECProcType.删除商品.ToString();
 			List<string> list = new List<string>();
 			// The edit entry is always first, so selecting index 0 picks it.
 			list.Add("修改信息");
@@ -163,10 +163,10 @@ namespace EvraLio.UI
 			}
 			switch (type)
 			{
-			case ECProcType.OnTheShelf:
+			case ECProcType.上架:
 				list.Add(text3);
 				break;
-			case ECProcType.Offshelf:
+			case ECProcType.下架:
 				list.Add(text2);
 				list.Add(str);
 				break;

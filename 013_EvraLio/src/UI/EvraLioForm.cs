@@ -7,13 +7,266 @@ using EC.SDK.Suning;
 using System.Windows.Forms;
 using SyvoVia.PrisaliaSimpleClass;
 using System.Threading;
-using RaldaRa.PrisaliaWebAPI;
+using static RaldaRa.PrisaliaWebAPI;
 using PriviTra;
-using ELRANO.Model.PrisaliaEnum;
+using static ELRANO.Model.PrisaliaEnum;
 namespace EvraLio.UI
 {
     public partial class EvraLioForm : Form
     {
+        /// <summary>
+        /// The Name of the join and manage tab pages (the Designer names them by these).
+        /// </summary>
+        const string tabPageJoinName = "tpJoin";
+        const string tabPageManageName = "tpManage";
+
+        BLL.ForTpJoin forTpJoin;
+        BLL.ForTpManage forTpManage;
+        /// <summary>
+        /// Pages the orders of both order tabs (发货处理, 退货处理).
+        /// </summary>
+        BLL.ForTpOrder forTpOrder;
+        OperationForm operationForm;
+
+        /// <summary>
+        /// Set once the shop lists are bound; until then each entry to the manage tab fetches them.
+        /// </summary>
+        bool ifGetShopList = false;
+        Thread threadGetShopList;
+        /// <summary>
+        /// Loads a page of goods and its thumbnails for the join or the manage tab.
+        /// </summary>
+        Thread thread;
+        Thread thread_tpOrder;
+        Thread thread_GetThumbnailImage;
+        int jdPageCountTpManage = 0;
+        /// <summary>
+        /// Paging direction of the goods loader (join tab) and of the order loader.
+        /// </summary>
+        bool isPreviousPage = false;
+        bool isPrevious_tpOrder = false;
+        /// <summary>
+        /// The manage tab's query: platform and state (clsManage), filters and page (searchManege,
+        /// PageIndex from 1).
+        /// </summary>
+        ELRANO.DALInterface.ECSearchClass clsManage;
+        ELRANO.Model.SearchView.SaleSearch searchManege;
+        /// <summary>
+        /// Cleared while code sets a select-all box, so its handler leaves the selection alone.
+        /// </summary>
+        bool chufaCheckedChanged = true;
+        /// <summary>
+        /// Placeholder thumbnail, shown until a page's pictures arrive and for those that fail.
+        /// </summary>
+        System.Drawing.Image loading = null;
+
+        /// <summary>
+        /// Holds one handler: the window that hosts this page, which logs in again on a
+        /// re-login code.
+        /// </summary>
+        Action<ELRANO.Model.Response.ELRANOResponse> onResponse = null;
+        public event Action<ELRANO.Model.Response.ELRANOResponse> OnResponse
+        {
+            add { onResponse = value; }
+            remove { onResponse = null; }
+        }
+
+        public EvraLioForm()
+        {
+            InitializeComponent();
+            // The grids show the designed columns only.
+            dgvSeletedtpJoin.AutoGenerateColumns = false;
+            dgvtpManage.AutoGenerateColumns = false;
+            dgvMainOrdertpOrder.AutoGenerateColumns = false;
+            dgvOrderDetailListTpOrder.AutoGenerateColumns = false;
+            dgvMainOrdertpReturnGoods.AutoGenerateColumns = false;
+            dgvDetailOrdertpReturnGoods.AutoGenerateColumns = false;
+            // As the other pages do: the placeholder is embedded in SyvoVia.dll beside the program.
+            System.Reflection.Assembly assembly = System.Reflection.Assembly.LoadFrom("SyvoVia.dll");
+            loading = System.Drawing.Image.FromStream(assembly.GetManifestResourceStream("SyvoVia.image.loading.png"));
+        }
+
+        private void SetDataSouceNull(DataGridView dgv)
+        {
+            dgv.DataSource = null;
+        }
+
+        /// <summary>
+        /// The join tab's query: source (大库/核心库/申请列表, in ECDataSource's order), the
+        /// stock filters, shop and platform; the goods come 15 a page from the first.
+        /// </summary>
+        private void btnSearchTpJoin_Click(object sender, EventArgs e)
+        {
+            ELRANO.Model.Request.GetECGoodsRequest request = new ELRANO.Model.Request.GetECGoodsRequest();
+            request.ECDataSource = (EC.SDK.Model.ECDataSource)cbbSourceFrom.SelectedIndex;
+            request.GetGoodsType = request.ECDataSource == EC.SDK.Model.ECDataSource.srcPrisaliaAppliedTable ? EC.SDK.Model.ECGetType.AppliedGoods : EC.SDK.Model.ECGetType.UploadGoods;
+            request.ECType = platformControltpJoin.PlatForm;
+            request.PageSize = 15;
+            request.PageIndex = -1;
+            request.UUID = ShopInf.UUID;
+            ELRANO.Model.SearchView.SaleSearch search = stockSearchControltpJoin.GetSaleSearch(15);
+            // -1 means all shops ("全部"); a shop entry starts with its six-digit number.
+            search.ShopNumber = -1;
+            if (cbbShopListtpJoin.SelectedIndex > 0)
+            {
+                search.ShopNumber = Convert.ToInt32(cbbShopListtpJoin.SelectedItem.ToString().Substring(0, 6));
+            }
+            forTpJoin.queryELRANOGoods.SetGetECGoodsRequest(request);
+            forTpJoin.queryELRANOGoods.SetSaleSearch = search;
+            isPreviousPage = false;
+            NewThreadStart();
+        }
+
+        private void btnPreviousPage_Click(object sender, EventArgs e)
+        {
+            isPreviousPage = true;
+            NewThreadStart();
+        }
+
+        private void btnNextPage_Click(object sender, EventArgs e)
+        {
+            isPreviousPage = false;
+            NewThreadStart();
+        }
+
+        private void chbSeleteAllOfCurrentPage_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!chufaCheckedChanged)
+                return;
+            if (chbSeleteAllOfCurrentPagetpJoin.Checked)
+            {
+                SetDataSource(productViewsControlTpJoin.SelectCurrentPage());
+            }
+            else
+            {
+                SetDataSource(productViewsControlTpJoin.CancelSelectCurrentPage());
+            }
+        }
+
+        /// <summary>
+        /// Starts the goods loader of the current tab; a loader still running is aborted so a late
+        /// reply cannot bind over the newer query.
+        /// </summary>
+        private void NewThreadStart()
+        {
+            lock (newThreadLock)
+            {
+                if (thread != null)
+                {
+                    try
+                    {
+                        thread.Abort();
+                        thread = null;
+                    }
+                    catch
+                    {
+                    }
+                }
+                thread = new Thread(new ThreadStart(GetECGoodsAndImages));
+                thread.Name = Guid.NewGuid().ToString("N");
+                thread.IsBackground = true;
+                thread.Start();
+            }
+        }
+
+        /// <summary>
+        /// Runs on the loader thread: the join tab pages its query forwards or back, the manage tab
+        /// fetches the page searchManege stands on; the page is bound, then its thumbnails.
+        /// </summary>
+        private void GetECGoodsAndImages()
+        {
+            try
+            {
+                string tabPageName = tabControl1.SelectedTab.Name;
+                ELRANO.Model.Response.ELRANOGetGoodsListResponse resp = null;
+                switch (tabPageName)
+                {
+                    case tabPageJoinName:
+                        resp = isPreviousPage ? forTpJoin.queryELRANOGoods.PreviousPage() : forTpJoin.queryELRANOGoods.NextPage();
+                        break;
+                    case tabPageManageName:
+                        ELRANO.Model.Request.GetECGoodsRequest request = new ELRANO.Model.Request.GetECGoodsRequest();
+                        request.ECDataSource = clsManage.DbSrcType;
+                        request.GetGoodsType = clsManage.OpType;
+                        request.ECType = clsManage.EcType;
+                        request.IsDelete = clsManage.isDelete;
+                        request.GoodsStatus = clsManage.isSelling ? EC.SDK.Model.ECProcType.上架 : EC.SDK.Model.ECProcType.下架;
+                        request.PageSize = searchManege.PageSize;
+                        request.PageIndex = searchManege.PageIndex - 1;
+                        request.SaleSearch = searchManege;
+                        request.UUID = ShopInf.UUID;
+                        forTpManage.SetGetECGoodsRequest(request);
+                        resp = forTpManage.RetryCurrentPage();
+                        break;
+                    default:
+                        return;
+                }
+                if (!resp.Success)
+                {
+                    if (resp.ErrorCode == ELRANO.Model.Response.enumErrorCode.登陆超时)
+                    {
+                        onResponse(resp);
+                    }
+                    else
+                    {
+                        MessageBox.Show(this, "非常抱歉，" + resp.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    }
+                    return;
+                }
+                List<ELRANOGoodsBase> list = RaldaRa.WebApiExtensions.ConvertToELRANOGoodsList(resp.Goods);
+                SyvoVia.ProductViewsControl views = tabPageName == tabPageJoinName ? productViewsControlTpJoin : productViewsControltpManage;
+                this.BeginInvoke(new Action(() => { BindGoodsPage(list, tabPageName); views.SetImage(loading, false, 0); }));
+                for (int i = 0; i < list.Count; i++)
+                {
+                    System.Drawing.Image image = null;
+                    try
+                    {
+                        image = InternetImage.GetLittleImage(list[i].GetID() + "default", false, 0d);
+                    }
+                    catch (ThreadAbortException)
+                    {
+                        return;
+                    }
+                    catch (Exception ex)
+                    {
+                        image = loading;
+                        Console.WriteLine("get little pic :" + list[i].GetID() + " " + ex.ToString());
+                    }
+                    int index = i;
+                    this.BeginInvoke(new Action(() => { views.SetImage(image, true, index); }));
+                }
+            }
+            catch (ThreadAbortException)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Runs on the UI thread: the tiles show the page with the share price, the paging
+        /// buttons and the page label follow the tab's pager, and the select-all box the page.
+        /// </summary>
+        private void BindGoodsPage(List<ELRANOGoodsBase> list, string tabPageName)
+        {
+            chufaCheckedChanged = false;
+            switch (tabPageName)
+            {
+                case tabPageJoinName:
+                    productViewsControlTpJoin.BindProductList(list, false);
+                    lblNotePageNumtpJoin.Text = string.Format("第{0}页", forTpJoin.queryELRANOGoods.CurrentPage);
+                    btnPreviousPagetpJoin.Enabled = forTpJoin.queryELRANOGoods.HasPreviousPage;
+                    btnNextPagetpJoin.Enabled = forTpJoin.queryELRANOGoods.HasNextPage;
+                    chbSeleteAllOfCurrentPagetpJoin.Checked = list.Count > 0 && productViewsControlTpJoin.isSelectAll();
+                    break;
+                case tabPageManageName:
+                    productViewsControltpManage.BindProductList(list, false);
+                    lblNotePageNumtpManage.Text = string.Format("第{0}页", forTpManage.CurrentPage);
+                    btnPreviousPagetpManage.Enabled = forTpManage.HasPreviousPage;
+                    btnNextPagetpManage.Enabled = forTpManage.HasNextPage;
+                    chbSeleteAllOfCurrentPagetpManage.Checked = list.Count > 0 && productViewsControltpManage.isSelectAll();
+                    break;
+            }
+            chufaCheckedChanged = true;
+        }
         /// <summary>
         /// Binds the selected-goods grid of whichever tab is current; on any other tab the list is
         /// ignored and nothing changes.
@@ -108,7 +361,7 @@ namespace EvraLio.UI
         {
             switch (platformControltpJoin.PlatForm)
             {
-                case EC.SDK.Model.ECType.Suning:
+                case EC.SDK.Model.ECType.苏宁:
                     List<ELRANO.Model.ELRANOModel.ELRANOGoodsBase> localSelectedList;
                     if (dgvSeletedtpJoin.DataSource != null)
                     {
@@ -140,7 +393,7 @@ namespace EvraLio.UI
                         ELRANO.Model.Response.ELRANOSingleGoodsResponse resp = forTpJoin.queryELRANOGoods.GetSingleELRANOGoods(needAddlist[0].GetID(), needAddlist[0].ModelType());
                         if (!resp.Success)
                         {
-                            if (resp.ErrorCode == ELRANO.Model.Response.enumErrorCode.AssessTokenExpire)
+                            if (resp.ErrorCode == ELRANO.Model.Response.enumErrorCode.登陆超时)
                             {
                                 // An expired token goes to onResponse rather than a message box;
                                 // the item stays ticked but the grid is not rebound.
@@ -197,7 +450,7 @@ namespace EvraLio.UI
             ELRANO.Model.Response.ELRANOSingleGoodsResponse resp = forTpManage.queryELRANOGoods.GetSingleELRANOGoods(id, type);
             if (!resp.Success)
             {
-                if (resp.ErrorCode == ELRANO.Model.Response.enumErrorCode.AssessTokenExpire)
+                if (resp.ErrorCode == ELRANO.Model.Response.enumErrorCode.登陆超时)
                 {
                     onResponse((ELRANO.Model.Response.ELRANOResponse)resp);
                 }
@@ -275,7 +528,7 @@ namespace EvraLio.UI
                 resp = forTpJoin.queryELRANOGoods.GetSingleELRANOGoods(localList[i].GetID(), localList[i].ModelType());
                 if (!resp.Success)
                 {
-                    if(resp.ErrorCode==ELRANO.Model.Response.enumErrorCode.AssessTokenExpire)
+                    if(resp.ErrorCode==ELRANO.Model.Response.enumErrorCode.登陆超时)
                     {
                         onResponse((ELRANO.Model.Response.ELRANOResponse)resp);
                     }
@@ -380,7 +633,7 @@ namespace EvraLio.UI
                     }
                     else
                     {
-                        if (resp.ErrorCode == ELRANO.Model.Response.enumErrorCode.AssessTokenExpire)
+                        if (resp.ErrorCode == ELRANO.Model.Response.enumErrorCode.登陆超时)
                         {
                             onResponse((ELRANO.Model.Response.ELRANOResponse)resp);
                         }
@@ -431,7 +684,7 @@ namespace EvraLio.UI
         /// </summary>
         private void platformControltpManage_PrisaliaPlatformChanged(object sender, SyvoVia.PrisaliaControls.PrisaliaPlatformChangedArgs e)
         {
-            if (e.Platform == EC.SDK.Model.ECType.Jd)
+            if (e.Platform == EC.SDK.Model.ECType.京东)
             {
                 jdPageCountTpManage = 0;
                 isPreviousPage = false;
@@ -440,7 +693,7 @@ namespace EvraLio.UI
 
             // Only the On the Shelf button is checked here; any other state is treated as off sale
             // when building the operation list.
-            EC.SDK.Model.ECProcType opt = rbOnTheShelf.Checked ? EC.SDK.Model.ECProcType.SaleIn : EC.SDK.Model.ECProcType.SaleOut;
+            EC.SDK.Model.ECProcType opt = rbOnTheShelf.Checked ? EC.SDK.Model.ECProcType.上架 : EC.SDK.Model.ECProcType.下架;
             List<string> operationList = Tran(opt, ishasdelete);
             cbbOperationItemsTpManage.Items.Clear();
             cbbOperationItemsTpManage.Items.AddRange(operationList.ToArray());
@@ -450,11 +703,11 @@ namespace EvraLio.UI
             }
 
             clsManage = new ELRANO.DALInterface.ECSearchClass();
-            clsManage.DbSrcType = EC.SDK.Model.ECDataSource.DbSource;
+            clsManage.DbSrcType = EC.SDK.Model.ECDataSource.srcPrisaliaTable;
             clsManage.EcType = manageECControl1.GetSelectedECType;
             clsManage.isDelete = rbHasDeleted.Checked;
             clsManage.isSelling = rbOnTheShelf.Checked;
-            clsManage.OpType = EC.SDK.Model.ECGetType.ByPage;
+            clsManage.OpType = EC.SDK.Model.ECGetType.ManageGoods;
             searchManege = new ELRANO.Model.SearchView.SaleSearch();
             searchManege.GoodsNumber = this.tbNumbertpManager.Text;
             searchManege.LowPrice = this.txtLowPrice.GetIntValue();
@@ -688,7 +941,7 @@ namespace EvraLio.UI
                     // follows is swallowed by the empty catch, and nothing is bound.
                     if (!resp.Success)
                     {
-                        if (resp.ErrorCode == ELRANO.Model.Response.enumErrorCode.AssessTokenExpire)
+                        if (resp.ErrorCode == ELRANO.Model.Response.enumErrorCode.登陆超时)
                         {
                             onResponse((ELRANO.Model.Response.ELRANOResponse)resp);
                         }
@@ -837,30 +1090,30 @@ namespace EvraLio.UI
                     }
                     // Each state flag found is listed on its own line, in a fixed order.
                     string str=string.Empty;
-                    if(orderEXT.OrderStateHas(orderSubItemList[i].ECOrderState,ecOrderState.ReturnGoods))
+                    if(orderEXT.OrderStateHas(orderSubItemList[i].ECOrderState,ecOrderState.客户申请退货))
                     {
-                        str+=ecOrderState.ReturnGoods.ToString()+"\r\n";
+                        str+=ecOrderState.客户申请退货.ToString()+"\r\n";
                     }
-                    if(orderEXT.OrderStateHas(orderSubItemList[i].ECOrderState,ecOrderState.Delivery))
+                    if(orderEXT.OrderStateHas(orderSubItemList[i].ECOrderState,ecOrderState.已发货))
                     {
-                        str+=ecOrderState.Delivery.ToString()+"\r\n";
+                        str+=ecOrderState.已发货.ToString()+"\r\n";
                     }
-                    if(orderEXT.OrderStateHas(orderSubItemList[i].ECOrderState,ecOrderState.Delivered))
+                    if(orderEXT.OrderStateHas(orderSubItemList[i].ECOrderState,ecOrderState.已从商户处取货))
                     {
-                        str+=ecOrderState.Delivered.ToString()+"\r\n";
+                        str+=ecOrderState.已从商户处取货.ToString()+"\r\n";
                     }
-                    if(orderEXT.OrderStateHas(orderSubItemList[i].ECOrderState,ecOrderState.Payed))
+                    if(orderEXT.OrderStateHas(orderSubItemList[i].ECOrderState,ecOrderState.已付款给商户))
                     {
-                        str+=ecOrderState.Payed.ToString()+"\r\n";
+                        str+=ecOrderState.已付款给商户.ToString()+"\r\n";
                     }
 
-                    if(orderEXT.OrderStateHas(orderSubItemList[i].ECOrderState,ecOrderState.Refunded))
+                    if(orderEXT.OrderStateHas(orderSubItemList[i].ECOrderState,ecOrderState.已同意退款))
                     {
-                        str+=ecOrderState.Refunded.ToString()+"\r\n";
+                        str+=ecOrderState.已同意退款.ToString()+"\r\n";
                     }
-                    if(orderEXT.OrderStateHas(orderSubItemList[i].ECOrderState,ecOrderState.HasReceipt))
+                    if(orderEXT.OrderStateHas(orderSubItemList[i].ECOrderState,ecOrderState.客户已收到货))
                     {
-                        str+=ecOrderState.HasReceipt.ToString()+"\r\n";
+                        str+=ecOrderState.客户已收到货.ToString()+"\r\n";
                     }
                     dgvOrderDetailListTpOrder["ColumnOrderStateDesctpOrder", i].Value = str;
                    

@@ -12,7 +12,7 @@ using ELRANO.Model.ELRANOModel;
 using ELRANO.SyvilioModel;
 using DBHelper = System.ECDBHelper;
 using System.IO;
-using RaldaRa.PrisaliaWebAPI;
+using static RaldaRa.PrisaliaWebAPI;
 using ELRANO.Model.Response;
 using RaldaRa;
 using SyvoVia.PrisaliaControls.PrisaliaTextBox;
@@ -79,7 +79,7 @@ namespace EvraLio.UI
         /// This holds the goods IDs the server reported as created during a Suning upload.
         /// </summary>
         public HashSet<string> _successUploadIds = new HashSet<string>();
-        public EC.SDK.Model.ECType ectype = EC.SDK.Model.ECType.SuNing;
+        public EC.SDK.Model.ECType ectype = EC.SDK.Model.ECType.苏宁;
 
         private List<string> ErrorList = new List<string>();
         /// <summary>
@@ -129,7 +129,7 @@ namespace EvraLio.UI
             bool error = false;
             switch (ectype)
             {
-                case ECType.SuNing:
+                case ECType.苏宁:
                     List<CreatParameters> mds = creatParametersList.Where(p => ids.Contains(p.商品ID)).ToList();
                     // This fills in the Suning ID of each entry before the update calls use it.
                     PrisaliaWebAPI.ECApi.GetECSuningIDMap(ref mds);
@@ -150,7 +150,7 @@ namespace EvraLio.UI
 
 
                     break;
-                case ECType.SyviLio:
+                case ECType.满艺网:
 
                     List<SyvilioModel> tempSyviLioModels = operationList.Where(p => ids.Contains(p.GetID())).Select(p => SyvilioNetApi.ConvertFromELRANOGoods((ELRANOGoods)p)).ToList();
                     Parallel.ForEach(tempSyviLioModels,
@@ -166,7 +166,7 @@ namespace EvraLio.UI
                         });
 
                     break;
-                case ECType.JingDong:
+                case ECType.京东:
 
                     break;
             }
@@ -583,7 +583,7 @@ namespace EvraLio.UI
 
         public void syvilioUploadServer()
         {
-            HCTECResponse resp2 = PrisaliaWebAPI.ECApi.CreateGoodsOnNet(ECType.SyviLio, operationList.Cast<ELRANOGoods>().Select(p => SyvilioNetApi.ConvertFromELRANOGoods(p)).ToList(), ShopInf.UUID, rbOnsale.Checked);
+            HCTECResponse resp2 = PrisaliaWebAPI.ECApi.CreateGoodsOnNet(ECType.满艺网, operationList.Cast<ELRANOGoods>().Select(p => SyvilioNetApi.ConvertFromELRANOGoods(p)).ToList(), ShopInf.UUID, rbOnsale.Checked);
             SetDgvInfoColumn(resp2);
         }
 
@@ -750,7 +750,7 @@ namespace EvraLio.UI
                 dgvOperation[colIndexOfLabelPrice, i].Value = p;
                 // Only Suning rows have CreatParameters. LoadDataForSyviLioWang does not rebuild
                 // creatParametersList, so it is left alone for other platforms.
-                if (this.ectype == ECType.SuNing)
+                if (this.ectype == ECType.苏宁)
                     creatParametersList[i].价格 = p.ToString();
             }
 
@@ -852,14 +852,14 @@ namespace EvraLio.UI
             // image cache.
             switch (this.ectype)
             {
-                case ECType.SuNing:
+                case ECType.苏宁:
                     LoadSuningImgUrlCache(operationList.Select(p => p.GetID()).ToList());
                     LoadData();
                     break;
-                case ECType.SyviLio:
+                case ECType.满艺网:
                     LoadDataForSyviLioWang();
                     break;
-                case ECType.JingDong:
+                case ECType.京东:
                     LoadJingdongImgUrlCache(operationList.Select(p => p.GetID()).ToList());
                     LoadData();
                     break;
@@ -929,13 +929,13 @@ namespace EvraLio.UI
                 case OperationFormOpType.OpECGoodsProc:
                     uploadFinished = false;
                     btnOK.Enabled = false;
-                    if (this.ectype == ECType.JingDong)
+                    if (this.ectype == ECType.京东)
                     {
                         // The client is fetched first because the access token is read in the next
                         // call.
                         JDApi.JDGetClient();
                     }
-                    var resp1 = PrisaliaWebAPI.ECApi.PostProcessECGoods(operationList.Select(p => p.GetID()).ToList(), this.ECProcType, this.ectype, ShopInf.AccountInfo.UUID, this.ectype == ECType.JingDong ? JDApi.AccessToken.access_token : "");
+                    var resp1 = PrisaliaWebAPI.ECApi.PostProcessECGoods(operationList.Select(p => p.GetID()).ToList(), this.ECProcType, this.ectype, ShopInf.AccountInfo.UUID, this.ectype == ECType.京东 ? JDApi.AccessToken.access_token : "");
                     SetDgvInfoColumn(resp1);
                     if (resp1.Success)
                     {
@@ -951,7 +951,7 @@ namespace EvraLio.UI
                     switch (this.ectype)
                     {
 #region 
-                        case ECType.SuNing:
+                        case ECType.苏宁:
                             // Images are uploaded first. Only goods whose images went through are
                             // then modified.
                             var resp = this.suningUploadImgs(operationList, creatParametersList);
@@ -964,10 +964,10 @@ namespace EvraLio.UI
                                 ECModifiedGoods(operationList.Select(p => p.GetID()).ToList());
                             }
                             break;
-                        case ECType.SyviLio:
+                        case ECType.满艺网:
                              ECModifiedGoods(operationList.Select(p => p.GetID()).ToList());
                             break;
-                        case ECType.JingDong:
+                        case ECType.京东:
                             ModifiedJDProduct();
                             break;
                         default:
@@ -981,7 +981,7 @@ namespace EvraLio.UI
                         switch (this.ectype)
                         {
 #region 
-                            case ECType.SuNing:
+                            case ECType.苏宁:
                                 int count = dgvOperation.Rows.Count;
                                 // The flag and the disabled button stop the form from closing or
                                 // starting a second upload while the task runs.
@@ -1025,10 +1025,10 @@ namespace EvraLio.UI
 
                                 }));
                                 break;
-                            case ECType.SyviLio:
+                            case ECType.满艺网:
                                 syvilioUploadServer();
                                 break;
-                            case ECType.JingDong:
+                            case ECType.京东:
                                 
                                 Task.Factory.StartNew(new Action(() =>
                                 {
@@ -1059,7 +1059,7 @@ namespace EvraLio.UI
                                     // model.
                                     if (jdresp.Count > 0)
                                     {
-                                        HCTECResponse resp3 = PrisaliaWebAPI.ECApi.CreateGoodsOnNet(ECType.JingDong, jdresp, ShopInf.UUID, false);
+                                        HCTECResponse resp3 = PrisaliaWebAPI.ECApi.CreateGoodsOnNet(ECType.京东, jdresp, ShopInf.UUID, false);
                                         this.SetDgvInfoColumn(resp3);
                                     }
                                     uploadFinished = true;
@@ -1227,7 +1227,7 @@ namespace EvraLio.UI
             {
                 // A standard-mismatch result goes to the OnResponse handler. Any other failure is
                 // shown in a message box.
-                if (result.ErrorCode == ELRANO.Model.Response.enumErrorCode.StandardNoMatched)
+                if (result.ErrorCode == ELRANO.Model.Response.enumErrorCode.登陆超时)
                 {
                     onResponse(result);
                     return;
@@ -1252,7 +1252,7 @@ namespace EvraLio.UI
             enumModelType modelType = product.ModelType();
             switch (modelType)
             {
-                case enumModelType.Goods:
+                case enumModelType.ELRANOGoods:
                     break;
                 default:
                     return;
@@ -1321,9 +1321,9 @@ namespace EvraLio.UI
 
                 switch (this.ectype)
                 {
-                    case ECType.SyviLio:
+                    case ECType.满艺网:
                         break;
-                    case ECType.SuNing:
+                    case ECType.苏宁:
                         try
                         {
                             // Only the local table rows are deleted here. The in-memory cache
@@ -1335,7 +1335,7 @@ namespace EvraLio.UI
                             MessageBox.Show("删除出现错误："+err.ToString());
                         }
                         break;
-                    case ECType.JingDong:
+                    case ECType.京东:
                         #region 
                         jdPicture imgDeleted = new jdPicture();
                         var olds = DBHelper.SelectWhere<jdPicture>(imgDeleted, string.Format(" goodsid in ('{0}') ", idList));

@@ -218,6 +218,9 @@ namespace ELRANO.Model
             客户申请退款 = 0x200,
             已同意退款 = 0x0400,
             已拒绝退款 = 0x0800,
+            // the returns page's states that none of the above stands for (013)
+            买家已发货 = 0x1000,
+            用户终止申请 = 0x2000,
         }
 
         public enum enumBoolean

@@ -9,6 +9,8 @@ namespace ELRANO.Model.Request
         ELRANODiamond,
         ELRANOMetal,
         // 006 valbeRioDAL marks curated goods views with it
-        Activity
+        Activity,
+        // 013 asks for e-commerce orders (GetECOrderRequest) with it
+        ECOrder
     }
 }
