@@ -44,10 +44,13 @@ namespace Tests.Pages
             var domain = AppDomain.CurrentDomain;
             ApiUrls.baseurl = (string)domain.GetData("baseurl");
             var timer = new Timer { Interval = 100 };
+            int ticks = 0;
             timer.Tick += (o, e) =>
             {
                 Form shown = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible);
-                if (shown == null)
+                // StockForm loads its first page on a thread of its own, which must end before the page closes.
+                var loader = shown?.GetType().GetField("thread", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(shown) as System.Threading.Thread;
+                if (shown == null || ++ticks < 5 || loader != null && loader.IsAlive)
                     return;
                 timer.Stop();
                 string token = ShopInf.UUID;
@@ -63,6 +66,7 @@ namespace Tests.Pages
 
         [Theory]
         [InlineData("Prisalia.ShareProduct.BLL.UI.FormLeagueProduct")]
+        [InlineData("RenneDor.UI.StockForm")]
         public void StartLogsInWithTheAccountOfItsSettingsAndShowsThePage(string page)
         {
             Assert.Equal(page + " 100201 示例一店 True True", Start(page.Substring(page.LastIndexOf('.') + 1), () => { }));
