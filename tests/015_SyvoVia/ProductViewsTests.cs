@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Aliyun.OpenServices.OpenStorageService;
+using ELRANO.Model;
 using ELRANO.Model.ELRANOModel;
 using ELRANO.Model.Request;
 using PriviTra;
@@ -96,8 +97,8 @@ namespace Tests.SyvoVia
         {
             var big = Ui.OnForm(new ProductViewsBigControl());
             big.BindProductList(Ui.Goods(1, 21), true);
-            var seen = new List<string>();
-            big.PrisaliaOperationEvent += (s, e) => seen.Add(e.OperationOfStock + " " + e.GoodsBase.GetID());
+            var seen = new List<Tuple<PrisaliaEnum.OperationOfStock, string>>();
+            big.PrisaliaOperationEvent += (s, e) => seen.Add(Tuple.Create(e.OperationOfStock, e.GoodsBase.GetID()));
             PrisaliaMouseDoubleClickEvent twice = null;
             big.PrisaliaMouseDoubleClickEvent += (s, e) => twice = e;
 
@@ -111,7 +112,9 @@ namespace Tests.SyvoVia
             }
             Ui.Raise(Ui.Find<PictureBox>(tile, "pbImage"), "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0));
 
-            Assert.Equal(new[] { "查看 1002030021", "修改 1002030021", "修改文字 1002030021", "删除 1002030021" }, seen);
+            Assert.Equal(new[] { PrisaliaEnum.OperationOfStock.查看, PrisaliaEnum.OperationOfStock.修改, PrisaliaEnum.OperationOfStock.修改文字, PrisaliaEnum.OperationOfStock.删除 },
+                seen.Select(p => p.Item1).ToArray());
+            Assert.All(seen, p => Assert.Equal("1002030021", p.Item2));
             Assert.Equal("1002030021", twice.ProductID);
         }
 
