@@ -234,6 +234,11 @@ namespace Tests.RenneDor
             var print = new ForTPPrint();
             print.printList = new List<ELRANOGoodsBase> { Jade("RDL001"), Jade("RDL002") };
 
+            if (!Prisalia.PrintLabel.CheckPrintLabel.CheckPrinter("GoDEX"))
+            {
+                // CUPS with a PDF printer named as the label printer
+                System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("bash", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "printers.sh") + " GoDEX") { UseShellExecute = false }).WaitForExit();
+            }
             Assert.True(Prisalia.PrintLabel.CheckPrintLabel.CheckPrinter("GoDEX"), "no printer named GoDEX (CUPS)");
             Assert.Equal(4, print.Print(new Dictionary<string, int> { { "RDL001", 3 } }));
 
