@@ -44,7 +44,6 @@ namespace Tests.RenneDor
 
         public void Dispose()
         {
-            GoodsUploadHelper.CurrentTask.Kill();
             using (var session = MyNHibernateUtil.GetSessionFactory().OpenSession())
             {
                 foreach (string id in _local)
@@ -123,6 +122,9 @@ namespace Tests.RenneDor
 
             GoodsUploadHelper.CurrentTask.Put(new UploadEntity(goods.ID, enumModelType.ELRANOGoods) { UType = UploadType.Insert });
             Pump(() => operate.ELRANOGoodsWasUpLoad(goods.ID), 30);
+            // Kill waits for the retry task, which waits for the queues to drain
+            SpinWait.SpinUntil(() => GoodsUploadHelper.CurrentTask.CanEnqueue, TimeSpan.FromSeconds(60));
+            GoodsUploadHelper.CurrentTask.Kill();
             Assert.True(operate.ELRANOGoodsWasUpLoad(goods.ID), "the goods were not uploaded");
             Assert.Equal("翡翠’挂件", PrisaliaWebAPI.Sale.GetSingleGoods(goods.ID, enumModelType.ELRANOGoods, _s.Token).GetGoodsByType(enumModelType.ELRANOGoods).GetPropertyValue("GoodsName"));
             Assert.NotNull(InternetImage.GetLittleImage(goods.ID + "default"));
