@@ -24,7 +24,7 @@ namespace PrisaliaWebApi
 {
     public partial class Server
     {
-        static int orderSeq;
+        static DateTime lastOrder;
 
         void Register()
         {
@@ -491,7 +491,7 @@ namespace PrisaliaWebApi
             var goods = new List<ELRANOGoodsBase>();
             foreach (var u in r.SaleUnits)
             {
-                var g = Store.Of(u.ModelType).FirstOrDefault(x => x.GetID() == u.GoodsID);
+                var g = Store.Find(u.GoodsID); // the client (012 OperationForm) sends no model type with a unit
                 if (g == null || I(g, "GoodsShopNumber") != c.S.Shop.Number) return Fail(enumErrorCode.操作失败, "本店没有此商品：" + u.GoodsID);
                 if (u.UnitCount <= 0 || (from != null && I(g, from) < u.UnitCount)) return Fail(enumErrorCode.操作失败, "商品数量不足：" + u.GoodsID);
                 goods.Add(g);
@@ -508,7 +508,18 @@ namespace PrisaliaWebApi
             return Ok(order);
         }
 
-        static string NewOrder() => DateTime.Now.ToString("yyyyMMddHHmmss") + System.Threading.Interlocked.Increment(ref orderSeq).ToString("D4");
+        /// <summary>The order number is the time to the millisecond (yyyyMMddHHmmssfff), which 012 prints as the
+        /// operation's time; two orders in one millisecond get successive ones.</summary>
+        static string NewOrder()
+        {
+            lock (typeof(Server))
+            {
+                var t = DateTime.Now;
+                t = t.AddTicks(-(t.Ticks % TimeSpan.TicksPerMillisecond));
+                lastOrder = t > lastOrder ? t : lastOrder.AddMilliseconds(1);
+                return lastOrder.ToString("yyyyMMddHHmmssfff");
+            }
+        }
 
         /// <summary>
         /// Moves goods to another shop of the same company: the units leave this shop's stock and join the

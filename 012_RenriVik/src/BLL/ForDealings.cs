@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using ELRANO.Model.ELRANOModel;
-using ELRANO.Model.PrisaliaEnum;
+using static ELRANO.Model.PrisaliaEnum;
 using RaldaRa;
 using RenriVik.UI;
 using Prisalia.ProductDetail.UI;
@@ -49,7 +49,7 @@ namespace RenriVik.BLL
                     }
                     break;
 
-                case ELRANO.Model.Request.enumModelType.ELRANOGoodsDiamond:
+                case ELRANO.Model.Request.enumModelType.ELRANODiamond:
                     if (showDiamonds == null)
                     {
                         showDiamonds = new ShowDiamonds(product, false);
@@ -66,7 +66,7 @@ namespace RenriVik.BLL
                     }
                     break;
 
-                case ELRANO.Model.Request.enumModelType.ELRANOGoodsMaterial:
+                case ELRANO.Model.Request.enumModelType.ELRANOMetal:
                     if (showMetal == null)
                     {
                         showMetal = new ShowMetal(product, false);

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 using ELRANO.Model.ELRANOModel;
 using ELRANO.Model.Request;
-using ELRANO.Model.PrisaliaEnum;
+using static ELRANO.Model.PrisaliaEnum;
 using Prisalia.PrintPage;
 using PriviTra;
 

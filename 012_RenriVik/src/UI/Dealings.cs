@@ -11,6 +11,7 @@ using RenriVik.BLL;
 using RenneDor.UI;
 using RaldaRa;
 using RaldaRa.Domain;
+using Ext = RaldaRa.WebApiExtensions;
 using PriviTra;
 
 using SyvoVia;
@@ -18,7 +19,7 @@ using System.Threading;
 using ELRANO.Model.Sale;
 using ELRANO.Model.Operation;
 using ELRANO.Model.ELRANOModel.WebModel;
-using ELRANO.Model.PrisaliaEnum;
+using static ELRANO.Model.PrisaliaEnum;
 
 namespace RenriVik.UI
 {
@@ -97,6 +98,16 @@ namespace RenriVik.UI
             dgvOperationTpLend.AutoGenerateColumns = false;
             dgvOperationTpAllocation.AutoGenerateColumns = false;
             dgvRecord.AutoGenerateColumns = false;
+
+            // The goods menu (查看, 加入…列表) belongs to the tiles of the four operation tabs: its
+            // handlers read the tile it was opened on.
+            foreach (ProductViewsControl views in new[] { productViewsControl1, productViewsControl2, productViewsControl3, productViewsControl4 })
+            {
+                foreach (Control tile in views.Controls)
+                {
+                    tile.ContextMenuStrip = menuForMyViwe;
+                }
+            }
 
             // The assembly is loaded from a path relative to the current directory. If the
             // resource name does not match the embedded image, the stream is null,
@@ -220,7 +231,7 @@ namespace RenriVik.UI
 
                 if (!resp.Success)
                 {
-                    if (resp.ErrorCode == ELRANO.Model.Response.enumErrorCode.NeedRelogin)
+                    if (resp.ErrorCode == ELRANO.Model.Response.enumErrorCode.登陆超时)
                     {
                         onResponse(resp);
                         return;
@@ -492,18 +503,18 @@ namespace RenriVik.UI
                 switch (this.tabControl1.SelectedIndex)
                 {
                     case 0:
-                        forSale.queryELRANOGoods.SetSaleSearch = SearchPanelTpSale.GetSaleSearch(OperationType.StockOut, "");
+                        forSale.queryELRANOGoods.SetSaleSearch = SearchPanelTpSale.GetSaleSearch(OperationType.出售, "");
                         break;
                     case 1:
-                        forLend.queryELRANOGoods.SetSaleSearch = SearchPanelTpLend.GetSaleSearch(OperationType.Borrow, "");
+                        forLend.queryELRANOGoods.SetSaleSearch = SearchPanelTpLend.GetSaleSearch(OperationType.借出, "");
                         break;
                     case 2:
                         // The return tab also filters by product state, chosen by the radio
                         // buttons and passed as the enum's name.
-                        forReturn.queryELRANOGoods.SetSaleSearch = SearchPanelTpReturn.GetSaleSearch(OperationType.Return, rBtnSaled.Checked ? (ProductState.Saled).ToString() : (ProductState.Lend).ToString());
+                        forReturn.queryELRANOGoods.SetSaleSearch = SearchPanelTpReturn.GetSaleSearch(OperationType.退还, rBtnSaled.Checked ? (ProductState.已售).ToString() : (ProductState.借出).ToString());
                         break;
                     case 3:
-                        forAllocation.queryELRANOGoods.SetSaleSearch = SearchPanelAllocation.GetSaleSearch(OperationType.Transfer, "");
+                        forAllocation.queryELRANOGoods.SetSaleSearch = SearchPanelAllocation.GetSaleSearch(OperationType.调拨, "");
                         break;
                 }
 
@@ -530,10 +541,10 @@ namespace RenriVik.UI
                 switch (this.tabControl1.SelectedIndex)
                 {
                     case 0:
-                        isSuccessful = forSale.Operation(this, OperationType.StockOut, productViewsControl1.SelectedList);
+                        isSuccessful = forSale.Operation(this, OperationType.出售, productViewsControl1.SelectedList);
                         break;
                     case 1:
-                        isSuccessful = forLend.Operation(this, OperationType.Borrow, productViewsControl2.SelectedList);
+                        isSuccessful = forLend.Operation(this, OperationType.借出, productViewsControl2.SelectedList);
                         break;
                     case 2:
                         // Return tab. Stock counts for the selected items are refreshed from the
@@ -557,7 +568,7 @@ namespace RenriVik.UI
                         {
                             // NeedRelogin is handed to the owner through OnResponse. Any other
                             // failure stops the operation with a message.
-                            if (resp.ErrorCode == ELRANO.Model.Response.enumErrorCode.NeedRelogin)
+                            if (resp.ErrorCode == ELRANO.Model.Response.enumErrorCode.登陆超时)
                             {
                                 onResponse(resp);
                                 return;
@@ -570,7 +581,7 @@ namespace RenriVik.UI
                         }
 
                         // With "已售" checked the operation is Received. Otherwise it is Return.
-                        isSuccessful = forReturn.Operation(this, rBtnSaled.Checked ? OperationType.Received : OperationType.Return, productViewsControl3.SelectedList);
+                        isSuccessful = forReturn.Operation(this, rBtnSaled.Checked ? OperationType.退货 : OperationType.退还, productViewsControl3.SelectedList);
                         break;
                     case 3:
 
@@ -603,7 +614,7 @@ namespace RenriVik.UI
                         }
                         else
                         {
-                            if (resp1.ErrorCode == ELRANO.Model.Response.enumErrorCode.NeedRelogin)
+                            if (resp1.ErrorCode == ELRANO.Model.Response.enumErrorCode.登陆超时)
                             {
                                 onResponse(resp1);
                                 return;
@@ -616,7 +627,7 @@ namespace RenriVik.UI
                         }
 
 
-                        isSuccessful = forAllocation.Operation(this, OperationType.Transfer, list);
+                        isSuccessful = forAllocation.Operation(this, OperationType.调拨, list);
                         break;
                 }
 
@@ -705,7 +716,7 @@ namespace RenriVik.UI
 
                     if (!resp.Success)
                     {
-                        if (resp.ErrorCode == ELRANO.Model.Response.enumErrorCode.NeedRelogin)
+                        if (resp.ErrorCode == ELRANO.Model.Response.enumErrorCode.登陆超时)
                         {
                             onResponse(resp);
                             return;
@@ -844,26 +855,26 @@ namespace RenriVik.UI
                 // empty.
                 switch (recordlist[i].OperationType)
                 {
-                    case (int)OperationType.StockOut:
-                        operationType = OperationType.StockOut.ToString();
+                    case (int)OperationType.出售:
+                        operationType = OperationType.出售.ToString();
                         break;
                     case (int)OperationType.StockOutClient:
                         operationType = OperationType.StockOutClient.ToString();
                         break;
-                    case (int)OperationType.Borrow:
-                        operationType = OperationType.Borrow.ToString();
+                    case (int)OperationType.借出:
+                        operationType = OperationType.借出.ToString();
                         break;
                     case (int)OperationType.BorrowClient:
                         operationType = OperationType.BorrowClient.ToString();
                         break;
-                    case (int)OperationType.Transfer:
-                        operationType = OperationType.Transfer.ToString();
+                    case (int)OperationType.调拨:
+                        operationType = OperationType.调拨.ToString();
                         break;
-                    case (int)OperationType.Return:
-                        operationType = OperationType.Return.ToString();
+                    case (int)OperationType.退还:
+                        operationType = OperationType.退还.ToString();
                         break;
-                    case (int)OperationType.Received:
-                        operationType = OperationType.Received.ToString();
+                    case (int)OperationType.退货:
+                        operationType = OperationType.退货.ToString();
                         break;
                     case (int)OperationType.Making:
                         operationType = OperationType.Making.ToString();
@@ -1036,7 +1047,7 @@ namespace RenriVik.UI
             ELRANO.Model.Response.ELRANOSingleGoodsResponse resp = forSale.queryELRANOGoods.GetSingleELRANOGoods(e.ProductID, e.ProductType);
             if (!resp.Success)
             {
-                if (resp.ErrorCode == ELRANO.Model.Response.enumErrorCode.NeedRelogin)
+                if (resp.ErrorCode == ELRANO.Model.Response.enumErrorCode.登陆超时)
                 {
                     onResponse(resp);
                     return;
@@ -1175,7 +1186,7 @@ namespace RenriVik.UI
             }
             else
             {
-                if (resp.ErrorCode == ELRANO.Model.Response.enumErrorCode.NeedRelogin)
+                if (resp.ErrorCode == ELRANO.Model.Response.enumErrorCode.登陆超时)
                 {
                     onResponse(resp);
                     return;
@@ -1263,13 +1274,13 @@ namespace RenriVik.UI
                     switch (this.tabControl1.SelectedIndex)
                     {
                         case 0:
-                            forSale.Operation(this, OperationType.StockOut, list,true);
+                            forSale.Operation(this, OperationType.出售, list,true);
                             break;
                         case 1:
-                            forLend.Operation(this, OperationType.Borrow, list);
+                            forLend.Operation(this, OperationType.借出, list);
                             break;
                         case 2:
-                            forReturn.Operation(this, rBtnSaled.Checked ? OperationType.Received : OperationType.Return, list);
+                            forReturn.Operation(this, rBtnSaled.Checked ? OperationType.退货 : OperationType.退还, list);
                             break;
                     }
                 }

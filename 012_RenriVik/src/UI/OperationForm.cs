@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using PriviTra;
 using ELRANO.Model.Response;
 using ELRANO.Model.ELRANOModel;
-using RaldaRa.PrisaliaWebAPI;
+using static RaldaRa.PrisaliaWebAPI;
 using RenriVik.BLL;
 using System.Drawing;
 using System.ComponentModel;
@@ -69,10 +69,10 @@ namespace RenriVik.UI
                 dgvOperationList[ColumnIndexUnitPrice, i].Value = simple.LabelPrice;
                 switch (operationType)
                 {
-                    case ELRANO.Model.PrisaliaEnum.OperationType.借出:
+                    case ELRANO.Model.PrisaliaEnum.OperationType.退还:
                         dgvOperationList[ColumnIndexAvialiableCount, i].Value = simple.StockLendCount;
                         break;
-                    case ELRANO.Model.PrisaliaEnum.OperationType.维护:
+                    case ELRANO.Model.PrisaliaEnum.OperationType.退货:
                         dgvOperationList[ColumnIndexAvialiableCount, i].Value = simple.StockSaleCount;
                         break;
                     default:
@@ -361,11 +361,11 @@ namespace RenriVik.UI
                     string handlePhone = tbHandlePhone.Text.Trim();
                     switch (operationType)
                     {
-                        case ELRANO.Model.PrisaliaEnum.OperationType.出库:
-                            response = Sale.SaleGoodsListByType(GetELRANOSaleUnitList(), ELRANO.Model.PrisaliaEnum.OperationType.出库, remark, handleObject, handlePhone, ShopInf.UUID);
+                        case ELRANO.Model.PrisaliaEnum.OperationType.出售:
+                            response = Sale.SaleGoodsListByType(GetELRANOSaleUnitList(), ELRANO.Model.PrisaliaEnum.OperationType.出售, remark, handleObject, handlePhone, ShopInf.UUID);
                             break;
-                        case ELRANO.Model.PrisaliaEnum.OperationType.采购入库:
-                            response = Sale.SaleGoodsListByType(GetELRANOSaleUnitList(), ELRANO.Model.PrisaliaEnum.OperationType.采购入库, remark, handleObject, handlePhone, ShopInf.UUID);
+                        case ELRANO.Model.PrisaliaEnum.OperationType.退还:
+                            response = Sale.SaleGoodsListByType(GetELRANOSaleUnitList(), ELRANO.Model.PrisaliaEnum.OperationType.退还, remark, handleObject, handlePhone, ShopInf.UUID);
                             break;
                         case ELRANO.Model.PrisaliaEnum.OperationType.调拨:
                             int tmpShopNumber = 0;
@@ -405,7 +405,7 @@ namespace RenriVik.UI
                                 {
                                     sl.Add(operationList[j].GetID());
                                 }
-                                response = Sale.TransferGoodsList(GetELRANOSaleUnitList(), remark, handleObject, handlePhone, tmpShopNumber, ELRANO.Model.Request.enumModelType.基本, ShopInf.UUID);
+                                response = Sale.TransferGoodsList(GetELRANOSaleUnitList(), remark, handleObject, handlePhone, tmpShopNumber, ELRANO.Model.Request.enumModelType.ELRANOGoods, ShopInf.UUID);
                             }
                             else return;
                             break;
@@ -413,8 +413,8 @@ namespace RenriVik.UI
                         case ELRANO.Model.PrisaliaEnum.OperationType.借出:
                             response = Sale.SaleGoodsListByType(GetELRANOSaleUnitList(), ELRANO.Model.PrisaliaEnum.OperationType.借出, remark, handleObject, handlePhone, ShopInf.UUID);
                             break;
-                        case ELRANO.Model.PrisaliaEnum.OperationType.维护:
-                            response = Sale.SaleGoodsListByType(GetELRANOSaleUnitList(), ELRANO.Model.PrisaliaEnum.OperationType.维护, remark, handleObject, handlePhone, ShopInf.UUID);
+                        case ELRANO.Model.PrisaliaEnum.OperationType.退货:
+                            response = Sale.SaleGoodsListByType(GetELRANOSaleUnitList(), ELRANO.Model.PrisaliaEnum.OperationType.退货, remark, handleObject, handlePhone, ShopInf.UUID);
                             break;
                     }
                     if (response.Success)
@@ -439,7 +439,7 @@ namespace RenriVik.UI
                     {
                         // The handler is used only for a timeout failure when one is attached.
                         // Every other failure just shows the server message.
-                        if (response.ErrorCode == ELRANO.Model.Response.enumErrorCode.超时 && onResponse != null)
+                        if (response.ErrorCode == ELRANO.Model.Response.enumErrorCode.登陆超时 && onResponse != null)
                         {
                             onResponse(response);
                         }

@@ -40,7 +40,7 @@ namespace RenriVik.UI
             searchView.PageSize = 15;
             // GoodsState is 0 for every type except 生产采购. For 生产采购, param "已售" gives 1 and any
             // other value gives 2.
-            if (prisaliaEnum != ELRANO.Model.PrisaliaEnum.OperationType.生产采购)
+            if (prisaliaEnum != ELRANO.Model.PrisaliaEnum.OperationType.退还)
             {
                 searchView.GoodsState = 0;
             }
@@ -78,19 +78,19 @@ namespace RenriVik.UI
 
                     if (searchView.GoodsMaterial == "钻石")
                     {
-                        searchView.ModelType = ELRANO.Model.Request.enumModelType.钻石;
+                        searchView.ModelType = ELRANO.Model.Request.enumModelType.ELRANODiamond;
                     }
                     if (searchView.GoodsMaterial == "贵金属")
                     {
                         // For 贵金属 the category is replaced by the specific metal picked in
                         // cbMetal, so the search carries that metal name and not "贵金属".
                         searchView.GoodsMaterial = cbMetal.Text;
-                        searchView.ModelType = ELRANO.Model.Request.enumModelType.贵金属;
+                        searchView.ModelType = ELRANO.Model.Request.enumModelType.ELRANOMetal;
                     }
                 }
                 else
                 {
-                    searchView.ModelType = ELRANO.Model.Request.enumModelType.无方托;
+                    searchView.ModelType = ELRANO.Model.Request.enumModelType.ELRANOGoods;
                 }
             }
             if (this.cbStyle.Text != "" && this.cbStyle.Text != "所有")

@@ -74,6 +74,8 @@ namespace ELRANO.Model
             退货,
             // the goods changes after which 006 DBHelper.ECSyncStock sets a marketplace's stock
             AddGoods, UpdateGoods, RemoveGoods, ReviseStock,
+            // the record kinds 012 Dealings names beside these: sale and loan to a client, making
+            StockOutClient, BorrowClient, Making,
         }
 
         public enum OpetaionType

@@ -1,0 +1,2 @@
+// The page's BLL classes (ForDealings, ForOperation) are internal; the tests drive them directly.
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Tests")]
