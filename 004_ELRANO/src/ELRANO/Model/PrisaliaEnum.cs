@@ -59,7 +59,9 @@ namespace ELRANO.Model
 
         public enum OperationOfStock
         {
-            查看, 修改, 删除, 修改文字
+            查看, 修改, 删除, 修改文字,
+            // The stock page's names (019 StockForm): view, edit, delete, edit the text only.
+            Look = 查看, Update = 修改, Delete = 删除, Simple = 修改文字
         }
 
         public enum OperationType
@@ -119,6 +121,8 @@ namespace ELRANO.Model
             BaseLabel,
             BaseSharePriceDown,
             BaseSharePriceUp,
+            // 019 BatchModifyForm's names: a discount on the label price, the share price down or up.
+            ByLabel = BaseLabel, ByShare = BaseSharePriceDown, ByShareDownOrPlus = BaseSharePriceUp,
         }
 
         /// <summary>
@@ -220,6 +224,9 @@ namespace ELRANO.Model
             客户申请退款 = 0x200,
             已同意退款 = 0x0400,
             已拒绝退款 = 0x0800,
+            // the returns page's states that none of the above stands for (013)
+            买家已发货 = 0x1000,
+            用户终止申请 = 0x2000,
         }
 
         public enum enumBoolean
