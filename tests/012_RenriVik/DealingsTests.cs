@@ -59,6 +59,27 @@ namespace Tests.RenriVik
             Assert.Equal(new[] { "F004" }, back.queryELRANOGoods.NextPage().Goods.Select(g => g.GoodsNumber));
         }
 
+        [Fact]
+        public void Detail_OpensOneWindowForEachKindOfGoods()
+        {
+            var dealings = new ForDealings();
+            dealings.ShowForm(Goods("1002010001"));
+            dealings.ShowForm(PrisaliaWebAPI.Sale.GetSingleGoods("1002011001", enumModelType.ELRANODiamond, ShopInf.UUID).GetGoodsByType(enumModelType.ELRANODiamond));
+            dealings.ShowForm(PrisaliaWebAPI.Sale.GetSingleGoods("1002012001", enumModelType.ELRANOMetal, ShopInf.UUID).GetGoodsByType(enumModelType.ELRANOMetal));
+            dealings.ShowForm(Goods("1002010002")); // handed to the open window
+            var open = Application.OpenForms.Cast<Form>().ToList();
+            try
+            {
+                Assert.Single(open.OfType<Prisalia.ProductDetail.UI.ShowToManager>());
+                Assert.Single(open.OfType<Prisalia.ProductDetail.UI.ShowDiamonds>());
+                Assert.Single(open.OfType<Prisalia.ProductDetail.UI.ShowMetal>());
+            }
+            finally
+            {
+                open.ForEach(f => f.Close());
+            }
+        }
+
         /// <summary>Opens the operation dialog for the goods, lets edit fill it in, confirms, closes.</summary>
         bool Operate(OperationType type, List<ELRANOGoodsBase> goods, Action<OperationForm> edit, Dialogs dialogs = null)
         {

@@ -51,19 +51,23 @@ namespace Tests.RenriVik
 
         public Dialogs On<T>(Action<T> act) where T : Form
         {
-            steps.Enqueue(new KeyValuePair<Func<Form, bool>, Action<Form>>(f => f is T && f.Visible, f => act((T)f)));
+            return On(f => f is T, f => act((T)f));
+        }
+
+        public Dialogs On(Func<Form, bool> match, Action<Form> act)
+        {
+            steps.Enqueue(new KeyValuePair<Func<Form, bool>, Action<Form>>(f => match(f) && f.Visible, act));
             return this;
         }
 
         /// <summary>Answers the next message box with the given button.</summary>
         public Dialogs Message(DialogResult answer)
         {
-            steps.Enqueue(new KeyValuePair<Func<Form, bool>, Action<Form>>(f => f.GetType().Name == "MessageBoxForm", f =>
+            return On(f => f.GetType().Name == "MessageBoxForm", f =>
             {
                 Messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
                 f.DialogResult = answer;
-            }));
-            return this;
+            });
         }
 
         public void Dispose() => timer.Dispose();
