@@ -159,9 +159,9 @@ namespace PrisaliaWebApi
                 foreach (var id in r.GoodsIds)
                 {
                     var e = Store.ECGoods.FirstOrDefault(x => x.GoodsID == id && x.ECType == (int)r.ECType && x.GoodsShop == c.S.Shop.Number);
-                    if (e == null) { res.ECFailedList.Add(id); continue; }
+                    if (e == null) { res.ECFailedList.Add(id + "#该商品未上传到此平台"); continue; }
                     e.GoodsStatus = (int)r.GoodsStatus;
-                    res.SuccessList.Add(id);
+                    res.SuccessList.Add(id + "#" + r.GoodsStatus + "成功");
                 }
                 return Ok(res);
             });
@@ -737,12 +737,12 @@ namespace PrisaliaWebApi
             foreach (var id in ids)
             {
                 var g = Store.Find(id.Key);
-                if (g == null || I(g, "StockAvialiableCount") <= 0) res.DbFailedList.Add(id.Key);
-                else if (Store.ECGoods.Any(e => e.GoodsID == id.Key && e.ECType == (int)type && e.GoodsStatus < (int)ECProcType.删除商品)) res.ECFailedList.Add(id.Key);
+                if (g == null || I(g, "StockAvialiableCount") <= 0) res.DbFailedList.Add(id.Key + "#库存不足");
+                else if (Store.ECGoods.Any(e => e.GoodsID == id.Key && e.ECType == (int)type && e.GoodsStatus < (int)ECProcType.删除商品)) res.ECFailedList.Add(id.Key + "#该商品已在此平台");
                 else
                 {
                     Index(g, (int)type, selling ? ECProcType.上架 : ECProcType.下架, string.IsNullOrEmpty(id.Value) ? null : id.Value);
-                    res.SuccessList.Add(id.Key);
+                    res.SuccessList.Add(id.Key + "#上传成功");
                 }
             }
             return Ok(res);

@@ -30,10 +30,9 @@ namespace EvraLio.UI
 
         private void dgvOrderDetailListTpOrder_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            // Column 10 is assumed to hold the same order-line value as "ColumnECOrderLine". Rows
-            // that share that value are checked or unchecked together, because one order line can
-            // span several detail rows.
-            int parentOrderColumIndex = 10;
+            // Rows that share the order line ("ColumnECOrderLine") are checked or unchecked
+            // together, because one order line can span several detail rows.
+            int parentOrderColumIndex = dgvOrderDetailListTpOrder.Columns["ColumnECOrderLine"].Index;
             if (e.RowIndex > -1 && e.ColumnIndex > -1 && e.ColumnIndex == 0)
             {
                 DataGridViewCheckBoxCell checkCell = dgvOrderDetailListTpOrder[e.ColumnIndex, e.RowIndex] as DataGridViewCheckBoxCell;
@@ -550,10 +549,11 @@ namespace EvraLio.UI
             {
                 var temp = productViewsControltpManage.SelectedList;
                 temp = productViewsControlTpJoin.SelectedList = temp;
+                // The join tab is shown first: a grid on a tab page not yet shown makes no rows,
+                // and its number and name cells would stay empty.
+                tabControl1.SelectedTab = tpJoin;
                 SetDataSouceNull(dgvSeletedtpJoin);
                 SetDataSource(temp, tabPageJoinName);
-
-                tabControl1.SelectedTab = tpJoin;
             }
             else if ("清除商品" == cbbOperationItemsTpManage.SelectedItem.ToString())
             {

@@ -120,6 +120,7 @@ namespace EvraLio.UI
 			this.operationForm.uploadSuccesfully_Event += this.operationForm_uploadSuccesfully_Event_tpManager;
 			this.operationForm.operationList = list;
 			this.operationForm.ShowDialog();
+			this.operationForm.Dispose();
 		}
 
 		private void ECProcGoods()
@@ -139,6 +140,7 @@ namespace EvraLio.UI
 			this.operationForm.OperationFormOpType = OperationFormOpType.OpECGoodsProc;
 			this.operationForm.operationList = selectedList.ToList<ELRANOGoodsBase>();
 			this.operationForm.ShowDialog();
+			this.operationForm.Dispose();
 		}
 
 		/// <summary>
@@ -176,13 +178,13 @@ namespace EvraLio.UI
 
 		private void btnPreviousPagetpReturnGoods_Click(object sender, EventArgs e)
 		{
-			this.isPrevious_tpOrder = false;
+			this.isPrevious_tpOrder = true;
 			this.NewThreadStart_tpOrder();
 		}
 
 		private void btnNextPagetpReturnGoods_Click(object sender, EventArgs e)
 		{
-			this.isPrevious_tpOrder = true;
+			this.isPrevious_tpOrder = false;
 			this.NewThreadStart_tpOrder();
 		}
 

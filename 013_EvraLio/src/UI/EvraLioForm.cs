@@ -236,8 +236,11 @@ namespace EvraLio.UI
                     this.BeginInvoke(new Action(() => { views.SetImage(image, true, index); }));
                 }
             }
-            catch (ThreadAbortException)
+            catch (Exception ex)
             {
+                // An aborted loader (a newer query started) ends here, also when the abort came
+                // wrapped by the web client.
+                Console.WriteLine("THREAD：{0} {1}", Thread.CurrentThread.Name, ex.Message);
             }
         }
 
@@ -548,6 +551,9 @@ namespace EvraLio.UI
             operationForm.uploadSuccesfully_Event += new OperationForm.UploadSuccesfully_Event(operationForm_uploadSuccesfully_Event);
             operationForm.operationList = list;
             operationForm.ShowDialog();
+            // Mono finalizes an undisposed dialog by detaching it from its owner on the finalizer
+            // thread, which brings the program down: the closed dialog is disposed here.
+            operationForm.Dispose();
         }
         void operationForm_uploadSuccesfully_Event(bool upLoadSucces)
         {

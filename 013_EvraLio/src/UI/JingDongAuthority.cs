@@ -29,6 +29,9 @@ namespace EvraLio.UI
             // The JD data layer that InterfaceRegister hands out (006) works on the database that
             // the program's configuration names.
             ELRANO.PRISALIA.WEBAPI.Models.DBHelper.UseConfiguredDatabase();
+            // Under Mono the first web call replaces the configuration with machine.config's, so
+            // the provider of that database (DbProviderFactories) is read now, before the login.
+            System.Data.Common.DbProviderFactories.GetFactoryClasses();
             // Without a saved token the shop owner authorises the JD shop in the browser.
             JDApi.OnGetAccessToken += JDApi.ConsoleWindowGetAccessToken;
         }

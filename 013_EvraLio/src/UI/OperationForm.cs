@@ -101,8 +101,9 @@ namespace EvraLio.UI
             this.OperationFormOpType = OperationFormOpType.OpECGoodsInfo;
             operationList = new List<ELRANOGoodsBase>();
             SetColumnsReadOnly();
-            // Creates the local picture table used by the JingDong image cache.
+            // Creates the local picture tables of the JingDong and the Suning image caches.
             DBHelper.CreateDB(new jdPicture());
+            DBHelper.CreateDB(new SuningImageUrlCache());
             // The JingDong DAL is resolved only in this constructor. The list constructor leaves
             // jdProdSigDAL unset.
             jdProdSigDAL = InterfaceRegister.GetInstance<IJDProductSingleDAL>(jdProdSigDAL);
