@@ -144,25 +144,23 @@ namespace EvraLio.UI
         }
 
         /// <summary>
-        /// Starts the goods loader of the current tab; a loader still running is aborted so a late
-        /// reply cannot bind over the newer query.
+        /// Starts the goods loader of the current tab. A loader still running is not aborted (an
+        /// abort inside a web call leaves Mono's HTTP client failing every later call): the new
+        /// one pages after it has ended, so the newer query binds last.
         /// </summary>
         private void NewThreadStart()
         {
             lock (newThreadLock)
             {
-                if (thread != null)
+                Thread previous = thread;
+                thread = new Thread(() =>
                 {
-                    try
+                    if (previous != null)
                     {
-                        thread.Abort();
-                        thread = null;
+                        previous.Join();
                     }
-                    catch
-                    {
-                    }
-                }
-                thread = new Thread(new ThreadStart(GetECGoodsAndImages));
+                    GetECGoodsAndImages();
+                });
                 thread.Name = Guid.NewGuid().ToString("N");
                 thread.IsBackground = true;
                 thread.Start();
@@ -658,8 +656,7 @@ namespace EvraLio.UI
             }
         }
         /// <summary>
-        /// The shop list is loaded on a background thread only until one fetch succeeds. An earlier
-        /// fetch still running is aborted so that only one binds the combo box.
+        /// The shop list is loaded on a background thread only until one fetch succeeds.
         /// </summary>
         private void tpManage_Enter(object sender, EventArgs e)
         {
@@ -669,12 +666,10 @@ namespace EvraLio.UI
                 productViewsControltpManage.SetCheckBoxVisible(true);
 
             }
-            if (!ifGetShopList)
+            // A fetch still running is left to bind the lists: an abort inside its web call would
+            // leave Mono's HTTP client failing every later call.
+            if (!ifGetShopList && (threadGetShopList == null || !threadGetShopList.IsAlive))
             {
-                if (threadGetShopList != null)
-                {
-                    threadGetShopList.Abort();
-                }
                 threadGetShopList = new Thread(new ThreadStart(GetShopList));
                 threadGetShopList.Name = Guid.NewGuid().ToString("N");
                 threadGetShopList.IsBackground = true;

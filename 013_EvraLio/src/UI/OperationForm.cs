@@ -86,6 +86,10 @@ namespace EvraLio.UI
         /// True when no upload is running. FormClosing refuses to close while it is false.
         /// </summary>
         private bool uploadFinished = true;
+        /// <summary>
+        /// Set once the server reports a goods done (SetDgvInfoColumn).
+        /// </summary>
+        private bool uploadedSome;
 
 
         /// <summary>
@@ -594,6 +598,7 @@ namespace EvraLio.UI
         /// <param name="resp"></param>
         private void SetDgvInfoColumn(HCTECResponse resp)
         {
+            uploadedSome |= resp.SuccessList.Count > 0;
             List<string> resultList = new List<string>();
             resultList.AddRange(resp.SuccessList);
             resultList.AddRange(resp.DbFailedList);
@@ -1299,6 +1304,11 @@ namespace EvraLio.UI
             {
                 // Closing is refused while uploadFinished is false.
                 e.Cancel = true;
+            }
+            else if (uploadSuccesfully_Event != null)
+            {
+                // The page that opened the dialog searches again once goods went up.
+                uploadSuccesfully_Event(uploadedSome);
             }
         }
 
