@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Aliyun.OpenServices.OpenStorageService;
+using ELRANO.Model;
 using ELRANO.Model.ELRANOModel;
 using ELRANO.Model.Request;
 using PriviTra;
@@ -89,6 +90,32 @@ namespace Tests.SyvoVia
             Assert.Equal(enumModelType.ELRANOGoods, args.ProductType);
             Assert.Same(views.DataSouce[3], sender);
             Assert.Same(views.DataSouce[3], views.CurrentProduct);
+        }
+
+        [Fact]
+        public void BigGridMenuRaisesTheOperationWithTheGoods()
+        {
+            var big = Ui.OnForm(new ProductViewsBigControl());
+            big.BindProductList(Ui.Goods(1, 21), true);
+            var seen = new List<Tuple<PrisaliaEnum.OperationOfStock, string>>();
+            big.PrisaliaOperationEvent += (s, e) => seen.Add(Tuple.Create(e.OperationOfStock, e.GoodsBase.GetID()));
+            PrisaliaMouseDoubleClickEvent twice = null;
+            big.PrisaliaMouseDoubleClickEvent += (s, e) => twice = e;
+
+            var tile = (ProductView)big.Controls[20];
+            ContextMenuStrip menu = tile.ContextMenuStrip;
+            foreach (ToolStripItem item in menu.Items)
+            {
+                Ui.RightClick(Ui.Find<PictureBox>(tile, "pbImage"));
+                item.PerformClick();
+                menu.Close();
+            }
+            Ui.Raise(Ui.Find<PictureBox>(tile, "pbImage"), "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0));
+
+            Assert.Equal(new[] { PrisaliaEnum.OperationOfStock.查看, PrisaliaEnum.OperationOfStock.修改, PrisaliaEnum.OperationOfStock.修改文字, PrisaliaEnum.OperationOfStock.删除 },
+                seen.Select(p => p.Item1).ToArray());
+            Assert.All(seen, p => Assert.Equal("1002030021", p.Item2));
+            Assert.Equal("1002030021", twice.ProductID);
         }
 
         [Fact]
