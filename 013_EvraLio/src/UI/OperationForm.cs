@@ -86,6 +86,10 @@ namespace EvraLio.UI
         /// True when no upload is running. FormClosing refuses to close while it is false.
         /// </summary>
         private bool uploadFinished = true;
+        /// <summary>
+        /// Set once the server reports a goods done (SetDgvInfoColumn).
+        /// </summary>
+        private bool uploadedSome;
 
 
         /// <summary>
@@ -101,8 +105,9 @@ namespace EvraLio.UI
             this.OperationFormOpType = OperationFormOpType.OpECGoodsInfo;
             operationList = new List<ELRANOGoodsBase>();
             SetColumnsReadOnly();
-            // Creates the local picture table used by the JingDong image cache.
+            // Creates the local picture tables of the JingDong and the Suning image caches.
             DBHelper.CreateDB(new jdPicture());
+            DBHelper.CreateDB(new SuningImageUrlCache());
             // The JingDong DAL is resolved only in this constructor. The list constructor leaves
             // jdProdSigDAL unset.
             jdProdSigDAL = InterfaceRegister.GetInstance<IJDProductSingleDAL>(jdProdSigDAL);
@@ -593,6 +598,7 @@ namespace EvraLio.UI
         /// <param name="resp"></param>
         private void SetDgvInfoColumn(HCTECResponse resp)
         {
+            uploadedSome |= resp.SuccessList.Count > 0;
             List<string> resultList = new List<string>();
             resultList.AddRange(resp.SuccessList);
             resultList.AddRange(resp.DbFailedList);
@@ -1298,6 +1304,11 @@ namespace EvraLio.UI
             {
                 // Closing is refused while uploadFinished is false.
                 e.Cancel = true;
+            }
+            else if (uploadSuccesfully_Event != null)
+            {
+                // The page that opened the dialog searches again once goods went up.
+                uploadSuccesfully_Event(uploadedSome);
             }
         }
 
