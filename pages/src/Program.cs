@@ -24,6 +24,7 @@ namespace Pages
             { "Prisalia.ShareProduct.BLL.UI.FormLeagueProduct", () => new Prisalia.ShareProduct.BLL.UI.FormLeagueProduct() },
             { "VelmeVik.UI.StatisticForm", () => new VelmeVik.UI.StatisticForm() },
             { "RenneDor.UI.StockForm", () => new RenneDor.UI.StockForm() },
+            { "RenriVik.UI.Dealings", () => new RenriVik.UI.Dealings() },
         };
 
         static int account;

@@ -48,7 +48,7 @@ namespace Tests.Pages
             timer.Tick += (o, e) =>
             {
                 Form shown = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible);
-                // StockForm loads its first page on a thread of its own, which must end before the page closes.
+                // StockForm and Dealings load their first page on a thread of their own, which must end before the page closes.
                 var loader = shown?.GetType().GetField("thread", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(shown) as System.Threading.Thread;
                 if (shown == null || ++ticks < 5 || loader != null && loader.IsAlive)
                     return;
@@ -67,6 +67,7 @@ namespace Tests.Pages
         [Theory]
         [InlineData("Prisalia.ShareProduct.BLL.UI.FormLeagueProduct")]
         [InlineData("RenneDor.UI.StockForm")]
+        [InlineData("RenriVik.UI.Dealings")]
         public void StartLogsInWithTheAccountOfItsSettingsAndShowsThePage(string page)
         {
             Assert.Equal(page + " 100201 示例一店 True True", Start(page.Substring(page.LastIndexOf('.') + 1), () => { }));
