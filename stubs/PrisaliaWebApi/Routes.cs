@@ -24,7 +24,7 @@ namespace PrisaliaWebApi
 {
     public partial class Server
     {
-        static int orderSeq;
+        static DateTime lastOrder;
 
         void Register()
         {
@@ -161,9 +161,9 @@ namespace PrisaliaWebApi
                 foreach (var id in r.GoodsIds)
                 {
                     var e = Store.ECGoods.FirstOrDefault(x => x.GoodsID == id && x.ECType == (int)r.ECType && x.GoodsShop == c.S.Shop.Number);
-                    if (e == null) { res.ECFailedList.Add(id); continue; }
+                    if (e == null) { res.ECFailedList.Add(id + "#该商品未上传到此平台"); continue; }
                     e.GoodsStatus = (int)r.GoodsStatus;
-                    res.SuccessList.Add(id);
+                    res.SuccessList.Add(id + "#" + r.GoodsStatus + "成功");
                 }
                 return Ok(res);
             });
@@ -493,7 +493,7 @@ namespace PrisaliaWebApi
             var goods = new List<ELRANOGoodsBase>();
             foreach (var u in r.SaleUnits)
             {
-                var g = Store.Of(u.ModelType).FirstOrDefault(x => x.GetID() == u.GoodsID);
+                var g = Store.Find(u.GoodsID); // the client (012 OperationForm) sends no model type with a unit
                 if (g == null || I(g, "GoodsShopNumber") != c.S.Shop.Number) return Fail(enumErrorCode.操作失败, "本店没有此商品：" + u.GoodsID);
                 if (u.UnitCount <= 0 || (from != null && I(g, from) < u.UnitCount)) return Fail(enumErrorCode.操作失败, "商品数量不足：" + u.GoodsID);
                 goods.Add(g);
@@ -510,7 +510,18 @@ namespace PrisaliaWebApi
             return Ok(order);
         }
 
-        static string NewOrder() => DateTime.Now.ToString("yyyyMMddHHmmss") + System.Threading.Interlocked.Increment(ref orderSeq).ToString("D4");
+        /// <summary>The order number is the time to the millisecond (yyyyMMddHHmmssfff), which 012 prints as the
+        /// operation's time; two orders in one millisecond get successive ones.</summary>
+        static string NewOrder()
+        {
+            lock (typeof(Server))
+            {
+                var t = DateTime.Now;
+                t = t.AddTicks(-(t.Ticks % TimeSpan.TicksPerMillisecond));
+                lastOrder = t > lastOrder ? t : lastOrder.AddMilliseconds(1);
+                return lastOrder.ToString("yyyyMMddHHmmssfff");
+            }
+        }
 
         /// <summary>
         /// Moves goods to another shop of the same company: the units leave this shop's stock and join the
@@ -740,12 +751,12 @@ namespace PrisaliaWebApi
             foreach (var id in ids)
             {
                 var g = Store.Find(id.Key);
-                if (g == null || I(g, "StockAvialiableCount") <= 0) res.DbFailedList.Add(id.Key);
-                else if (Store.ECGoods.Any(e => e.GoodsID == id.Key && e.ECType == (int)type && e.GoodsStatus < (int)ECProcType.删除商品)) res.ECFailedList.Add(id.Key);
+                if (g == null || I(g, "StockAvialiableCount") <= 0) res.DbFailedList.Add(id.Key + "#库存不足");
+                else if (Store.ECGoods.Any(e => e.GoodsID == id.Key && e.ECType == (int)type && e.GoodsStatus < (int)ECProcType.删除商品)) res.ECFailedList.Add(id.Key + "#该商品已在此平台");
                 else
                 {
                     Index(g, (int)type, selling ? ECProcType.上架 : ECProcType.下架, string.IsNullOrEmpty(id.Value) ? null : id.Value);
-                    res.SuccessList.Add(id.Key);
+                    res.SuccessList.Add(id.Key + "#上传成功");
                 }
             }
             return Ok(res);
