@@ -38,8 +38,8 @@ namespace Tests.RaldaRa
             Environment.SetEnvironmentVariable("OSS_LOCAL_ROOT", null);
             using (var session = global::PriviTra.MyNHibernateUtil.GetSessionFactory().OpenSession())
             {
-                session.Delete("from ELRANOGoods g where g.ID = '" + Id + "'");
-                session.Delete("from ELRANOUpdateGoods g where g.GoodsId = '" + Id + "'");
+                session.Delete("from ELRANOGoods g where g.ID = ?", Id, NHibernate.NHibernateUtil.String);
+                session.Delete("from ELRANOUpdateGoods g where g.GoodsId = ?", Id, NHibernate.NHibernateUtil.String);
                 session.Flush();
             }
             Directory.Delete(_images, true);

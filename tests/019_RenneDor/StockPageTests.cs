@@ -49,9 +49,9 @@ namespace Tests.RenneDor
                 foreach (string id in _local)
                 {
                     if (Directory.Exists(Pictures(id))) Directory.Delete(Pictures(id), true);
-                    session.Delete("from ELRANOGoods g where g.ID = '" + id + "'");
-                    session.Delete("from ELRANOMetal g where g.ID = '" + id + "'");
-                    session.Delete("from ELRANOUpdateGoods g where g.GoodsId = '" + id + "'");
+                    session.Delete("from ELRANOGoods g where g.ID = ?", id, NHibernate.NHibernateUtil.String);
+                    session.Delete("from ELRANOMetal g where g.ID = ?", id, NHibernate.NHibernateUtil.String);
+                    session.Delete("from ELRANOUpdateGoods g where g.GoodsId = ?", id, NHibernate.NHibernateUtil.String);
                 }
                 session.Flush();
             }
@@ -153,7 +153,7 @@ namespace Tests.RenneDor
             // uploaded goods (no pending row) leave the local list
             using (var session = MyNHibernateUtil.GetSessionFactory().OpenSession())
             {
-                session.Delete("from ELRANOUpdateGoods g where g.GoodsId = '100201RDP005'");
+                session.Delete("from ELRANOUpdateGoods g where g.GoodsId = ?", "100201RDP005", NHibernate.NHibernateUtil.String);
                 session.Flush();
             }
             query.SetSaleSearch = new SaleSearch { GoodsNumber = "RDP", PageSize = 10 };
