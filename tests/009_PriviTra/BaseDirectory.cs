@@ -29,5 +29,15 @@ namespace Tests.PriviTra
                 setup.ApplicationBase = dir + "/";
             }
         }
+
+        /// <summary>
+        /// Mono's file dialogs open in the desktop folder and refuse to open or save while it is
+        /// missing, as it is for a fresh user on this machine: it is made before any test runs.
+        /// </summary>
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void CreateDesktop()
+        {
+            System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
+        }
     }
 }

@@ -21,9 +21,23 @@ namespace Tests.RenriVik
         {
             timer.Tick += (sender, e) =>
             {
+                var modal = Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList();
+                if (modal.Count == 0)
+                {
+                    lastStep = DateTime.Now;
+                }
+                else if (DateTime.Now - lastStep > TimeSpan.FromSeconds(30))
+                {
+                    // A window that no step answers would hold the test for ever: it fails instead.
+                    Error = Error ?? new TimeoutException("no step answered " + string.Join(", ", modal.Select(f => f.GetType().Name)));
+                    steps.Clear();
+                    modal.ForEach(f => f.Close());
+                    return;
+                }
                 if (steps.Count == 0) return;
                 Form form = Application.OpenForms.Cast<Form>().LastOrDefault(steps.Peek().Key);
                 if (form == null) return;
+                lastStep = DateTime.Now;
                 var act = steps.Dequeue().Value;
                 // Posted, not run in the tick: Mono fires no tick while one runs, and the act may
                 // open the next modal window.
@@ -46,6 +60,7 @@ namespace Tests.RenriVik
 
         /// <summary>The first failure of a step; the modal windows were closed then.</summary>
         public Exception Error;
+        DateTime lastStep = DateTime.Now;
 
         public bool Done => steps.Count == 0;
 
