@@ -26,8 +26,6 @@ namespace Tests.EC
         static JDApiTests()
         {
             token = JdLogin.WriteToken(AppDomain.CurrentDomain.BaseDirectory);
-            // under MONO_IOMAP=all the code's d:\ log files go to a folder "d:" of the working directory
-            Directory.CreateDirectory("d:");
         }
 
         internal static byte[] Jpeg(Color colour)

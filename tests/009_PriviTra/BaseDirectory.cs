@@ -31,13 +31,16 @@ namespace Tests.PriviTra
         }
 
         /// <summary>
-        /// Mono's file dialogs open in the desktop folder and refuse to open or save while it is
-        /// missing, as it is for a fresh user on this machine: it is made before any test runs.
+        /// Folders the code expects before any test runs: Mono's file dialogs open in the desktop
+        /// folder and refuse to open or save while it is missing, as it is for a fresh user on this
+        /// machine; under MONO_IOMAP=all 002's d:\ log files (JD uploads, EvraLio's too) go to a
+        /// folder "d:" of the working directory.
         /// </summary>
         [System.Runtime.CompilerServices.ModuleInitializer]
-        internal static void CreateDesktop()
+        internal static void CreateFolders()
         {
             System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
+            System.IO.Directory.CreateDirectory("d:");
         }
     }
 }
