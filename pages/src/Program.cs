@@ -76,14 +76,7 @@ namespace Pages
             {
                 ShopInf.SeverDate = ret.ServerTime;
                 ShopInf.LoginSerialNumber = ret.NumOfToday;
-                ShopInf.AccountInfo = ret.AccountInfo;
-                ShopInf.LoginUserName = ret.AccountInfo.UserName;
-                ShopInf.Coefficient = ret.AccountInfo.ShopCoefficient;
-                QueryELRANOGoods.accessToken = ret.AccountInfo.UUID;
-                SystemService.SystemStatus = 1;
-                ShopInf.ShopNumber = ret.AccountInfo.ShopNumber;
-                ShopInf.ShopName = ret.AccountInfo.ShopName;
-                ShopInf.ShopOrder = ret.AccountInfo.ShopOrder;
+                Prisalia.ShareProduct.BLL.testShareProduct.SetValuesAfterLogin(ret.AccountInfo, "在线");
             }
             return ret;
         }

@@ -9,7 +9,7 @@ using PriviTra;
 
 namespace Prisalia.ShareProduct.BLL
 {
-    internal class testShareProduct
+    public class testShareProduct
     {
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace Prisalia.ShareProduct.BLL
         /// <summary>
         /// 登录操作之后部分属性要保存，供查询使用
         /// </summary>
-        private static void SetValuesAfterLogin(ELRANOAccountInfo info, string onLineOrNotNoLine)
+        public static void SetValuesAfterLogin(ELRANOAccountInfo info, string onLineOrNotNoLine)
         {
             ShopInf.AccountInfo = info;
             ShopInf.LoginUserName = info.UserName;
