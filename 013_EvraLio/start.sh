@@ -4,7 +4,7 @@
 # the JD login (stubs/JdSdk writes authTokenJd.json when there is none) and the image store's folder.
 # The database is the .sdf file that EvraLio.exe.config names (made on first start). Without a display
 # the program runs in Xvfb. OPEN_PLATFORM_PORT sets the open platform's port (default 8765). The
-# stand-ins started here stop when the program ends.
+# stand-ins started here stop when the program ends. The font setting is ../fonts.conf (FONTCONFIG_FILE).
 set -euo pipefail
 cd "$(dirname "$0")/../bin"
 pids=()
@@ -16,6 +16,7 @@ mono OpenPlatformServer.exe "$op" YOUR_APP_KEY YOUR_APP_SECRET & pids+=($!)
 export OPEN_PLATFORM_URL=http://127.0.0.1:$op/
 export PARTNER_SHOP_URL=http://127.0.0.1:$port/partnershop
 mkdir -p oss/products
+export FONTCONFIG_FILE=$PWD/../fonts.conf
 [ -f authTokenJd.json ] || mono JdSdk.exe login
 sleep 2
 if [ -n "${DISPLAY:-}" ]; then mono EvraLio.exe "$@"; else xvfb-run -a mono EvraLio.exe "$@"; fi

@@ -4,13 +4,14 @@
 # Dealings and StockForm, the printers (printers.sh: PDF the default one for receipts, GoDEX for labels).
 # Arguments: the page (Dealings, StockForm, StatisticForm, FormLeagueProduct), then optionally account
 # and password.
-# Without a display the page runs in Xvfb. The stand-in stops when the page is closed.
+# The font setting is ../fonts.conf (FONTCONFIG_FILE). Without a display the page runs in Xvfb. The stand-in stops when the page is closed.
 set -euo pipefail
 cd "$(dirname "$0")/../bin"
 port=$(sed -E 's#.*:([0-9]+).*#\1#' baseurl.txt)
 mono PrisaliaWebApi.exe "$port" & api=$!
 trap 'kill $api 2>/dev/null || true' EXIT
 mkdir -p oss/products
+export FONTCONFIG_FILE=$PWD/../fonts.conf
 case "${1:-}" in *Dealings|*StockForm) ../printers.sh GoDEX ;; esac
 sleep 2
 if [ -n "${DISPLAY:-}" ]; then mono Pages.exe "$@"; else xvfb-run -a mono Pages.exe "$@"; fi
