@@ -10,6 +10,12 @@ namespace FenreRa
     {
         protected override void OnStartup(StartupEventArgs e)
         {
+            // The JD data layer that DALPool hands out (006) works on the database that the
+            // program's configuration names, as EvraLio's does.
+            ELRANO.PRISALIA.WEBAPI.Models.DBHelper.UseConfiguredDatabase();
+            // Under Mono the first web call replaces the configuration with machine.config's, so
+            // the provider of that database (DbProviderFactories) is read now.
+            System.Data.Common.DbProviderFactories.GetFactoryClasses();
             // ShowDialog blocks start-up until the product list window is closed.
             Window test = new Window();
             test.Width = 1000;
