@@ -183,13 +183,12 @@ namespace Prisalia.ProductDetail.UI
         }
 
         //********************同步照片************
-        Image image;
 
-        private void AddImage()
+        private void AddImage(Image image)
         {
             try
             {
-                // Runs on the UI thread; the strip gets its own clone of the shared image.
+                // Runs on the UI thread; the strip gets its own clone of the picture queued with it.
                 showPicsControl1.ShowPic((Image)image.Clone());
             }
             catch (Exception ex)
@@ -209,7 +208,7 @@ namespace Prisalia.ProductDetail.UI
                 // Imgs holds comma-separated suffixes, one download each; "a,b" means two
                 // requests.
                 string[] suffixs = product.GetImgs().Split(',');
-                MethodInvoker method = new MethodInvoker(AddImage);
+                Action<Image> method = AddImage;
                 //从网络获取下来
                 if (IsInternet)
                 {
@@ -231,9 +230,8 @@ namespace Prisalia.ProductDetail.UI
                                 lock (lockObj)
                                 {
                                     pcImageList.Add((Image)image0.Clone());
-                                    image = image0;
                                 }
-                                this.BeginInvoke(method);
+                                this.BeginInvoke(method, image0);
                             }
                         }
                         catch

@@ -19,8 +19,7 @@ namespace Prisalia.ProductDetail.UI
         #region memberfield
 
         /// <summary>
-        /// Static, so every open window of this type shares one lock around its picture list and
-        /// current image.
+        /// Static, so every open window of this type shares one lock around its picture list.
         /// </summary>
         public static Object lockObj = new Object();
         private MyDelegate _closeEvent;
@@ -248,14 +247,14 @@ namespace Prisalia.ProductDetail.UI
         }
 
         /// <summary>
-        /// Runs on the UI thread through BeginInvoke and gives the strip its own copy of whatever
-        /// image holds when it runs.
+        /// Runs on the UI thread through BeginInvoke and gives the strip its own copy of the picture
+        /// it was queued with.
         /// </summary>
-        private void AddImage()
+        private void AddImage(System.Drawing.Image image)
         {
             try
             {
-                this.showPicsControl1.ShowPic((System.Drawing.Image)this.image.Clone());
+                this.showPicsControl1.ShowPic((System.Drawing.Image)image.Clone());
             }
             catch (Exception mye)
             {
@@ -274,7 +273,7 @@ namespace Prisalia.ProductDetail.UI
                 // GetImgs is a comma-separated list of picture suffixes; an empty string still
                 // splits into one empty entry, so one request is made.
                 string[] imgs = this.product.GetImgs().Split(',');
-                MethodInvoker method = new MethodInvoker(AddImage);
+                Action<System.Drawing.Image> method = AddImage;
                 if (IsInternet)
                 {
 
@@ -297,15 +296,14 @@ namespace Prisalia.ProductDetail.UI
                             {
                                 Console.WriteLine("从服务器获取PC端第" + (i + 1) + "后缀为" + imgs[i] + "张照片");
 
-                                // pcImageList keeps a clone; image keeps the downloaded object for
-                                // AddImage to copy.
+                                // pcImageList keeps a clone; AddImage is queued with the downloaded
+                                // object to copy.
                                 lock (lockObj)
                                 {
                                     this.pcImageList.Add((System.Drawing.Image)img.Clone());
-                                    image = img;
                                 }
 
-                                this.BeginInvoke(method);
+                                this.BeginInvoke(method, img);
                             }
                         }
                         catch
@@ -341,7 +339,6 @@ namespace Prisalia.ProductDetail.UI
         /// 是否已经关闭
         /// </summary>
         private bool thisClose;
-        private System.Drawing.Image image;
         /// <summary>
         /// 产品整理
         /// </summary>

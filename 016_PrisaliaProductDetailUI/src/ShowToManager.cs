@@ -245,14 +245,14 @@ namespace Prisalia.ProductDetail.UI
         }
 
         /// <summary>
-        /// Runs on the UI thread via BeginInvoke; the strip receives a clone of image as it is at
-        /// that moment.
+        /// Runs on the UI thread via BeginInvoke; the strip receives a clone of the picture it was
+        /// queued with.
         /// </summary>
-        private void AddImage()
+        private void AddImage(System.Drawing.Image image)
         {
             try
             {
-                this.showPicsControl1.ShowPic((System.Drawing.Image)this.image.Clone());
+                this.showPicsControl1.ShowPic((System.Drawing.Image)image.Clone());
             }
             catch (Exception mye)
             {
@@ -271,7 +271,7 @@ namespace Prisalia.ProductDetail.UI
                 // Comma-separated picture suffixes; an empty string splits into a single empty
                 // entry, so the loop still runs once.
                 string[] imgs = this.product.GetImgs().Split(',');
-                MethodInvoker method = new MethodInvoker(AddImage);
+                Action<System.Drawing.Image> method = AddImage;
                 if (IsInternet)
                 {
 
@@ -294,15 +294,14 @@ namespace Prisalia.ProductDetail.UI
                             {
                                 Console.WriteLine("从服务器获取PC端第" + (i + 1) + "后缀为" + imgs[i] + "张照片");
 
-                                // The list gets a clone, and image keeps the downloaded object for
-                                // AddImage.
+                                // The list gets a clone, and AddImage is queued with the downloaded
+                                // object.
                                 lock (lockObj)
                                 {
                                     this.pcImageList.Add((System.Drawing.Image)img.Clone());
-                                    image = img;
                                 }
 
-                                this.BeginInvoke(method);
+                                this.BeginInvoke(method, img);
                             }
                         }
                         catch
@@ -336,7 +335,6 @@ namespace Prisalia.ProductDetail.UI
         private bool thisClose;
         private System.Windows.Forms.Button btClose;
         private System.Windows.Forms.PictureBox pbShowPic;
-        private System.Drawing.Image image;
         /// <summary>
         /// 产品整理
         /// </summary>

@@ -68,6 +68,8 @@ namespace Tests.ProductDetailUI
                 window = manager;
             }
             window.Show();
+            // The downloads end before the window handles its queued pictures, as while it draws itself.
+            System.Threading.Thread.Sleep(1000);
             var strip = window.Controls.OfType<ShowPicsControl>().Single();
             for (int i = 0; i < 100 && strip.ImageCount < 2; i++)
             {
@@ -83,9 +85,12 @@ namespace Tests.ProductDetailUI
             Assert.Contains(window.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>().SelectMany(g => g.Controls.OfType<TextBox>())),
                 t => t.Text == ((dynamic)goods).GoodsMaterial);
 
-            PictureBox second = strip.Controls.OfType<PictureBox>().ElementAt(1);
-            Tests.SyvoVia.Ui.Raise(second, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 3, 3, 0));
-            Assert.Equal(new Size(90, 60), window.Controls.OfType<PictureBox>().Single(p => p.Parent == window && p.Image != null).Image.Size);
+            // Each picture once, in the goods' order.
+            for (int i = 0; i < photos.Count; i++)
+            {
+                Tests.SyvoVia.Ui.Raise(strip.Controls.OfType<PictureBox>().ElementAt(i), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 3, 3, 0));
+                Assert.Equal(photos[i].Size, window.Controls.OfType<PictureBox>().Single(p => p.Parent == window && p.Image != null).Image.Size);
+            }
             window.Close();
             Assert.True(closed);
         }
