@@ -84,6 +84,10 @@ namespace Tests.SyvoVia
             PrisaliaMouseDoubleClickEvent args = null;
             views.PrisaliaMouseDoubleClickEvent += (s, e) => { sender = s; args = e; };
 
+            // The first click highlights the tile; its window must stay for the second click.
+            IntPtr handle = views.Controls[3].Handle;
+            Ui.Raise(Ui.Find<Label>(views.Controls[3], "lbName"), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            Assert.Equal(handle, views.Controls[3].Handle);
             Ui.Raise(Ui.Find<Label>(views.Controls[3], "lbName"), "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0));
 
             Assert.Equal("1002030004", args.ProductID);

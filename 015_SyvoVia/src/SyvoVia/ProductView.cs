@@ -120,14 +120,28 @@ namespace SyvoVia
             pbImage.Image = image;
         }
 
+        // The highlight is painted: changing BorderStyle makes Mono re-create the window, which loses the click.
+        private bool border;
+
         public void SetBorder()
         {
-            BorderStyle = BorderStyle.FixedSingle;
+            border = true;
+            Invalidate();
         }
 
         public void SetNoBorder()
         {
-            BorderStyle = BorderStyle.None;
+            border = false;
+            Invalidate();
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (border)
+            {
+                ControlPaint.DrawBorder(e.Graphics, ClientRectangle, Color.Black, ButtonBorderStyle.Solid);
+            }
         }
 
         public void SetCheckBoxVisible(bool isShow)
