@@ -517,7 +517,8 @@ namespace Prisalia.ShareProduct.BLL.UI
                         friendCount--;
                         all.Remove(_currentShop);
                         dataGridView1.DataSource = null;
-                        dataGridView1.DataSource = all;
+                        // A new list: Mono's grid would keep the removed last row's list position and throw.
+                        dataGridView1.DataSource = new ObservableCollection<LeagueContactInfoView>(all);
                         _currentShop = null;
 
                         ReNewToken();

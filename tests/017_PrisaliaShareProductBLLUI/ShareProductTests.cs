@@ -154,7 +154,7 @@ namespace Tests.ShareProduct
                 {
                     Find<Button>(form, "btnAddLeague").PerformClick();
                 }
-                Assert.Equal(new[] { 100301, 100202 }, grid.Rows.Cast<DataGridViewRow>().Select(r => ((ELRANO.Model.League.LeagueContactInfoView)r.DataBoundItem).FriendShopNumber).OrderByDescending(n => n));
+                Assert.Equal(new[] { 100301, 100202 }, grid.Rows.Cast<DataGridViewRow>().Select(r => ((ELRANO.Model.League.LeagueContactInfoView)r.DataBoundItem).FriendShopNumber));
 
                 int partner = grid.Rows.Cast<DataGridViewRow>().Single(r => ((ELRANO.Model.League.LeagueContactInfoView)r.DataBoundItem).FriendShopNumber == 100301).Index;
                 grid.ClearSelection();
@@ -163,15 +163,16 @@ namespace Tests.ShareProduct
                 Assert.Equal(15, Tiles(form).Count(t => t.Visible));
                 Assert.True(Find<Button>(form, "btnNex").Enabled);
 
-                typeof(DataGridView).GetMethod("OnCellMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(0, partner, 3, 3, new MouseEventArgs(MouseButtons.Right, 1, 3, 3, 0)) });
+                // the added partner, the last row, is deleted
+                typeof(DataGridView).GetMethod("OnCellMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(0, 1, 3, 3, new MouseEventArgs(MouseButtons.Right, 1, 3, 3, 0)) });
                 var menu = (ContextMenuStrip)typeof(FormLeagueProduct).GetField("contextMenuStrip1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
                 menu.Close();
                 using (Answer(dialog => { }))
                 {
                     menu.Items[0].PerformClick();
                 }
-                Assert.Equal(100202, ((ELRANO.Model.League.LeagueContactInfoView)grid.Rows.Cast<DataGridViewRow>().Single().DataBoundItem).FriendShopNumber);
-                Assert.DoesNotContain(_s.Api.Server.Store.Leagues, l => l.FromShopNumber == 100201 && l.FriendShopNumber == 100301);
+                Assert.Equal(100301, ((ELRANO.Model.League.LeagueContactInfoView)grid.Rows.Cast<DataGridViewRow>().Single().DataBoundItem).FriendShopNumber);
+                Assert.DoesNotContain(_s.Api.Server.Store.Leagues, l => l.FromShopNumber == 100201 && l.FriendShopNumber == 100202);
             }
         }
     }
