@@ -100,6 +100,7 @@ namespace VelmeVik.UI
             this.tabControl1.SelectedIndex = 0;
             this.tabControl1.Size = new System.Drawing.Size(1024, 580);
             this.tabControl1.TabIndex = 1;
+            this.tabControl1.Deselected += new System.Windows.Forms.TabControlEventHandler(this.tabControl1_Deselected);
             // 
             // tpStock
             // 

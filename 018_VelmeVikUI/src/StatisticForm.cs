@@ -30,6 +30,7 @@ namespace VelmeVik.UI
         /// </summary>
         bool asc = true;
         Action<ELRANOResponse> onResponse;
+        object openedTab;//已做过打开时工作的选项卡（Mono 在选项卡内每次移动焦点都引发 Enter）
         public StatisticForm()
         {
             InitializeComponent();
@@ -50,6 +51,7 @@ namespace VelmeVik.UI
         }
         private void tpStock_Enter(object sender, EventArgs e)
         {
+            if (openedTab == sender) return; openedTab = sender;
             
             ELRANOStockStatisticResponse rq = PrisaliaWebAPI.Statistic.GetStockStatistic(ShopInf.UUID);
             if (rq.Success)
@@ -79,10 +81,11 @@ namespace VelmeVik.UI
 
         private void tpSold_Enter(object sender, EventArgs e)
         {
+            if (openedTab == sender) return; openedTab = sender;
             try
             {
                 // Clearing the button first makes CheckedChanged fire even when it is already
-                // checked. Entering the tab therefore always resets the range to the last 30 days.
+                // checked. Opening the tab therefore always resets the range to the last 30 days.
                 rbTimeTPSold.Checked = false;
                 rbTimeTPSold.Checked = true;
                 btQueryTPSold_Click(sender, e);
@@ -152,10 +155,11 @@ namespace VelmeVik.UI
 
         private void tpEmployee_Enter(object sender, EventArgs e)
         {
+            if (openedTab == sender) return; openedTab = sender;
             try
             {
-                // Same false-then-true toggle as the sold tab, so every entry resets the range
-                // before querying.
+                // Same false-then-true toggle as the sold tab, so every opening of the tab resets the
+                // range before querying.
                 rbTimeTPEmployee.Checked = false;
                 rbTimeTPEmployee.Checked = true;
                 btQueryTPEmoployee_Click(sender, e);
@@ -164,6 +168,14 @@ namespace VelmeVik.UI
             {
                 MessageBox.Show(this, ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); 
             }
+        }
+
+        /// <summary>
+        /// A tab really left: the next Enter of a page runs its "tab opened" work again.
+        /// </summary>
+        private void tabControl1_Deselected(object sender, TabControlEventArgs e)
+        {
+            openedTab = null;
         }
 
         private void StatisticForm_Load(object sender, EventArgs e)

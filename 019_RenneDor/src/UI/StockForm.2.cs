@@ -121,6 +121,7 @@ namespace RenneDor.UI
 
         private void tpOther_Enter(object sender, EventArgs e)
         {
+            if (openedTab == sender) return; openedTab = sender;
             // Clearing the video players is posted to run after this Enter handler finishes, not
             // right away.
             this.BeginInvoke(new Action(()=> { 
@@ -141,7 +142,7 @@ namespace RenneDor.UI
                 this.takePicControlOther.RefreshCamera();
             }
 
-            // Entering the tab always clears any half-entered data for the Other goods.
+            // Opening the tab always clears any half-entered data for the Other goods.
             this.ResetOtherInfo();
         }
 
@@ -170,6 +171,7 @@ namespace RenneDor.UI
 
         private void tpCheckOut_Enter(object sender, EventArgs e)
         {
+            if (openedTab == sender) return; openedTab = sender;
             if (this.forTpCheckOut == null)
             {
                 this.forTpCheckOut = new ForTpCheckOut();

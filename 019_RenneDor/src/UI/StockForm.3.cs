@@ -590,6 +590,7 @@ namespace RenneDor.UI {
         /// <param name="sender"></param>
         /// <param name="e"></param>
         private void tpColoredStone_Enter(object sender, EventArgs e) {
+            if (openedTab == sender) return; openedTab = sender;
             // Clearing the video players is queued with BeginInvoke, so it runs after this Enter
             // handler finishes.
             this.BeginInvoke(new Action(() => { ClearVideoSourcePlayers(); }));
@@ -604,7 +605,7 @@ namespace RenneDor.UI {
             else {
                 this.takePicControlTpColoredStone.RefreshCamera();
             }
-            // The entry form is reset on every entry to this tab.
+            // The entry form is reset each time the tab is opened.
             this.ResetTpColoredStoneInfo();
         }
         private void ResetTpColoredStoneInfo() {
@@ -651,6 +652,7 @@ namespace RenneDor.UI {
             this.codeBarControlTpColoredStone.ShowPic(new PriviTra.QRCode().GetProductQRCode(e.ProductID));
         }
         private void tpDiamonds_Enter(object sender, EventArgs e) {
+            if (openedTab == sender) return; openedTab = sender;
             this.BeginInvoke(new Action(() => { ClearVideoSourcePlayers(); }));
             try {
                 if (!this.wasSetVideoSourcePlayerDiamonds) {

@@ -17,6 +17,7 @@ namespace RenneDor.UI
 
         private void tpMetal_Enter(object sender, EventArgs e)
         {
+            if (openedTab == sender) return; openedTab = sender;
             //清除摄像头
             this.BeginInvoke(new Action(() =>
             {

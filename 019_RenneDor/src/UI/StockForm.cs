@@ -50,6 +50,7 @@ namespace RenneDor.UI
         bool wasSetVideoSourcePlayerDiamonds = false;
         bool wasSetVideoSourcePlayerMetal = false;
         bool chufaCheckedChanged = true;
+        object openedTab = null;//已做过打开时工作的选项卡（Mono 在选项卡内每次移动焦点都引发 Enter）
 
         private System.ComponentModel.IContainer components;
         private TabPage tpJade;
@@ -202,11 +203,12 @@ namespace RenneDor.UI
 
         /// <summary>
         /// The ForTPUpdate holder and the state combo box are set up only on the first entry. Every
-        /// entry reapplies the current search to both the online and the local query, then loads
-        /// the next page.
+        /// opening of the tab (not a focus move inside it) reapplies the current search to both the
+        /// online and the local query, then loads the next page.
         /// </summary>
         private void UpdateTP_Enter(object sender, EventArgs e)
         {
+            if (openedTab == sender) return; openedTab = sender;
             try
             {
                 if (forUpdateTP == null)
@@ -225,6 +227,13 @@ namespace RenneDor.UI
             {
                 MessageBox.Show(this, ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
+        }
+        /// <summary>
+        /// A tab really left: the next Enter of a page runs its "tab opened" work again.
+        /// </summary>
+        private void tabControl1_Deselected(object sender, TabControlEventArgs e)
+        {
+            openedTab = null;
         }
         private void NewThreadStart()
         {
@@ -528,6 +537,7 @@ namespace RenneDor.UI
         #region tpJadeite_Enter
         private void tpJadeite_Enter(object sender, EventArgs e)
         {
+            if (openedTab == sender) return; openedTab = sender;
             // The clear is queued with BeginInvoke, so it runs after this handler has finished.
             // That is after the camera has been set or refreshed below.
             BeginInvoke(new Action(() =>
@@ -567,6 +577,7 @@ namespace RenneDor.UI
         #region tpJade_Enter
         private void tpJade_Enter(object sender, EventArgs e)
         {
+            if (openedTab == sender) return; openedTab = sender;
             BeginInvoke(new Action(() =>
             {
                 ClearVideoSourcePlayers();
@@ -593,6 +604,7 @@ namespace RenneDor.UI
         #region tpPrint_Enter
         private void tpPrint_Enter(object sender, EventArgs e)
         {
+            if (openedTab == sender) return; openedTab = sender;
             try
             {
                 if (forTPPrint == null)
