@@ -267,10 +267,11 @@ namespace RenneDor.UI {
             }
             //逻辑删除
             if (e.OperationOfStock == ELRANO.Model.PrisaliaEnum.OperationOfStock.Delete) {
-                // Delete requires the ValidateForm dialog to return OK first.
-                SyvoVia.PrisaliaControls.ValidateForm validateForm = new SyvoVia.PrisaliaControls.ValidateForm();
-                if (validateForm.ShowDialog() != DialogResult.OK)
-                    return;
+                // Delete requires the ValidateForm dialog to return OK first. Mono finalizes an
+                // undisposed dialog on its finalizer thread, which ends the program: it is disposed.
+                using (SyvoVia.PrisaliaControls.ValidateForm validateForm = new SyvoVia.PrisaliaControls.ValidateForm())
+                    if (validateForm.ShowDialog() != DialogResult.OK)
+                        return;
                 RenneDor.BLL.OperateELRANOGoods operateHelper = new RenneDor.BLL.OperateELRANOGoods();
                 // Goods never uploaded are only logically deleted in the local database, and the
                 // list is then queried again.
@@ -563,16 +564,18 @@ namespace RenneDor.UI {
         #region 更新中增加 批量修改 按钮和方法
         private void btnBatchModify_Click(object sender, EventArgs e) {
             // Batch modify also requires the ValidateForm check, and uses the update tab's current
-            // search as its scope.
-            SyvoVia.PrisaliaControls.ValidateForm validateForm = new SyvoVia.PrisaliaControls.ValidateForm();
-            if (validateForm.ShowDialog() != DialogResult.OK)
-                return;
+            // search as its scope. The dialogs are disposed once closed (Mono's finalizer would end
+            // the program).
+            using (SyvoVia.PrisaliaControls.ValidateForm validateForm = new SyvoVia.PrisaliaControls.ValidateForm())
+                if (validateForm.ShowDialog() != DialogResult.OK)
+                    return;
             BatchModifyForm batchForm = new BatchModifyForm();
             batchForm.saleSearch = stockSearchControl2.GetSaleSearch(21);
             if (batchForm.ShowDialog() == DialogResult.OK) {
                 this.forUpdateTP.queryELRANOGoods.WantCurrentPage();
                 this.btNextPage1_Click(null, null);
             }
+            batchForm.Dispose();
         }
         #endregion
         /// <summary>

@@ -429,8 +429,11 @@ namespace RenneDor.UI
                     BindImage(image, true, tabpageName, i);
                 }
             }
-            catch (System.Threading.ThreadAbortException)
+            catch (Exception ex)
             {
+                // An aborted loader (a newer query started) ends here, also when the abort came
+                // wrapped by NHibernate, and so does one whose page was closed meanwhile.
+                Console.WriteLine("THREAD：{0} {1}", Thread.CurrentThread.Name, ex.Message);
             }
         }
         /// <summary>
