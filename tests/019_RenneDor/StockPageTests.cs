@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -13,7 +11,6 @@ using ELRANO.Model.ELRANOModel;
 using ELRANO.Model.Request;
 using ELRANO.Model.SearchView;
 using PriviTra;
-using PriviTra.Common;
 using RaldaRa;
 using RenneDor.BLL;
 using RenneDor.UI;
@@ -69,13 +66,6 @@ namespace Tests.RenneDor
             return new ELRANOGoods { ID = "100201" + number, GoodsNumber = number, GoodsName = "翡翠'挂件", GoodsShopNumber = 100201, GoodsMaterial = "翡翠", LabelPrice = 3000, StockCount = 1, StockAvialiableCount = 1, PCPhotoCount = "0" };
         }
 
-        static Bitmap Photo()
-        {
-            var bmp = new Bitmap(64, 48);
-            using (Graphics g = Graphics.FromImage(bmp)) g.Clear(Color.SeaGreen);
-            return bmp;
-        }
-
         /// <summary>Runs act while a timer hands every open window but the page to answer (message boxes are closed).</summary>
         static void Answering(Func<Form, bool> answer, Action act, Form page = null)
         {
@@ -104,31 +94,74 @@ namespace Tests.RenneDor
             }
         }
 
+        /// <summary>Focuses the control, as a click does, then clicks it.</summary>
+        static void Click(Control control)
+        {
+            control.Focus();
+            Pump(() => false, 1);
+            ((IButtonControl)control).PerformClick();
+            Pump(() => false, 1);
+        }
+
+        /// <summary>Focuses the box, as a click does, then types into it.</summary>
+        static void Type(Control box, string text)
+        {
+            box.Focus();
+            Pump(() => false, 1);
+            box.Text = text;
+        }
+
         [Fact]
         public void EnteredGoodsAreQueuedLocallyAndUploadedWithTheirPictures()
         {
-            // as the add button stores one record: encrypted photos, the thumbnail, the record
-            ELRANOGoods goods = Jade("RDT001");
-            var photo = Photo();
-            photo.Tag = "0";
-            var local = new LocalImage();
-            Assert.True(local.SetImage(EncryptFile.GetEncBytes(new List<Image> { photo }, ImageFormat.Jpeg), goods.ID));
-            Assert.True(local.SetDefaultImage(Photo(), goods.ID));
+            // each add tab as a user enters goods: two photos from the camera, each field clicked and
+            // typed (a click inside the tab keeps what was taken and typed), then 确认
+            var page = new StockForm();
+            page.Show();
+            Pump(() => false, 1);
+            var tabs = (TabControl)page.Controls.Find("tabControl1", true)[0];
+            var added = new List<string>();
+            foreach (string[] tab in new[] { new[] { "tpJadeite", "btnAddJadeite" }, new[] { "tpJade", "btAddTPJade" },
+                new[] { "tpColoredStone", "btnAddTpColoredStone" }, new[] { "tpOther", "btAddTPOther" } })
+            {
+                TabPage tp = tabs.TabPages[tab[0]];
+                tabs.SelectedTab = tp;
+                Pump(() => false, 2);
+                Func<string, Control> F = name => tp.Controls.Find(name, true)[0];
+                Click(F("btnTakePic"));
+                Click(F("btnTakePic"));
+                Type(F("tbNumber"), "98" + added.Count);
+                Type(F("tbName"), "翡翠'挂件");
+                F("cbStyle").Focus();
+                ((ComboBox)F("cbStyle")).SelectedIndex = 1;
+                Type(F("tbLabelPrice"), "3000");
+                string id = ShopInf.ShopNumber + F("lbPrefix").Text + "98" + added.Count;
+                _local.Add(id);
+                if (Directory.Exists(Pictures(id))) Directory.Delete(Pictures(id), true);
+                Answering(open => false, () => Click(F(tab[1])), page);
+                added.Add(id);
+            }
+            page.Close();
+
             var operate = new OperateELRANOGoods();
-            Assert.True(operate.SaveGoods((ELRANOGoodsBase)goods));
+            foreach (string id in added)
+            {
+                Assert.True(operate.GetSingleELRANOGoods(id) != null, id + " was not added");
+                Assert.Equal(2, Directory.GetFiles(Pictures(id), "?.jpg").Length);
+            }
+            string jadeite = added[0];
+            Assert.Equal("翡翠’挂件", operate.GetSingleELRANOGoods(jadeite).GoodsName);
+            Assert.False(operate.ELRANOGoodsWasUpLoad(jadeite));
 
-            Assert.Equal("翡翠’挂件", operate.GetSingleELRANOGoods(goods.ID).GoodsName);
-            Assert.False(operate.ELRANOGoodsWasUpLoad(goods.ID));
-
-            GoodsUploadHelper.CurrentTask.Put(new UploadEntity(goods.ID, enumModelType.ELRANOGoods) { UType = UploadType.Insert });
-            Pump(() => operate.ELRANOGoodsWasUpLoad(goods.ID), 30);
+            GoodsUploadHelper.CurrentTask.Put(new UploadEntity(jadeite, enumModelType.ELRANOGoods) { UType = UploadType.Insert });
+            Pump(() => operate.ELRANOGoodsWasUpLoad(jadeite), 30);
             // Kill waits for the retry task, which waits for the queues to drain
             SpinWait.SpinUntil(() => GoodsUploadHelper.CurrentTask.CanEnqueue, TimeSpan.FromSeconds(60));
             GoodsUploadHelper.CurrentTask.Kill();
-            Assert.True(operate.ELRANOGoodsWasUpLoad(goods.ID), "the goods were not uploaded");
-            Assert.Equal("翡翠’挂件", PrisaliaWebAPI.Sale.GetSingleGoods(goods.ID, enumModelType.ELRANOGoods, _s.Token).GetGoodsByType(enumModelType.ELRANOGoods).GetPropertyValue("GoodsName"));
-            Assert.NotNull(InternetImage.GetLittleImage(goods.ID + "default"));
-            Assert.NotNull(InternetImage.GetLittleImage(goods.ID + "0"));
+            Assert.True(operate.ELRANOGoodsWasUpLoad(jadeite), "the goods were not uploaded");
+            Assert.Equal("翡翠’挂件", PrisaliaWebAPI.Sale.GetSingleGoods(jadeite, enumModelType.ELRANOGoods, _s.Token).GetGoodsByType(enumModelType.ELRANOGoods).GetPropertyValue("GoodsName"));
+            Assert.NotNull(InternetImage.GetLittleImage(jadeite + "default"));
+            Assert.NotNull(InternetImage.GetLittleImage(jadeite + "0"));
         }
 
         [Fact]
@@ -158,6 +191,37 @@ namespace Tests.RenneDor
             }
             query.SetSaleSearch = new SaleSearch { GoodsNumber = "RDP", PageSize = 10 };
             Assert.Equal(4, query.NextPage().Count);
+
+            // the page's 修改信息 pages them by 21, each field and button clicked as a user does
+            for (int i = 6; i <= 23; i++)
+            {
+                operate.SaveGoods((ELRANOGoodsBase)Jade("RDP" + i.ToString("D3")));
+            }
+            var page = new StockForm();
+            page.Show();
+            Pump(() => false, 1);
+            Control tab = page.Controls.Find("tpUpdate", true)[0];
+            Func<string, Control> F = name => tab.Controls.Find(name, true)[0];
+            var loader = typeof(StockForm).GetField("thread", BindingFlags.NonPublic | BindingFlags.Instance);
+            var tiles = (global::SyvoVia.ProductViewsBigControl)F("productViewsBigControl1");
+            Func<string, string> paged = button =>
+            {
+                Click(F(button));
+                Pump(() => !((Thread)loader.GetValue(page)).IsAlive);
+                Pump(() => false, 1);
+                return F("lbCountTPUpdagte").Text + " " + tiles.DateSource.Count;
+            };
+            Type(F("tbNumber"), "RDP");
+            Assert.Equal("第1页 21", paged("btQuery"));
+            Assert.Equal("第2页 1", paged("btNextPage"));
+            // a click on the tile (its tick box) keeps the page
+            tiles.Controls.Find("cbSelect", true)[0].Focus();
+            Pump(() => !((Thread)loader.GetValue(page)).IsAlive);
+            Pump(() => false, 1);
+            Assert.Equal("第2页 1", F("lbCountTPUpdagte").Text + " " + tiles.DateSource.Count);
+            Assert.Equal("RDP001", tiles.DateSource[0].GetPropertyValue("GoodsNumber"));
+            Assert.Equal("第1页 21", paged("btOnThePage"));
+            page.Close();
         }
 
         [Fact]
@@ -217,7 +281,7 @@ namespace Tests.RenneDor
         public void BatchModifyUnderThePagesNamesSetsTheSharePrices()
         {
             var search = new SaleSearch { GoodsNumber = "F001", PageSize = 21 };
-            Func<object> share = () => PrisaliaWebAPI.Sale.GetSingleGoods("1002010001", enumModelType.ELRANOGoods, _s.Token).GetGoodsByType(enumModelType.ELRANOGoods).GetPropertyValue("SharePrice");
+            Func<object> share = () => PrisaliaWebAPI.Sale.GetSingleGoods("1002010001", enumModelType.ELRANOGoods, ShopInf.UUID).GetGoodsByType(enumModelType.ELRANOGoods).GetPropertyValue("SharePrice");
 
             Assert.True(PrisaliaWebAPI.Stock.BatchModifyPrice(0.8f, PrisaliaEnum.PriceModifyType.ByLabel, search, _s.Token).Success);
             Assert.Equal(10240, share());
@@ -225,6 +289,112 @@ namespace Tests.RenneDor
             Assert.Equal(12800, share());
             PrisaliaWebAPI.Stock.BatchModifyPrice(0.5f, PrisaliaEnum.PriceModifyType.ByShare, search, _s.Token);
             Assert.Equal(6400, share());
+
+            // the page's 批量修改共享价 on 编号 F001: the password, 8 折 of the label price, confirmed
+            var page = new StockForm();
+            page.Show();
+            Pump(() => false, 1);
+            Control tab = page.Controls.Find("tpUpdate", true)[0];
+            Type(tab.Controls.Find("tbNumber", true)[0], "F001");
+            using (var dialogs = new Tests.RenriVik.Dialogs()
+                .On<global::SyvoVia.PrisaliaControls.ValidateForm>(f =>
+                {
+                    f.Controls.Find("tbPassword", true)[0].Text = "a100201";
+                    f.AcceptButton.PerformClick();
+                })
+                .On<BatchModifyForm>(f =>
+                {
+                    var discount = (NumericUpDown)f.Controls.Find("numericUpDownDiscount", true)[0];
+                    discount.Focus();
+                    discount.Value = 8;
+                    ((Button)f.Controls.Find("btnOk", true)[0]).PerformClick();
+                })
+                .Message(DialogResult.Yes).Message(DialogResult.OK))
+            {
+                Click(tab.Controls.Find("btnBatchModify", true)[0]);
+                Assert.Null(dialogs.Error);
+                Assert.Equal(new[] { "批量修改成功" }, dialogs.Messages.Skip(1));
+            }
+            var loader = typeof(StockForm).GetField("thread", BindingFlags.NonPublic | BindingFlags.Instance);
+            Pump(() => !((Thread)loader.GetValue(page)).IsAlive);
+            // the closed dialogs left undisposed end the program when Mono's finalizer thread finalizes them
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            Pump(() => false, 1);
+            page.Close();
+            Assert.Equal(10240, share());
+        }
+
+        /// <summary>
+        /// Shows the page and returns once the loader of its first tab (修改信息, the local list) is
+        /// inside its NHibernate query (the query's SQL is written to the console as it starts).
+        /// </summary>
+        static StockForm ShowWhileTheLocalListLoads(out Thread loader)
+        {
+            var watch = new SqlWatch(Console.Out);
+            Console.SetOut(watch);
+            try
+            {
+                var page = new StockForm();
+                page.Show();
+                for (int i = 0; i < 2000000 && !watch.Seen; i++)
+                {
+                    Application.DoEvents();
+                }
+                Assert.True(watch.Seen, "the local list was not queried");
+                loader = (Thread)typeof(StockForm).GetField("thread", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
+                return page;
+            }
+            finally
+            {
+                Console.SetOut(watch.Out);
+            }
+        }
+
+        sealed class SqlWatch : TextWriter
+        {
+            public readonly TextWriter Out;
+            public volatile bool Seen;
+            public SqlWatch(TextWriter @out) { Out = @out; }
+            public override Encoding Encoding => Out.Encoding;
+            public override void Write(char value) => Out.Write(value);
+            public override void WriteLine(string value)
+            {
+                Seen |= value != null && value.StartsWith("NHibernate: ") && value.Contains("ELRANOUpdateGoods");
+                Out.WriteLine(value);
+            }
+        }
+
+        [Fact]
+        public void SwitchingToTheServerWhileTheLocalListLoadsShowsTheServersGoods()
+        {
+            // 网络 clicked while the opened tab's local query runs: the loader is aborted inside
+            // NHibernate, which wraps the abort; it ends quietly and the page goes on
+            StockForm page = ShowWhileTheLocalListLoads(out Thread first);
+            Control tab = page.Controls.Find("tpUpdate", true)[0];
+            var net = (RadioButton)tab.Controls.Find("rbInternet", true)[0];
+            net.Focus();
+            net.Checked = true;
+            var loader = typeof(StockForm).GetField("thread", BindingFlags.NonPublic | BindingFlags.Instance);
+            Pump(() => !first.IsAlive && !((Thread)loader.GetValue(page)).IsAlive);
+            Pump(() => false, 1);
+
+            Assert.Equal("第1页", tab.Controls.Find("lbCountTPUpdagte", true)[0].Text);
+            Assert.Contains("F001", ((global::SyvoVia.ProductViewsBigControl)tab.Controls.Find("productViewsBigControl1", true)[0]).DateSource.Select(g => g.GetPropertyValue("GoodsNumber")));
+            page.Close();
+        }
+
+        [Fact]
+        public void ClosingThePageWhileItLoadsAPageOfGoodsEndsItsLoaderQuietly()
+        {
+            // the page closed while its loader queries: the loader finds the window gone and ends
+            StockForm page = ShowWhileTheLocalListLoads(out Thread loader);
+            page.Close();
+            Pump(() => !loader.IsAlive);
+            Pump(() => false, 1);
+
+            Assert.False(loader.IsAlive);
+            Assert.True(page.IsDisposed);
         }
 
         [Fact]
@@ -233,16 +403,66 @@ namespace Tests.RenneDor
             string pdfs = Path.Combine(Environment.GetEnvironmentVariable("HOME") ?? "/root", "PDF");
             Directory.CreateDirectory(pdfs);
             var before = Directory.GetFiles(pdfs, "*.pdf");
-            var print = new ForTPPrint();
-            print.printList = new List<ELRANOGoodsBase> { Jade("RDL001"), Jade("RDL002") };
-
             if (!Prisalia.PrintLabel.CheckPrintLabel.CheckPrinter("GoDEX"))
             {
                 // CUPS with a PDF printer named as the label printer
                 System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("bash", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "printers.sh") + " GoDEX") { UseShellExecute = false }).WaitForExit();
             }
             Assert.True(Prisalia.PrintLabel.CheckPrintLabel.CheckPrinter("GoDEX"), "no printer named GoDEX (CUPS)");
-            Assert.Equal(4, print.Print(new Dictionary<string, int> { { "RDL001", 3 } }));
+
+            // 标签/盘点 as a user prints: 16 local goods searched, paged by 15, one ticked on each page,
+            // 打印标签, the copies asked for RDL001 (3 in stock) kept
+            var operate = new OperateELRANOGoods();
+            for (int i = 1; i <= 16; i++)
+            {
+                ELRANOGoods goods = Jade("RDL" + i.ToString("D3"));
+                goods.StockCount = goods.StockAvialiableCount = i == 1 ? 3 : 1;
+                operate.SaveGoods((ELRANOGoodsBase)goods);
+            }
+            var page = new StockForm();
+            page.Show();
+            Pump(() => false, 1);
+            var tabs = (TabControl)page.Controls.Find("tabControl1", true)[0];
+            TabPage tab = tabs.TabPages["tpPrint"];
+            tabs.SelectedTab = tab;
+            Pump(() => false, 2);
+            Func<string, Control> F = name => tab.Controls.Find(name, true)[0];
+            var loader = typeof(StockForm).GetField("thread", BindingFlags.NonPublic | BindingFlags.Instance);
+            var tiles = (global::SyvoVia.ProductViewsControl)F("productViewsControl1");
+            Func<string, string> paged = button =>
+            {
+                Click(F(button));
+                Pump(() => !((Thread)loader.GetValue(page)).IsAlive);
+                Pump(() => false, 1);
+                return F("lbCountTPPrint").Text;
+            };
+            Action<string, string> tick = (number, shown) =>
+            {
+                Control box = tiles.Controls.OfType<global::SyvoVia.ProductView>().Single(v => v.Visible && v.GoodsBase != null && (string)v.GoodsBase.GetPropertyValue("GoodsNumber") == number).Controls.Find("cbSelect", true)[0];
+                box.Focus();
+                Pump(() => false, 1);
+                ((CheckBox)box).Checked = true;
+                Pump(() => !((Thread)loader.GetValue(page)).IsAlive);
+                Pump(() => false, 1);
+                Assert.Equal(shown, F("lbCountTPPrint").Text);
+            };
+            Type(F("tbNumber"), "RDL");
+            Assert.Equal("第1页", paged("btQueryTPPrint"));
+            Assert.Equal("第2页", paged("btNextPageTPPrint"));
+            tick("RDL001", "第2页");
+            Assert.Equal("第1页", paged("btPreviousPageTPPrint"));
+            tick("RDL002", "第1页");
+            Assert.Equal(2, ((DataGridView)F("dgvPrintList")).Rows.Count);
+            bool asked = false;
+            Answering(open =>
+            {
+                if (!(open is PrintLabelNote) || asked) return false;
+                asked = true;
+                open.BeginInvoke(new Action(() => ((Button)open.Controls.Find("btnOk", true)[0]).PerformClick()));
+                return true;
+            }, () => Click(F("btPrintLable")), page);
+            page.Close();
+            Assert.True(asked);
 
             string pdf = null;
             Pump(() => (pdf = Directory.GetFiles(pdfs, "*.pdf").Except(before).FirstOrDefault()) != null && new FileInfo(pdf).Length > 0, 30);
