@@ -267,10 +267,11 @@ namespace RenneDor.UI {
             }
             //逻辑删除
             if (e.OperationOfStock == ELRANO.Model.PrisaliaEnum.OperationOfStock.Delete) {
-                // Delete requires the ValidateForm dialog to return OK first.
-                SyvoVia.PrisaliaControls.ValidateForm validateForm = new SyvoVia.PrisaliaControls.ValidateForm();
-                if (validateForm.ShowDialog() != DialogResult.OK)
-                    return;
+                // Delete requires the ValidateForm dialog to return OK first. Mono finalizes an
+                // undisposed dialog on its finalizer thread, which ends the program: it is disposed.
+                using (SyvoVia.PrisaliaControls.ValidateForm validateForm = new SyvoVia.PrisaliaControls.ValidateForm())
+                    if (validateForm.ShowDialog() != DialogResult.OK)
+                        return;
                 RenneDor.BLL.OperateELRANOGoods operateHelper = new RenneDor.BLL.OperateELRANOGoods();
                 // Goods never uploaded are only logically deleted in the local database, and the
                 // list is then queried again.
@@ -563,16 +564,18 @@ namespace RenneDor.UI {
         #region 更新中增加 批量修改 按钮和方法
         private void btnBatchModify_Click(object sender, EventArgs e) {
             // Batch modify also requires the ValidateForm check, and uses the update tab's current
-            // search as its scope.
-            SyvoVia.PrisaliaControls.ValidateForm validateForm = new SyvoVia.PrisaliaControls.ValidateForm();
-            if (validateForm.ShowDialog() != DialogResult.OK)
-                return;
+            // search as its scope. The dialogs are disposed once closed (Mono's finalizer would end
+            // the program).
+            using (SyvoVia.PrisaliaControls.ValidateForm validateForm = new SyvoVia.PrisaliaControls.ValidateForm())
+                if (validateForm.ShowDialog() != DialogResult.OK)
+                    return;
             BatchModifyForm batchForm = new BatchModifyForm();
             batchForm.saleSearch = stockSearchControl2.GetSaleSearch(21);
             if (batchForm.ShowDialog() == DialogResult.OK) {
                 this.forUpdateTP.queryELRANOGoods.WantCurrentPage();
                 this.btNextPage1_Click(null, null);
             }
+            batchForm.Dispose();
         }
         #endregion
         /// <summary>
@@ -590,6 +593,7 @@ namespace RenneDor.UI {
         /// <param name="sender"></param>
         /// <param name="e"></param>
         private void tpColoredStone_Enter(object sender, EventArgs e) {
+            if (openedTab == sender) return; openedTab = sender;
             // Clearing the video players is queued with BeginInvoke, so it runs after this Enter
             // handler finishes.
             this.BeginInvoke(new Action(() => { ClearVideoSourcePlayers(); }));
@@ -604,7 +608,7 @@ namespace RenneDor.UI {
             else {
                 this.takePicControlTpColoredStone.RefreshCamera();
             }
-            // The entry form is reset on every entry to this tab.
+            // The entry form is reset each time the tab is opened.
             this.ResetTpColoredStoneInfo();
         }
         private void ResetTpColoredStoneInfo() {
@@ -651,6 +655,7 @@ namespace RenneDor.UI {
             this.codeBarControlTpColoredStone.ShowPic(new PriviTra.QRCode().GetProductQRCode(e.ProductID));
         }
         private void tpDiamonds_Enter(object sender, EventArgs e) {
+            if (openedTab == sender) return; openedTab = sender;
             this.BeginInvoke(new Action(() => { ClearVideoSourcePlayers(); }));
             try {
                 if (!this.wasSetVideoSourcePlayerDiamonds) {
