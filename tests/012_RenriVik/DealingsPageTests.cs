@@ -37,31 +37,158 @@ namespace Tests.RenriVik
         public void Dispose()
         {
             // the page's loaders post to the page: let them end first
-            foreach (string name in new[] { "thread", "threadRecord" })
-            {
-                (typeof(Dealings).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page) as Thread)?.Join();
-            }
-            Application.DoEvents();
+            Settle();
             page.Close();
             s.Dispose();
+        }
+
+        /// <summary>
+        /// Lets the page's loaders end and binds what they posted; a message a loader shows (a page
+        /// that failed to load) is answered with OK.
+        /// </summary>
+        void Settle()
+        {
+            Func<string, Thread> loader = name => typeof(Dealings).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page) as Thread;
+            using (new Dialogs().Message(DialogResult.OK).Message(DialogResult.OK))
+            {
+                Dialogs.Until(() => new[] { "thread", "threadRecord" }.All(name => loader(name)?.IsAlive != true));
+            }
+            Application.DoEvents();
         }
 
         T Find<T>(string name) where T : Control => Dialogs.Find<T>(page, name);
 
         ProductViewsControl Views(int tab) => Find<ProductViewsControl>("productViewsControl" + tab);
 
+        /// <summary>A click: the focus moves to the control first, then it acts.</summary>
+        static void Click(Button button)
+        {
+            button.Focus();
+            button.PerformClick();
+        }
+
+        /// <summary>A click on a tick box (a tile's, 全选).</summary>
+        static void Tick(CheckBox box, bool value)
+        {
+            box.Focus();
+            box.Checked = value;
+        }
+
+        /// <summary>
+        /// Confirms the operation dialog the click opens (统一折扣 10; 调拨 to the shop given, after the
+        /// password), answers its messages and closes it.
+        /// </summary>
+        void Confirm(Button operation, string shop = null)
+        {
+            var dialogs = new Dialogs();
+            dialogs.On<OperationForm>(form =>
+            {
+                Dialogs.Find<TextBox>(form, "txtStaticAccount").Text = "10";
+                dialogs.Message(DialogResult.Yes);
+                if (shop != null)
+                {
+                    Dialogs.Find<TextBox>(form, "tbShopNumber").Text = shop;
+                    dialogs.On<global::SyvoVia.PrisaliaControls.ValidateForm>(v =>
+                    {
+                        Dialogs.Find<TextBox>(v, "tbPassword").Text = "a100201";
+                        Dialogs.Find<Button>(v, "btnOK").PerformClick();
+                    });
+                }
+                dialogs.Message(DialogResult.OK).On<OperationForm>(f => f.Close());
+                Dialogs.Find<Button>(form, "btnOperation").PerformClick();
+            });
+            using (dialogs)
+            {
+                Click(operation);
+            }
+            Settle();
+            Assert.Null(dialogs.Error);
+            Assert.True(dialogs.Done, string.Join(" | ", dialogs.Messages));
+        }
+
+        /// <summary>20 goods more in stock, 26 in all: two pages of goods on each tab but 退还.</summary>
+        void AddGoods()
+        {
+            for (int i = 0; i < 20; i++)
+            {
+                s.Server.Store.Add(new ELRANOGoods { ID = "10020190" + i.ToString("D2"), GoodsNumber = "P" + i, GoodsName = "翡翠挂件", GoodsShopNumber = 100201, GoodsMaterial = "翡翠", LabelPrice = 100, StockCount = 1, StockAvialiableCount = 1 });
+            }
+        }
+
+        [Fact]
+        public void SaleTab_PagesByFifteen_AndSellsTheTickedGoods()
+        {
+            AddGoods();
+            var note = Find<Label>("lbNote");
+            Click(Find<Button>("btnQuery"));
+            Settle();
+            Assert.Equal(new object[] { "第1页", 15, true }, new object[] { note.Text, Views(1).DataSouce.Count, Find<Button>("btnNextPage").Enabled });
+            Click(Find<Button>("btnNextPage"));
+            Settle();
+            Assert.Equal(new object[] { "第2页", 11 }, new object[] { note.Text, Views(1).DataSouce.Count }); // 6 seeded in stock + 20
+            Click(Find<Button>("btnPreviousPage"));
+            Settle();
+            Assert.Equal(new object[] { "第1页", 15 }, new object[] { note.Text, Views(1).DataSouce.Count });
+
+            var tile = (ProductView)Views(1).Controls[0];
+            string id = tile.GoodsBase.GetID();
+            Tick(Dialogs.Find<CheckBox>(tile, "cbSelect"), true);
+            Settle();
+            Assert.Equal("1", Find<Label>("lblSelectedCount").Text);
+            Confirm(Find<Button>("btnTPSale"));
+            Assert.Equal(new object[] { 0, 1 }, new[] { s.Server.Store.Find(id).GetPropertyValue("StockAvialiableCount"), s.Server.Store.Find(id).GetPropertyValue("StockSaleCount") });
+            // the list is cleared and the query runs again, from its first page
+            Assert.Equal(new object[] { "0", "第1页", false }, new object[] { Find<Label>("lblSelectedCount").Text, note.Text, Views(1).DataSouce.Any(g => g.GetID() == id) });
+        }
+
+        [Fact]
+        public void ReturnTab_ListsTheSoldOrTheLentGoodsAsItsRadioSays_AndTakesThemBack()
+        {
+            Find<TabControl>("tabControl1").SelectedIndex = 2;
+            Dialogs.Until(() => Views(3).DataSouce.Count > 0);
+            Settle();
+            Assert.Equal(new object[] { "F005" }, Views(3).DataSouce.Select(g => g.GetPropertyValue("GoodsNumber")));
+            var lent = Find<RadioButton>("rBtnLend");
+            lent.Focus();
+            lent.PerformClick();
+            Settle();
+            Assert.Equal(new object[] { "F004" }, Views(3).DataSouce.Select(g => g.GetPropertyValue("GoodsNumber")));
+            Assert.Equal("第1页", Find<Label>("lbNoteTpReturn").Text);
+
+            Tick(Dialogs.Find<CheckBox>(Views(3).Controls[0], "cbSelect"), true);
+            Confirm(Find<Button>("btnReturnTPReturn"));
+            Assert.Equal(new object[] { 1, 0 }, new[] { s.Server.Store.Find("1002010007").GetPropertyValue("StockAvialiableCount"), s.Server.Store.Find("1002010007").GetPropertyValue("StockLendCount") });
+            Assert.Empty(Views(3).DataSouce);
+        }
+
         [Fact]
         public void TransferTab_SelectAllAndTheTileMenuFillTheList()
         {
+            AddGoods();
             Find<TabControl>("tabControl1").SelectedIndex = 3;
-            Dialogs.Until(() => Views(4).DataSouce.Count == 6);
+            Dialogs.Until(() => Views(4).DataSouce.Count == 15);
+            Settle();
             var list = Find<DataGridView>("dgvOperationTpAllocation");
-            Find<CheckBox>("checkBox1").Checked = true;
-            Assert.Equal(6, list.Rows.Count);
-            Find<CheckBox>("checkBox1").Checked = false;
+            var all = Find<CheckBox>("checkBox1");
+            var note = Find<Label>("lbNoteTpAllocation");
+            Tick(all, true);
+            Settle();
+            Assert.Equal(new object[] { 15, 15, true }, new object[] { list.Rows.Count, Views(4).DataSouce.Count, all.Checked });
+            // 全选 follows the page shown
+            Click(Find<Button>("btnNextPageTPAllocation"));
+            Settle();
+            Assert.Equal(new object[] { "第2页", 11, false, 15 }, new object[] { note.Text, Views(4).DataSouce.Count, all.Checked, list.Rows.Count });
+            Click(Find<Button>("btnPreviousTPAllocation"));
+            Settle();
+            Assert.Equal(new object[] { "第1页", 15, true }, new object[] { note.Text, Views(4).DataSouce.Count, all.Checked });
+            Tick(all, false);
+            Settle();
             Assert.Equal(0, list.Rows.Count);
 
-            var tile = Views(4).Controls[1];
+            // F002, on the second page
+            Click(Find<Button>("btnNextPageTPAllocation"));
+            Settle();
+            var tile = Views(4).Controls.Cast<ProductView>().Single(t => t.GoodsBase.GetID() == "1002010002");
             Tests.SyvoVia.Ui.RightClick(tile);
             ToolStripItem add = tile.ContextMenuStrip.Items[1];
             Assert.Equal("加入调拨列表", add.Text);
@@ -69,6 +196,11 @@ namespace Tests.RenriVik
             tile.ContextMenuStrip.Close();
             Assert.Equal(new object[] { 1, "F002", "翡翠吊坠" }, new[] { list[0, 0].Value, list[1, 0].Value, list[2, 0].Value });
             Assert.Equal("1", Find<Label>("lblSelectCountAllocation").Text);
+
+            Confirm(Find<Button>("btnAllocationTPAllocation"), "100202");
+            Assert.Equal(0, s.Server.Store.Find("1002010002").GetPropertyValue("StockCount"));
+            Assert.Equal(1, s.Server.Store.Find("1002020002").GetPropertyValue("StockAvialiableCount"));
+            Assert.Equal(new object[] { "第1页", 15 }, new object[] { note.Text, Views(4).DataSouce.Count });
         }
 
         [Fact]
@@ -102,6 +234,7 @@ namespace Tests.RenriVik
         public void Records_ArePagedByEighteenWithTheirOperationNamed()
         {
             s.Server.Store.Records.Add(new ELRANOOperationRecord { ID = "lend", ShopNumber = 100201, GoodsID = "1002010007", OperationType = (int)OperationType.借出, OperationObject = "匿名", OperationDate = DateTime.Now.AddHours(-1) });
+            s.Server.Store.Records.Add(new ELRANOOperationRecord { ID = "sale", ShopNumber = 100201, GoodsID = "1002010007", OperationType = (int)OperationType.出售, OperationObject = "孙女士", OperationDate = DateTime.Now.AddHours(-2) });
             for (int i = 0; i < 19; i++)
             {
                 s.Server.Store.Records.Add(new ELRANOOperationRecord { ID = "s" + i, ShopNumber = 100201, GoodsID = "1002010006", OperationType = (int)OperationType.出售, OperationObject = "孙女士", OperationDate = DateTime.Now.AddMinutes(-i) });
@@ -109,17 +242,28 @@ namespace Tests.RenriVik
             var grid = Find<DataGridView>("dgvRecord");
             Find<TabControl>("tabControl1").SelectedIndex = 4;
             Dialogs.Until(() => grid.Rows.Count == 18);
+            Settle();
             Assert.Equal(new object[] { "0006", "出售", "孙女士" }, new[] { grid[1, 0].Value, grid[3, 0].Value, grid[7, 0].Value });
             Assert.True(Find<Button>("btnNextPageTPRecord").Enabled);
-            Find<Button>("btnNextPageTPRecord").PerformClick();
-            Dialogs.Until(() => grid.Rows.Count == 2);
-            Assert.Equal(new object[] { "第2页", "借出", "" }, new[] { Find<Label>("lblDetail").Text, grid[3, 1].Value, grid[7, 1].Value });
+            Click(Find<Button>("btnNextPageTPRecord"));
+            Settle();
+            Assert.Equal(new object[] { "第2页", 3, "借出", "" }, new[] { Find<Label>("lblDetail").Text, grid.Rows.Count, grid[3, 1].Value, grid[7, 1].Value });
             Assert.False(Find<Button>("btnNextPageTPRecord").Enabled);
+            Click(Find<Button>("btnPreviousPageTPRecord"));
+            Settle();
+            Assert.Equal(new object[] { "第1页", 18 }, new object[] { Find<Label>("lblDetail").Text, grid.Rows.Count });
 
-            Find<ComboBox>("cbOperationType").SelectedItem = "借出";
-            Find<Button>("btnQueryTpRecord").PerformClick();
-            Dialogs.Until(() => grid.Rows.Count == 1);
-            Assert.Equal("0007", grid[1, 0].Value);
+            // the goods 0007 lent: the key and the type filter both hold, and stay after 查询
+            var key = Dialogs.Find<TextBox>(Find<RecordSearchPanel>("recordSearchPanel1"), "tbNumber");
+            key.Focus();
+            key.Text = "0007";
+            var type = Find<ComboBox>("cbOperationType");
+            type.Focus();
+            type.SelectedItem = "借出";
+            Click(Find<Button>("btnQueryTpRecord"));
+            Settle();
+            Assert.Equal(new object[] { 1, "0007", "借出", "第1页" }, new[] { grid.Rows.Count, grid[1, 0].Value, grid[3, 0].Value, Find<Label>("lblDetail").Text });
+            Assert.Equal(new object[] { "0007", "借出" }, new[] { key.Text, type.SelectedItem });
         }
 
         [Fact]

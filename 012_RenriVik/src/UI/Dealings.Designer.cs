@@ -1211,6 +1211,7 @@ namespace RenriVik.UI
             this.tabControl1.Size = new System.Drawing.Size(1024, 580);
             this.tabControl1.TabIndex = 136;
             this.tabControl1.Tag = "dgvOperation";
+            this.tabControl1.Deselected += new System.Windows.Forms.TabControlEventHandler(this.tabControl1_Deselected);
             // 
             // productViewsControl1
             // 

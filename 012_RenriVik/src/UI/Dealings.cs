@@ -85,6 +85,19 @@ namespace RenriVik.UI
         /// </summary>
         bool chufaCheckedChanged = true; // 防止在更改Check时引起的多余的CheckedChange事件
 
+        /// <summary>
+        /// The tab page whose "tab opened" work has run. Mono raises a page's Enter on every focus
+        /// move inside it, so the Enter handlers do that work only for another page; Deselected (a
+        /// tab really left) clears it.
+        /// </summary>
+        object openedTab;
+
+        /// <summary>
+        /// Held by a loader while it pages its tab's request, so two loaders (a click made while a
+        /// page is still coming) never page the same request at once.
+        /// </summary>
+        readonly object paging = new object();
+
         #region 初始化
 
         public Dealings()
@@ -401,6 +414,7 @@ namespace RenriVik.UI
         #region 控件事件
         private void tbSale_Enter(object sender, EventArgs e)
         {
+            if (openedTab == sender) return; openedTab = sender;
             try
             {
                 switch (this.tabControl1.SelectedIndex)
@@ -446,7 +460,7 @@ namespace RenriVik.UI
                         break;
                 }
 
-                // Entering any operation tab runs its query again.
+                // Opening any operation tab runs its query again.
                 btnQuery_Click(sender, e);
             }
             catch (Exception ep)
@@ -774,10 +788,11 @@ namespace RenriVik.UI
         #region 记录查询
         /// <summary>
         /// The record query object is created once and kept. The search panel is reset each time
-        /// the tab is entered.
+        /// the tab is opened.
         /// </summary>
         private void tpRecord_Enter(object sender, EventArgs e)
         {
+            if (openedTab == sender) return; openedTab = sender;
             if (queryOperationRecords == null)
             {
                 queryOperationRecords = new QueryOperationRecords();
@@ -789,14 +804,13 @@ namespace RenriVik.UI
         //查询事件
         private void btnQueryTpRecord_Click(object sender, EventArgs e)
         {
-            queryOperationRecords.SetOperationRecordSeacch = recordSearchPanel1.GetOperationRecordSeacch();
-
-            isPreviousPage = false;
             // A new record thread starts only when none exists or the last one has stopped, so
             // clicking query again while a page is loading is ignored. The thread is a background
             // thread, so it does not keep the process alive.
             if (threadRecord == null || threadRecord.ThreadState == ThreadState.Stopped)
             {
+                queryOperationRecords.SetOperationRecordSeacch = recordSearchPanel1.GetOperationRecordSeacch();
+                isPreviousPage = false;
                 threadRecord = new Thread(QueryList);
                 threadRecord.IsBackground = true;
                 try
@@ -812,6 +826,7 @@ namespace RenriVik.UI
 
         private void QueryList()
         {
+            lock (paging)
             if (isPreviousPage)
             {
                 recordlist = queryOperationRecords.PreviousPage();
@@ -1090,6 +1105,11 @@ namespace RenriVik.UI
             SetDataSource(e.SelectedList);
         }
 
+        private void tabControl1_Deselected(object sender, TabControlEventArgs e)
+        {
+            openedTab = null;
+        }
+
         /// <summary>
         /// Bound to Leave of all four operation tabs, so a selection is not carried over between
         /// tabs.
@@ -1130,6 +1150,7 @@ namespace RenriVik.UI
             List<ELRANOGoodsBase> list = new List<ELRANOGoodsBase>();
             ELRANO.Model.Response.ELRANOGetGoodsListResponse resp = null;
 
+            lock (paging)
             switch (tabControl1.SelectedIndex)
             {
                 case 0:
