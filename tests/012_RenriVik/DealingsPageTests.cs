@@ -201,6 +201,9 @@ namespace Tests.RenriVik
             Assert.Equal(0, s.Server.Store.Find("1002010002").GetPropertyValue("StockCount"));
             Assert.Equal(1, s.Server.Store.Find("1002020002").GetPropertyValue("StockAvialiableCount"));
             Assert.Equal(new object[] { "第1页", 15 }, new object[] { note.Text, Views(4).DataSouce.Count });
+            // the closed dialogs (OperationForm, ValidateForm) are finalized with the page still open
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
         }
 
         [Fact]

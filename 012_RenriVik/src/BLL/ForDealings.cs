@@ -120,6 +120,8 @@ namespace RenriVik.BLL
                 operationForm = new OperationForm(operationList, type);
                 operationForm.SetObjectNull += new OperationForm.MyDelegate(operationForm_SetObjectNull);
 
+                // The closed dialog is disposed, not left to Mono's finalizer thread.
+                using (operationForm)
                 if (operationForm.ShowDialog(parent) == DialogResult.OK)
                 {
                     return true;
@@ -153,6 +155,7 @@ namespace RenriVik.BLL
                 operationForm.SetObjectNull += new OperationForm.MyDelegate(operationForm_SetObjectNull);
                 //此属性的目前是为了在扫描枪操作时设置销售价时不清空已扫描的商品
                 operationForm.isScan = isScan;
+                using (operationForm)
                 if (operationForm.ShowDialog(parent) == DialogResult.OK)
                 {
                     return true;

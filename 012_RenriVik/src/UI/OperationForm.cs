@@ -397,7 +397,8 @@ namespace RenriVik.UI
                             }
                             SyvoVia.PrisaliaControls.ValidateForm vf = new SyvoVia.PrisaliaControls.ValidateForm();
                             // Transfers need this extra dialog to return OK. Cancelling returns
-                            // without sending anything.
+                            // without sending anything. The closed dialog is disposed.
+                            using (vf)
                             if (vf.ShowDialog() == DialogResult.OK)
                             {
                                 List<string> sl = new List<string>();
