@@ -47,7 +47,7 @@ namespace Tests.EvraLio
         static void Operate(Shop shop, string id, string operation)
         {
             shop.Tick(shop.Views("productViewsControltpManage"), id);
-            shop.Find<ComboBox>("cbbOperationItemsTpManage").SelectedItem = operation;
+            shop.Focus<ComboBox>("cbbOperationItemsTpManage").SelectedItem = operation;
             shop.Click("btnOktpManage", 300);
         }
 
@@ -85,8 +85,8 @@ namespace Tests.EvraLio
             using (var shop = new Shop().LoggedIn())
             {
                 var views = shop.Views("productViewsControltpManage");
-                Shop.Find<RadioButton>(shop.Find<Control>("manageECControl1"), "rbJingDong").Checked = true;
-                shop.Find<RadioButton>("rbOffTheShelf").Checked = true;
+                Shop.Focused(Shop.Find<RadioButton>(shop.Find<Control>("manageECControl1"), "rbJingDong")).Checked = true;
+                shop.Focus<RadioButton>("rbOffTheShelf").Checked = true;
                 Shop.Pump(1200);
                 Assert.Equal("1002010003", Shop.Ids(views));
                 Assert.Equal(new object[] { "修改信息", "上架", "删除" }, shop.Find<ComboBox>("cbbOperationItemsTpManage").Items.Cast<object>());
@@ -130,7 +130,7 @@ namespace Tests.EvraLio
             {
                 OnPlatform(shop, "1002010004", ECType.苏宁, ECProcType.删除商品);
                 shop.LoggedIn();
-                shop.Find<RadioButton>("rbHasDeleted").Checked = true;
+                shop.Focus<RadioButton>("rbHasDeleted").Checked = true;
                 Shop.Pump(1200);
                 Assert.Equal("1002010004", Shop.Ids(shop.Views("productViewsControltpManage")));
                 Operate(shop, "1002010004", "重新上传");
@@ -156,16 +156,16 @@ namespace Tests.EvraLio
                 Assert.Equal("第2页", shop.Find<Label>("lblNotePageNumtpJoin").Text);
                 Assert.Contains("1002010001", Shop.Ids(views));
 
-                shop.Find<ComboBox>("cbbSourceFrom").SelectedIndex = 2;
+                shop.Focus<ComboBox>("cbbSourceFrom").SelectedIndex = 2;
                 shop.Click("btnSearchTpJoin");
                 Assert.Equal("1002010005", Shop.Ids(views));
-                shop.Find<ComboBox>("cbbSourceFrom").SelectedIndex = 0;
-                var shops = shop.Find<ComboBox>("cbbShopListtpJoin");
+                shop.Focus<ComboBox>("cbbSourceFrom").SelectedIndex = 0;
+                var shops = shop.Focus<ComboBox>("cbbShopListtpJoin");
                 Assert.Equal(new object[] { "全部", "100301-联盟一店" }, shops.Items.Cast<object>());
                 shops.SelectedIndex = 1;
                 Shop.Pump(1200);
                 Assert.True(views.DataSouce.All(g => g.GetID().StartsWith("100301")));
-                shop.Find<ComboBox>("cbPlatform").SelectedIndex = 2;
+                shop.Focus<ComboBox>("cbPlatform").SelectedIndex = 2;
                 Shop.Pump(1200);
                 Assert.Contains("1003010019", Shop.Ids(views));
             }
@@ -314,9 +314,9 @@ namespace Tests.EvraLio
                 Shop.ClickCell(lines, 0, 0);
                 Assert.Equal(true, lines[0, 2].Value);
                 Assert.Null(lines[0, 1].Value);
-                shop.Find<RadioButton>("rbDeliverGoodsSelf").Checked = true;
-                shop.Find<TextBox>("tbSelfCarryName").Text = "张师傅";
-                shop.Find<MaskedTextBox>("maskedTextBoxSelfCarryPhone").Text = "13912345678";
+                shop.Focus<RadioButton>("rbDeliverGoodsSelf").Checked = true;
+                shop.Focus<TextBox>("tbSelfCarryName").Text = "张师傅";
+                shop.Focus<MaskedTextBox>("maskedTextBoxSelfCarryPhone").Text = "13912345678";
                 shop.Click("btnMakeDelivery");
                 Assert.Equal(new[] { "张师傅 13912345678", null, "张师傅 13912345678" }, two.Items.Select(i => i.ExpressNo));
 
@@ -327,7 +327,7 @@ namespace Tests.EvraLio
                 express.Text = "12345";
                 shop.Click("btnMakeDelivery", 300);
                 Assert.Equal("请输入完整的订单号", shop.Messages.Last());
-                express.Text = "123456789012";
+                Shop.Focused(express).Text = "123456789012";
                 shop.Click("btnMakeDelivery");
                 var one = shop.Store.ECOrders.Single(o => o.Order.OrderNo == "SN2026011001");
                 Assert.Equal("123456789012", one.Items.Single().ExpressNo);
@@ -355,12 +355,13 @@ namespace Tests.EvraLio
                 Assert.Equal("SN2026010501", orders[0, 0].Value);
                 orders.Rows[0].Selected = true;
                 Shop.ClickCell(lines, 0, 0);
-                shop.Find<RichTextBox>("tbReturnGoodsReason").Text = "商品有瑕疵";
+                shop.Focus<RichTextBox>("tbReturnGoodsReason").Text = "商品有瑕疵";
+                Shop.Pump(500); // the typing takes a moment
                 shop.Click("btnReturnGoodstpReturnGoods");
                 orders.Rows[0].Selected = true;
                 Shop.ClickCell(lines, 0, 1);
-                shop.Find<RadioButton>("rbDisargeeReturnGoods").Checked = true;
-                shop.Find<RichTextBox>("tbReturnGoodsReason").Text = "已过退货期";
+                shop.Focus<RadioButton>("rbDisargeeReturnGoods").Checked = true;
+                shop.Focus<RichTextBox>("tbReturnGoodsReason").Text = "已过退货期";
                 shop.Click("btnReturnGoodstpReturnGoods");
                 Assert.Equal(new[] { "处理成功", "处理成功" }, shop.Messages);
                 Assert.True(order.Items[0].ECOrderState.OrderStateHas(ecOrderState.已同意退货));

@@ -159,23 +159,39 @@ namespace Tests.EvraLio
             Pump(1200);
         }
 
+        /// <summary>
+        /// Gives the control the focus, as a click or a typing into it does first (under Mono each focus
+        /// move inside a tab page raises the page's Enter), and hands it back to be worked.
+        /// </summary>
+        public static T Focused<T>(T control) where T : Control
+        {
+            control.Focus();
+            Application.DoEvents();
+            return control;
+        }
+
+        public T Focus<T>(string name) where T : Control { return Focused(Find<T>(name)); }
+
         /// <summary>Clicks a button and waits for the query it starts.</summary>
         public void Click(string button, int ms = 1200)
         {
-            Find<Button>(button).PerformClick();
+            Focus<Button>(button).PerformClick();
             Pump(ms);
         }
 
         /// <summary>Ticks the tile of a goods on the current page.</summary>
         public void Tick(ProductViewsControl views, string id)
         {
-            ((ProductView)views.Controls[views.DataSouce.FindIndex(g => g.GetID() == id)]).Checked = true;
+            Func<ProductView> tile = () => (ProductView)views.Controls[views.DataSouce.FindIndex(g => g.GetID() == id)];
+            Focused(tile());
+            tile().Checked = true;
             Pump(300);
         }
 
         /// <summary>A left click in the middle of a grid cell.</summary>
         public static void ClickCell(DataGridView dgv, int column, int row)
         {
+            Focused(dgv);
             var r = dgv.GetCellDisplayRectangle(column, row, false);
             var at = new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0);
             foreach (var m in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })

@@ -490,6 +490,7 @@ namespace EvraLio.UI
         #region ========== 退款处理 ==========
         private void tpReturnGoods_Enter(object sender, EventArgs e)
         {
+            if (openedTab == sender) return; openedTab = sender;
             if (forTpOrder == null)
             {
                 forTpOrder = new EvraLio.BLL.ForTpOrder();

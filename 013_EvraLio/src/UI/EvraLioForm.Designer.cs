@@ -259,6 +259,7 @@ namespace EvraLio.UI
             this.tabControl1.SelectedIndex = 0;
             this.tabControl1.Size = new System.Drawing.Size(1024, 580);
             this.tabControl1.TabIndex = 0;
+            this.tabControl1.Deselected += new System.Windows.Forms.TabControlEventHandler(this.tabControl1_Deselected);
             // 
             // tpManage
             // 

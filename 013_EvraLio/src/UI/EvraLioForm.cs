@@ -27,6 +27,11 @@ namespace EvraLio.UI
         /// </summary>
         BLL.ForTpOrder forTpOrder;
         OperationForm operationForm;
+        /// <summary>
+        /// The tab page whose "tab opened" work (its Enter handler) has run; cleared when the tab is
+        /// left (Deselected). Under Mono a page's Enter comes on every focus move inside it.
+        /// </summary>
+        object openedTab;
 
         /// <summary>
         /// Set once the shop lists are bound; until then each entry to the manage tab fetches them.
@@ -111,10 +116,12 @@ namespace EvraLio.UI
             {
                 search.ShopNumber = Convert.ToInt32(cbbShopListtpJoin.SelectedItem.ToString().Substring(0, 6));
             }
-            forTpJoin.queryELRANOGoods.SetGetECGoodsRequest(request);
-            forTpJoin.queryELRANOGoods.SetSaleSearch = search;
             isPreviousPage = false;
-            NewThreadStart();
+            NewThreadStart(() =>
+            {
+                forTpJoin.queryELRANOGoods.SetGetECGoodsRequest(request);
+                forTpJoin.queryELRANOGoods.SetSaleSearch = search;
+            });
         }
 
         private void btnPreviousPage_Click(object sender, EventArgs e)
@@ -146,19 +153,27 @@ namespace EvraLio.UI
         /// <summary>
         /// Starts the goods loader of the current tab. A loader still running is not aborted (an
         /// abort inside a web call leaves Mono's HTTP client failing every later call): the new
-        /// one pages after it has ended, so the newer query binds last.
+        /// one pages after it has ended, so the newer query binds last. One loader at a time pages
+        /// the shared request: a new query (query) is set in its own loader once the one before has
+        /// paged, and each loader pages the way it was started.
         /// </summary>
-        private void NewThreadStart()
+        private void NewThreadStart(Action query = null)
         {
             lock (newThreadLock)
             {
                 Thread previous = thread;
+                bool previousPage = isPreviousPage;
                 thread = new Thread(() =>
                 {
                     if (previous != null)
                     {
                         previous.Join();
                     }
+                    if (query != null)
+                    {
+                        query();
+                    }
+                    isPreviousPage = previousPage;
                     GetECGoodsAndImages();
                 });
                 thread.Name = Guid.NewGuid().ToString("N");
@@ -562,11 +577,12 @@ namespace EvraLio.UI
         }
 
         /// <summary>
-        /// Runs each time the join tab is entered. The business object is made only on the first
-        /// entry, and the search always runs again.
+        /// Runs each time the join tab is opened (not on focus moves inside it). The business object
+        /// is made only on the first entry, and the search always runs again.
         /// </summary>
         private void tbJoin_Enter(object sender, EventArgs e)
         {
+            if (openedTab == sender) return; openedTab = sender;
 
             // The search needs a source selected, so the first entry is used when none is chosen.
             if (cbbSourceFrom.SelectedIndex < 0)
@@ -660,6 +676,7 @@ namespace EvraLio.UI
         /// </summary>
         private void tpManage_Enter(object sender, EventArgs e)
         {
+            if (openedTab == sender) return; openedTab = sender;
             if (forTpManage == null)
             {
                 forTpManage = new BLL.ForTpManage();
@@ -816,6 +833,14 @@ namespace EvraLio.UI
         }
 
         /// <summary>
+        /// A tab left: its Enter handler runs again when it is opened next.
+        /// </summary>
+        private void tabControl1_Deselected(object sender, TabControlEventArgs e)
+        {
+            openedTab = null;
+        }
+
+        /// <summary>
         /// Runs the manage query by reusing the platform-changed handler with the platform now
         /// selected.
         /// </summary>
@@ -835,6 +860,7 @@ namespace EvraLio.UI
         /// </summary>
         private void tpOrder_Enter(object sender, EventArgs e)
         {
+            if (openedTab == sender) return; openedTab = sender;
             if (forTpOrder == null)
             {
                 forTpOrder = new BLL.ForTpOrder();
