@@ -188,20 +188,20 @@ namespace Tests.RaldaRa
         {
             Func<int, int, List<HCTECOrder>> orders = (delivered, returned) => PrisaliaWebAPI.ECApi.GetECOrder(
                 new GetECOrderRequest { ECType = ECType.苏宁, IsDelivery = delivered, IsReturn = returned, PageSize = 10 }, _s.Token).Orders();
-            var open = orders(0, -1).Single();
+            var open = orders(0, -1).Single(o => o.Order.OrderNo == "SN2026011001");
             Assert.Equal("SN2026011001", open.Order.OrderNo);
             Assert.Equal("1002010002", open.OrderSubItem.Single().GoodsID);
 
             var d = PrisaliaWebAPI.ECApi.GetDelivery(new List<ECOrderDelivery>
             { new ECOrderDelivery { OrderNo = "SN2026011001", ExpressNo = "SF1000000002", ECOrderLine = new List<string> { "L1" } } }, ECType.苏宁, _s.Token);
             Assert.Equal(new[] { "SN2026011001" }, d.SuccessList);
-            Assert.Empty(orders(0, -1));
+            Assert.DoesNotContain(orders(0, -1), o => o.Order.OrderNo == "SN2026011001");
             Assert.Equal("SF1000000002", orders(1, -1).Single(o => o.Order.OrderNo == "SN2026011001").OrderSubItem.Single().ExpressNo);
 
             var back = PrisaliaWebAPI.ECApi.RejectedOrderHandle(new List<ECOrderRejected>
             { new ECOrderRejected { OrderNo = "SN2026010801", Agree = new List<ECOrderDetails> { new ECOrderDetails { OrderLineNumber = "L1", Reason = "尺寸不合" } } } }, ECType.苏宁, _s.Token);
             Assert.True(back.Success, back.Message);
-            Assert.Equal("已同意退货", orders(-1, 1).Single().OrderSubItem.Single().OrderReturnStateDesc);
+            Assert.Equal("已同意退货", orders(-1, 1).Single(o => o.Order.OrderNo == "SN2026010801").OrderSubItem.Single().OrderReturnStateDesc);
         }
 
         [Fact]

@@ -309,7 +309,7 @@ namespace Tests.EvraLio
                 shop.Tab("tpOrder");
                 var orders = shop.Find<DataGridView>("dgvMainOrdertpOrder");
                 var lines = shop.Find<DataGridView>("dgvOrderDetailListTpOrder");
-                Assert.Equal("SN2026011101,SN2026011001", Shop.Column(orders, "ColumnMainOrderNo"));
+                Assert.Equal("SN2026011101,SN2026011202,SN2026011201,SN2026011001", Shop.Column(orders, "ColumnMainOrderNo"));
                 // the rows of one order line are ticked together
                 Shop.ClickCell(lines, 0, 0);
                 Assert.Equal(true, lines[0, 2].Value);
@@ -320,10 +320,10 @@ namespace Tests.EvraLio
                 shop.Click("btnMakeDelivery");
                 Assert.Equal(new[] { "张师傅 13912345678", null, "张师傅 13912345678" }, two.Items.Select(i => i.ExpressNo));
 
-                orders.Rows[1].Selected = true;
-                typeof(global::EvraLio.UI.EvraLioForm).GetMethod("dgvMainOrdertpOrder_CellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(shop.Page, new object[] { orders, new DataGridViewCellEventArgs(0, 1) });
+                Shop.Focused(orders).Rows[3].Selected = true;
+                typeof(global::EvraLio.UI.EvraLioForm).GetMethod("dgvMainOrdertpOrder_CellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(shop.Page, new object[] { orders, new DataGridViewCellEventArgs(0, 3) });
                 Shop.ClickCell(lines, 0, 0);
-                var express = shop.Find<MaskedTextBox>("maskedTextBoxExpressNum");
+                var express = shop.Focus<MaskedTextBox>("maskedTextBoxExpressNum");
                 express.Text = "12345";
                 shop.Click("btnMakeDelivery", 300);
                 Assert.Equal("请输入完整的订单号", shop.Messages.Last());
@@ -332,7 +332,7 @@ namespace Tests.EvraLio
                 var one = shop.Store.ECOrders.Single(o => o.Order.OrderNo == "SN2026011001");
                 Assert.Equal("123456789012", one.Items.Single().ExpressNo);
                 Assert.Equal(1, one.Order.OrderIsDelivery);
-                Assert.Equal("SN2026011101", Shop.Column(orders, "ColumnMainOrderNo"));
+                Assert.Equal("SN2026011101,SN2026011202,SN2026011201", Shop.Column(orders, "ColumnMainOrderNo"));
             }
         }
 
