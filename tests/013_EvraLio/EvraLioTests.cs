@@ -344,8 +344,8 @@ namespace Tests.EvraLio
                 for (int i = 1; i <= 10; i++) Order(shop, "SN20251201" + i.ToString("D2"), 1, "L1");
                 var order = Order(shop, "SN2026010501", 1, "L1", "L2");
                 shop.LoggedIn();
+                // the tab opens on 已处理退货 是: the orders with a return asked, more than a page of them
                 shop.Tab("tpReturnGoods");
-                shop.Find<RadioButton>("rbYestpReturnGoods").Checked = true;
                 Assert.True(Shop.WaitFor(() => shop.Find<Button>("btnNextPagetpReturnGoods").Enabled));
                 shop.Click("btnNextPagetpReturnGoods");
                 Assert.Equal("第2页", shop.Find<Label>("lblNotePageNumtpReturnGoods").Text);

@@ -2038,24 +2038,24 @@ namespace EvraLio.UI
             // rbNotpReturnGoods
             // 
             this.rbNotpReturnGoods.AutoSize = true;
-            this.rbNotpReturnGoods.Checked = true;
-            this.rbNotpReturnGoods.Location = new System.Drawing.Point(15, 17);
+            this.rbNotpReturnGoods.Location = new System.Drawing.Point(56, 17);
             this.rbNotpReturnGoods.Name = "rbNotpReturnGoods";
             this.rbNotpReturnGoods.Size = new System.Drawing.Size(35, 16);
             this.rbNotpReturnGoods.TabIndex = 3;
-            this.rbNotpReturnGoods.TabStop = true;
-            this.rbNotpReturnGoods.Text = "是";
+            this.rbNotpReturnGoods.Text = "否";
             this.rbNotpReturnGoods.UseVisualStyleBackColor = true;
             this.rbNotpReturnGoods.CheckedChanged += new System.EventHandler(this.rbIfDeliveryYestpReturnGoods_CheckedChanged);
             // 
             // rbYestpReturnGoods
             // 
             this.rbYestpReturnGoods.AutoSize = true;
-            this.rbYestpReturnGoods.Location = new System.Drawing.Point(56, 17);
+            this.rbYestpReturnGoods.Checked = true;
+            this.rbYestpReturnGoods.Location = new System.Drawing.Point(15, 17);
             this.rbYestpReturnGoods.Name = "rbYestpReturnGoods";
             this.rbYestpReturnGoods.Size = new System.Drawing.Size(35, 16);
             this.rbYestpReturnGoods.TabIndex = 2;
-            this.rbYestpReturnGoods.Text = "否";
+            this.rbYestpReturnGoods.TabStop = true;
+            this.rbYestpReturnGoods.Text = "是";
             this.rbYestpReturnGoods.UseVisualStyleBackColor = true;
             this.rbYestpReturnGoods.CheckedChanged += new System.EventHandler(this.rbIfDeliveryYestpReturnGoods_CheckedChanged);
             // 
