@@ -10,10 +10,10 @@ cd "$(dirname "$0")/../bin"
 pids=()
 trap 'for p in "${pids[@]}"; do kill "$p" 2>/dev/null || true; done' EXIT
 port=$(sed -E 's#.*:([0-9]+).*#\1#' baseurl.txt)
-mono PrisaliaWebApi.exe "$port" & pids+=($!)
 op=${OPEN_PLATFORM_PORT:-8765}
-mono OpenPlatformServer.exe "$op" YOUR_APP_KEY YOUR_APP_SECRET & pids+=($!)
 export OPEN_PLATFORM_URL=http://127.0.0.1:$op/
+mono PrisaliaWebApi.exe "$port" & pids+=($!)
+mono OpenPlatformServer.exe "$op" YOUR_APP_KEY YOUR_APP_SECRET & pids+=($!)
 export PARTNER_SHOP_URL=http://127.0.0.1:$port/partnershop
 mkdir -p oss/products
 export FONTCONFIG_FILE=$PWD/../fonts.conf

@@ -729,10 +729,11 @@ namespace PrisaliaWebApi
             var type = (ECType)(int)c.Req["ECType"];
             IEnumerable<KeyValuePair<string, string>> ids; // goods id, platform id
             bool selling;
+            List<CreatParameters> sn = null;
             switch (type)
             {
                 case ECType.苏宁:
-                    var sn = c.As<GetECSuningPutRequest>().Params ?? new List<CreatParameters>();
+                    sn = c.As<GetECSuningPutRequest>().Params ?? new List<CreatParameters>();
                     ids = sn.Select(p => new KeyValuePair<string, string>(p.商品ID, p.苏宁ID));
                     selling = sn.Any(p => p.IsSelling);
                     break;
@@ -755,11 +756,37 @@ namespace PrisaliaWebApi
                 else if (Store.ECGoods.Any(e => e.GoodsID == id.Key && e.ECType == (int)type && e.GoodsStatus < (int)ECProcType.删除商品)) res.ECFailedList.Add(id.Key + "#该商品已在此平台");
                 else
                 {
-                    Index(g, (int)type, selling ? ECProcType.上架 : ECProcType.下架, string.IsNullOrEmpty(id.Value) ? null : id.Value);
+                    string ecid = id.Value, error = null;
+                    if (sn != null && string.IsNullOrEmpty(ecid)) ecid = SuningItem(sn.First(p => p.商品ID == id.Key), out error);
+                    if (error != null) { res.ECFailedList.Add(id.Key + "#" + error); continue; }
+                    Index(g, (int)type, selling ? ECProcType.上架 : ECProcType.下架, string.IsNullOrEmpty(ecid) ? null : ecid);
                     res.SuccessList.Add(id.Key + "#上传成功");
                 }
             }
             return Ok(res);
+        }
+
+        /// <summary>
+        /// The server's part of a put-on to Suning: the item made on the open platform (OPEN_PLATFORM_URL, the
+        /// app key of 002's SuningHelper) from the goods' parameters, one child item holding price and stock.
+        /// Returns the platform's product code (an item of that code made before is taken as it is), or null
+        /// with the platform's error.
+        /// </summary>
+        static string SuningItem(CreatParameters p, out string error)
+        {
+            var client = new teltero.DefaultSuningClient("http://open.suning.com//api/http/sopRequest", "YOUR_APP_KEY", "YOUR_APP_SECRET");
+            var brand = client.Execute(new teltero.BizRequest.CustomItemRequest.BrandQueryRequest { categoryCode = p.分类 })?.brand?.FirstOrDefault();
+            var pictures = p.五张图 ?? new string[0];
+            var added = client.Execute(new teltero.BizRequest.CustomItemRequest.ItemAddRequest
+            {
+                itemCode = p.商品ID, productName = p.名称, cmTitle = p.名称, categoryCode = p.分类, brandCode = brand?.brandCode, sellPoint = p.卖点,
+                introduction = p.介绍, price = p.价格, invQty = p.库存, img1Url = pictures.ElementAtOrDefault(0), img2Url = pictures.ElementAtOrDefault(1),
+                img3Url = pictures.ElementAtOrDefault(2), img4Url = pictures.ElementAtOrDefault(3), img5Url = pictures.ElementAtOrDefault(4),
+                childItem = new List<teltero.Models.CustomItemModel.ItemAddChildItem> { new teltero.Models.CustomItemModel.ItemAddChildItem { itemCode = p.商品ID + "-1", price = p.价格, invQty = p.库存, img1Url = pictures.FirstOrDefault() } },
+            });
+            var item = added == null ? null : client.Execute(new teltero.BizRequest.CustomItemRequest.ItemGetRequest { itemCode = p.商品ID });
+            error = item == null ? "苏宁服务不可用" : item.respError != null ? (added.respError ?? item.respError).error_code : null;
+            return error == null ? item.productCode : null;
         }
     }
 }

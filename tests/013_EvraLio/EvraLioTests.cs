@@ -109,15 +109,20 @@ namespace Tests.EvraLio
         {
             using (var shop = new Shop())
             {
-                var client = new global::teltero.DefaultSuningClient("http://open.suning.com//api/http/sopRequest", "YOUR_APP_KEY", "YOUR_APP_SECRET");
-                var added = client.Execute(new global::teltero.BizRequest.CustomItemRequest.ItemAddRequest { itemCode = "1002010002", productName = "翡翠吊坠", categoryCode = "R9004836", brandCode = "011T",
-                    childItem = new System.Collections.Generic.List<global::teltero.Models.CustomItemModel.ItemAddChildItem> { new global::teltero.Models.CustomItemModel.ItemAddChildItem { itemCode = "1002010002-A", invQty = "1" } } });
-                shop.Store.ECGoods.Single(e => e.GoodsID == "1002010002").ECID = client.Execute(new global::teltero.BizRequest.CustomItemRequest.ItemGetRequest { itemCode = "1002010002" }).productCode;
+                // uploaded first (参与电商 → 苏宁): the put-on makes the item on the open platform and keeps its id
+                Copy(shop, "1002010002", "1002010009").GemSpecies = "冰种";
                 shop.LoggedIn();
+                shop.Tab("tpJoin");
+                shop.Tick(shop.Views("productViewsControlTpJoin"), "1002010009");
+                shop.Dialog("OperationForm", f => { Shop.Find<DataGridView>(f, "dgvOperation")["ColumnUserType", 0].Value = "女士"; Shop.Find<Button>(f, "btnOK").PerformClick(); Shop.WaitFor(() => Status(f) == "上传成功", 20000); });
+                shop.Click("btnOktpJoin", 500);
+                shop.Tab("tpManage");
+                shop.Focus<RadioButton>("rbOffTheShelf").Checked = true;
+                Shop.Pump(1200);
 
                 string status = null;
                 shop.Dialog("OperationForm", f => { Shop.Find<Button>(f, "btnOK").PerformClick(); Shop.WaitFor(() => Status(f) == "修改成功", 15000); status = Status(f); });
-                Operate(shop, "1002010002", "修改信息");
+                Operate(shop, "1002010009", "修改信息");
                 Assert.Equal("修改成功", status);
                 Assert.Contains("修改货品成功", shop.Messages);
             }
