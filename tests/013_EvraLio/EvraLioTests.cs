@@ -288,16 +288,18 @@ namespace Tests.EvraLio
                 shop.LoggedIn();
                 shop.Tab("tpJoin");
                 var views = shop.Views("productViewsControlTpJoin");
-                foreach (var platform in new[] { ECType.京东, ECType.满艺网 })
+                // the second JD upload (after the goods was deleted there) takes the pictures the first one cached
+                foreach (var platform in new[] { ECType.京东, ECType.满艺网, ECType.京东 })
                 {
-                    shop.Find<ComboBox>("cbPlatform").SelectedIndex = platform == ECType.京东 ? 2 : 1;
+                    shop.Store.ECGoods.Where(e => e.GoodsID == "1003010004" && e.ECType == (int)platform).ToList().ForEach(e => e.GoodsStatus = (int)ECProcType.删除商品);
+                    shop.Focus<ComboBox>("cbPlatform").SelectedIndex = platform == ECType.京东 ? 2 : 1;
                     Shop.Pump(1200);
                     shop.Tick(views, "1003010004");
                     string status = null;
                     shop.Dialog("OperationForm", f => { Shop.Find<Button>(f, "btnOK").PerformClick(); Shop.WaitFor(() => Status(f) == "上传成功", 20000); status = Status(f); });
                     shop.Click("btnOktpJoin", 300);
                     Assert.Equal("上传成功", status);
-                    Assert.Contains(shop.Store.ECGoods, e => e.GoodsID == "1003010004" && e.ECType == (int)platform);
+                    Assert.Contains(shop.Store.ECGoods, e => e.GoodsID == "1003010004" && e.ECType == (int)platform && e.GoodsStatus < (int)ECProcType.删除商品);
                     shop.Page.Invoke(new Action(() => views.ClearSelectedList()));
                 }
                 Assert.NotNull(ELRANO.DALInterface.InterfaceRegister.GetInstance<ELRANO.DALInterface.JingDong.IJDProductSingleDAL>().GetVersionFromJdAttrInfo(attribute, value));

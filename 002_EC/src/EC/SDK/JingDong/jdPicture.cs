@@ -29,7 +29,8 @@ namespace EC.SDK.JingDong
 
         /// <summary>
         /// The round trip is partial: picZoneId and skuId are not written back, and the local path
-        /// keeps its forward slashes.
+        /// keeps its forward slashes. The bytes (a ware's main picture, JDApi.JDWareAddGoods) are read
+        /// back from the local copy, when it is still there.
         /// </summary>
         public ImageData GetImageData()
         {
@@ -41,6 +42,7 @@ namespace EC.SDK.JingDong
             i.SetOtherInfo("JD_PIC_ID_KEY", picId);
             i.SetOtherInfo("JD_PIC_URL_KEY", picUrl);
             i.ImageLocalPath = picLocalUrl;
+            i.ImageRawData = System.IO.File.Exists(picLocalUrl) ? System.IO.File.ReadAllBytes(picLocalUrl) : null;
             return i;
         }
 
