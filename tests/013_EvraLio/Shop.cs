@@ -33,6 +33,7 @@ namespace Tests.EvraLio
         readonly System.Windows.Forms.Timer dialogs = new System.Windows.Forms.Timer { Interval = 150 };
         Action<Form> onDialog;
         string dialogType;
+        DateTime strayFrom = DateTime.MaxValue;
 
         public Store Store { get { return Api.Server.Store; } }
 
@@ -219,7 +220,19 @@ namespace Tests.EvraLio
         void HandDialogs(object sender, EventArgs e)
         {
             var form = onDialog == null ? null : Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == dialogType && f.Visible && f.IsHandleCreated);
-            if (form == null) return;
+            if (form == null)
+            {
+                // A dialog no step works (one the job should not have opened) is closed after a while, so the
+                // test goes on to fail instead of waiting for ever; its type is kept with the messages.
+                var stray = onDialog == null ? Application.OpenForms.OfType<OperationForm>().FirstOrDefault(f => f.Visible) : null;
+                strayFrom = stray == null ? DateTime.MaxValue : strayFrom == DateTime.MaxValue ? DateTime.Now : strayFrom;
+                if (stray != null && DateTime.Now - strayFrom > TimeSpan.FromSeconds(5))
+                {
+                    Messages.Add("no step answered " + stray.GetType().Name);
+                    stray.Close();
+                }
+                return;
+            }
             var work = onDialog;
             onDialog = null;
             dialogs.Stop();
