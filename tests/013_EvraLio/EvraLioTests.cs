@@ -47,7 +47,7 @@ namespace Tests.EvraLio
         static void Operate(Shop shop, string id, string operation)
         {
             shop.Tick(shop.Views("productViewsControltpManage"), id);
-            shop.Find<ComboBox>("cbbOperationItemsTpManage").SelectedItem = operation;
+            shop.Focus<ComboBox>("cbbOperationItemsTpManage").SelectedItem = operation;
             shop.Click("btnOktpManage", 300);
         }
 
@@ -85,8 +85,8 @@ namespace Tests.EvraLio
             using (var shop = new Shop().LoggedIn())
             {
                 var views = shop.Views("productViewsControltpManage");
-                Shop.Find<RadioButton>(shop.Find<Control>("manageECControl1"), "rbJingDong").Checked = true;
-                shop.Find<RadioButton>("rbOffTheShelf").Checked = true;
+                Shop.Focused(Shop.Find<RadioButton>(shop.Find<Control>("manageECControl1"), "rbJingDong")).Checked = true;
+                shop.Focus<RadioButton>("rbOffTheShelf").Checked = true;
                 Shop.Pump(1200);
                 Assert.Equal("1002010003", Shop.Ids(views));
                 Assert.Equal(new object[] { "修改信息", "上架", "删除" }, shop.Find<ComboBox>("cbbOperationItemsTpManage").Items.Cast<object>());
@@ -109,15 +109,20 @@ namespace Tests.EvraLio
         {
             using (var shop = new Shop())
             {
-                var client = new global::teltero.DefaultSuningClient("http://open.suning.com//api/http/sopRequest", "YOUR_APP_KEY", "YOUR_APP_SECRET");
-                var added = client.Execute(new global::teltero.BizRequest.CustomItemRequest.ItemAddRequest { itemCode = "1002010002", productName = "翡翠吊坠", categoryCode = "R9004836", brandCode = "011T",
-                    childItem = new System.Collections.Generic.List<global::teltero.Models.CustomItemModel.ItemAddChildItem> { new global::teltero.Models.CustomItemModel.ItemAddChildItem { itemCode = "1002010002-A", invQty = "1" } } });
-                shop.Store.ECGoods.Single(e => e.GoodsID == "1002010002").ECID = client.Execute(new global::teltero.BizRequest.CustomItemRequest.ItemGetRequest { itemCode = "1002010002" }).productCode;
+                // uploaded first (参与电商 → 苏宁): the put-on makes the item on the open platform and keeps its id
+                Copy(shop, "1002010002", "1002010009").GemSpecies = "冰种";
                 shop.LoggedIn();
+                shop.Tab("tpJoin");
+                shop.Tick(shop.Views("productViewsControlTpJoin"), "1002010009");
+                shop.Dialog("OperationForm", f => { Shop.Find<DataGridView>(f, "dgvOperation")["ColumnUserType", 0].Value = "女士"; Shop.Find<Button>(f, "btnOK").PerformClick(); Shop.WaitFor(() => Status(f) == "上传成功", 20000); });
+                shop.Click("btnOktpJoin", 500);
+                shop.Tab("tpManage");
+                shop.Focus<RadioButton>("rbOffTheShelf").Checked = true;
+                Shop.Pump(1200);
 
                 string status = null;
                 shop.Dialog("OperationForm", f => { Shop.Find<Button>(f, "btnOK").PerformClick(); Shop.WaitFor(() => Status(f) == "修改成功", 15000); status = Status(f); });
-                Operate(shop, "1002010002", "修改信息");
+                Operate(shop, "1002010009", "修改信息");
                 Assert.Equal("修改成功", status);
                 Assert.Contains("修改货品成功", shop.Messages);
             }
@@ -130,7 +135,7 @@ namespace Tests.EvraLio
             {
                 OnPlatform(shop, "1002010004", ECType.苏宁, ECProcType.删除商品);
                 shop.LoggedIn();
-                shop.Find<RadioButton>("rbHasDeleted").Checked = true;
+                shop.Focus<RadioButton>("rbHasDeleted").Checked = true;
                 Shop.Pump(1200);
                 Assert.Equal("1002010004", Shop.Ids(shop.Views("productViewsControltpManage")));
                 Operate(shop, "1002010004", "重新上传");
@@ -156,16 +161,16 @@ namespace Tests.EvraLio
                 Assert.Equal("第2页", shop.Find<Label>("lblNotePageNumtpJoin").Text);
                 Assert.Contains("1002010001", Shop.Ids(views));
 
-                shop.Find<ComboBox>("cbbSourceFrom").SelectedIndex = 2;
+                shop.Focus<ComboBox>("cbbSourceFrom").SelectedIndex = 2;
                 shop.Click("btnSearchTpJoin");
                 Assert.Equal("1002010005", Shop.Ids(views));
-                shop.Find<ComboBox>("cbbSourceFrom").SelectedIndex = 0;
-                var shops = shop.Find<ComboBox>("cbbShopListtpJoin");
+                shop.Focus<ComboBox>("cbbSourceFrom").SelectedIndex = 0;
+                var shops = shop.Focus<ComboBox>("cbbShopListtpJoin");
                 Assert.Equal(new object[] { "全部", "100301-联盟一店" }, shops.Items.Cast<object>());
                 shops.SelectedIndex = 1;
                 Shop.Pump(1200);
                 Assert.True(views.DataSouce.All(g => g.GetID().StartsWith("100301")));
-                shop.Find<ComboBox>("cbPlatform").SelectedIndex = 2;
+                shop.Focus<ComboBox>("cbPlatform").SelectedIndex = 2;
                 Shop.Pump(1200);
                 Assert.Contains("1003010019", Shop.Ids(views));
             }
@@ -283,16 +288,18 @@ namespace Tests.EvraLio
                 shop.LoggedIn();
                 shop.Tab("tpJoin");
                 var views = shop.Views("productViewsControlTpJoin");
-                foreach (var platform in new[] { ECType.京东, ECType.满艺网 })
+                // the second JD upload (after the goods was deleted there) takes the pictures the first one cached
+                foreach (var platform in new[] { ECType.京东, ECType.满艺网, ECType.京东 })
                 {
-                    shop.Find<ComboBox>("cbPlatform").SelectedIndex = platform == ECType.京东 ? 2 : 1;
+                    shop.Store.ECGoods.Where(e => e.GoodsID == "1003010004" && e.ECType == (int)platform).ToList().ForEach(e => e.GoodsStatus = (int)ECProcType.删除商品);
+                    shop.Focus<ComboBox>("cbPlatform").SelectedIndex = platform == ECType.京东 ? 2 : 1;
                     Shop.Pump(1200);
                     shop.Tick(views, "1003010004");
                     string status = null;
                     shop.Dialog("OperationForm", f => { Shop.Find<Button>(f, "btnOK").PerformClick(); Shop.WaitFor(() => Status(f) == "上传成功", 20000); status = Status(f); });
                     shop.Click("btnOktpJoin", 300);
                     Assert.Equal("上传成功", status);
-                    Assert.Contains(shop.Store.ECGoods, e => e.GoodsID == "1003010004" && e.ECType == (int)platform);
+                    Assert.Contains(shop.Store.ECGoods, e => e.GoodsID == "1003010004" && e.ECType == (int)platform && e.GoodsStatus < (int)ECProcType.删除商品);
                     shop.Page.Invoke(new Action(() => views.ClearSelectedList()));
                 }
                 Assert.NotNull(ELRANO.DALInterface.InterfaceRegister.GetInstance<ELRANO.DALInterface.JingDong.IJDProductSingleDAL>().GetVersionFromJdAttrInfo(attribute, value));
@@ -309,30 +316,30 @@ namespace Tests.EvraLio
                 shop.Tab("tpOrder");
                 var orders = shop.Find<DataGridView>("dgvMainOrdertpOrder");
                 var lines = shop.Find<DataGridView>("dgvOrderDetailListTpOrder");
-                Assert.Equal("SN2026011101,SN2026011001", Shop.Column(orders, "ColumnMainOrderNo"));
+                Assert.Equal("SN2026011101,SN2026011202,SN2026011201,SN2026011001", Shop.Column(orders, "ColumnMainOrderNo"));
                 // the rows of one order line are ticked together
                 Shop.ClickCell(lines, 0, 0);
                 Assert.Equal(true, lines[0, 2].Value);
                 Assert.Null(lines[0, 1].Value);
-                shop.Find<RadioButton>("rbDeliverGoodsSelf").Checked = true;
-                shop.Find<TextBox>("tbSelfCarryName").Text = "张师傅";
-                shop.Find<MaskedTextBox>("maskedTextBoxSelfCarryPhone").Text = "13912345678";
+                shop.Focus<RadioButton>("rbDeliverGoodsSelf").Checked = true;
+                shop.Focus<TextBox>("tbSelfCarryName").Text = "张师傅";
+                shop.Focus<MaskedTextBox>("maskedTextBoxSelfCarryPhone").Text = "13912345678";
                 shop.Click("btnMakeDelivery");
                 Assert.Equal(new[] { "张师傅 13912345678", null, "张师傅 13912345678" }, two.Items.Select(i => i.ExpressNo));
 
-                orders.Rows[1].Selected = true;
-                typeof(global::EvraLio.UI.EvraLioForm).GetMethod("dgvMainOrdertpOrder_CellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(shop.Page, new object[] { orders, new DataGridViewCellEventArgs(0, 1) });
+                Shop.Focused(orders).Rows[3].Selected = true;
+                typeof(global::EvraLio.UI.EvraLioForm).GetMethod("dgvMainOrdertpOrder_CellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(shop.Page, new object[] { orders, new DataGridViewCellEventArgs(0, 3) });
                 Shop.ClickCell(lines, 0, 0);
-                var express = shop.Find<MaskedTextBox>("maskedTextBoxExpressNum");
+                var express = shop.Focus<MaskedTextBox>("maskedTextBoxExpressNum");
                 express.Text = "12345";
                 shop.Click("btnMakeDelivery", 300);
                 Assert.Equal("请输入完整的订单号", shop.Messages.Last());
-                express.Text = "123456789012";
+                Shop.Focused(express).Text = "123456789012";
                 shop.Click("btnMakeDelivery");
                 var one = shop.Store.ECOrders.Single(o => o.Order.OrderNo == "SN2026011001");
                 Assert.Equal("123456789012", one.Items.Single().ExpressNo);
                 Assert.Equal(1, one.Order.OrderIsDelivery);
-                Assert.Equal("SN2026011101", Shop.Column(orders, "ColumnMainOrderNo"));
+                Assert.Equal("SN2026011101,SN2026011202,SN2026011201", Shop.Column(orders, "ColumnMainOrderNo"));
             }
         }
 
@@ -344,8 +351,8 @@ namespace Tests.EvraLio
                 for (int i = 1; i <= 10; i++) Order(shop, "SN20251201" + i.ToString("D2"), 1, "L1");
                 var order = Order(shop, "SN2026010501", 1, "L1", "L2");
                 shop.LoggedIn();
+                // the tab opens on 已处理退货 是: the orders with a return asked, more than a page of them
                 shop.Tab("tpReturnGoods");
-                shop.Find<RadioButton>("rbYestpReturnGoods").Checked = true;
                 Assert.True(Shop.WaitFor(() => shop.Find<Button>("btnNextPagetpReturnGoods").Enabled));
                 shop.Click("btnNextPagetpReturnGoods");
                 Assert.Equal("第2页", shop.Find<Label>("lblNotePageNumtpReturnGoods").Text);
@@ -355,12 +362,13 @@ namespace Tests.EvraLio
                 Assert.Equal("SN2026010501", orders[0, 0].Value);
                 orders.Rows[0].Selected = true;
                 Shop.ClickCell(lines, 0, 0);
-                shop.Find<RichTextBox>("tbReturnGoodsReason").Text = "商品有瑕疵";
+                shop.Focus<RichTextBox>("tbReturnGoodsReason").Text = "商品有瑕疵";
+                Shop.Pump(500); // the typing takes a moment
                 shop.Click("btnReturnGoodstpReturnGoods");
                 orders.Rows[0].Selected = true;
                 Shop.ClickCell(lines, 0, 1);
-                shop.Find<RadioButton>("rbDisargeeReturnGoods").Checked = true;
-                shop.Find<RichTextBox>("tbReturnGoodsReason").Text = "已过退货期";
+                shop.Focus<RadioButton>("rbDisargeeReturnGoods").Checked = true;
+                shop.Focus<RichTextBox>("tbReturnGoodsReason").Text = "已过退货期";
                 shop.Click("btnReturnGoodstpReturnGoods");
                 Assert.Equal(new[] { "处理成功", "处理成功" }, shop.Messages);
                 Assert.True(order.Items[0].ECOrderState.OrderStateHas(ecOrderState.已同意退货));

@@ -33,6 +33,7 @@ namespace Tests.EvraLio
         readonly System.Windows.Forms.Timer dialogs = new System.Windows.Forms.Timer { Interval = 150 };
         Action<Form> onDialog;
         string dialogType;
+        DateTime strayFrom = DateTime.MaxValue;
 
         public Store Store { get { return Api.Server.Store; } }
 
@@ -159,23 +160,39 @@ namespace Tests.EvraLio
             Pump(1200);
         }
 
+        /// <summary>
+        /// Gives the control the focus, as a click or a typing into it does first (under Mono each focus
+        /// move inside a tab page raises the page's Enter), and hands it back to be worked.
+        /// </summary>
+        public static T Focused<T>(T control) where T : Control
+        {
+            control.Focus();
+            Application.DoEvents();
+            return control;
+        }
+
+        public T Focus<T>(string name) where T : Control { return Focused(Find<T>(name)); }
+
         /// <summary>Clicks a button and waits for the query it starts.</summary>
         public void Click(string button, int ms = 1200)
         {
-            Find<Button>(button).PerformClick();
+            Focus<Button>(button).PerformClick();
             Pump(ms);
         }
 
         /// <summary>Ticks the tile of a goods on the current page.</summary>
         public void Tick(ProductViewsControl views, string id)
         {
-            ((ProductView)views.Controls[views.DataSouce.FindIndex(g => g.GetID() == id)]).Checked = true;
+            Func<ProductView> tile = () => (ProductView)views.Controls[views.DataSouce.FindIndex(g => g.GetID() == id)];
+            Focused(tile());
+            tile().Checked = true;
             Pump(300);
         }
 
         /// <summary>A left click in the middle of a grid cell.</summary>
         public static void ClickCell(DataGridView dgv, int column, int row)
         {
+            Focused(dgv);
             var r = dgv.GetCellDisplayRectangle(column, row, false);
             var at = new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0);
             foreach (var m in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
@@ -203,7 +220,19 @@ namespace Tests.EvraLio
         void HandDialogs(object sender, EventArgs e)
         {
             var form = onDialog == null ? null : Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == dialogType && f.Visible && f.IsHandleCreated);
-            if (form == null) return;
+            if (form == null)
+            {
+                // A dialog no step works (one the job should not have opened) is closed after a while, so the
+                // test goes on to fail instead of waiting for ever; its type is kept with the messages.
+                var stray = onDialog == null ? Application.OpenForms.OfType<OperationForm>().FirstOrDefault(f => f.Visible) : null;
+                strayFrom = stray == null ? DateTime.MaxValue : strayFrom == DateTime.MaxValue ? DateTime.Now : strayFrom;
+                if (stray != null && DateTime.Now - strayFrom > TimeSpan.FromSeconds(5))
+                {
+                    Messages.Add("no step answered " + stray.GetType().Name);
+                    stray.Close();
+                }
+                return;
+            }
             var work = onDialog;
             onDialog = null;
             dialogs.Stop();
