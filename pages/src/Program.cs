@@ -58,6 +58,8 @@ namespace Pages
 
             page = Pages[name]();
             page.FormBorderStyle = FormBorderStyle.FixedSingle;
+            // A page's MaximumSize (StockForm's) is its borderless size: with the title bar it would cut the page.
+            page.MaximumSize = System.Drawing.Size.Empty;
             page.MaximizeBox = false;
             page.StartPosition = FormStartPosition.CenterScreen;
             page.Text = page.Text + " - " + ShopInf.ShopName;
