@@ -735,19 +735,6 @@ namespace EvraLio.UI
 
                 string msg = "";
 
-                int scount = seleted.Count;
-                int index = -2;
-                for (int i = 0; i < scount; i++)
-                {
-                    index = -2;
-                    // Only the first match is removed. If the file lists an already selected ID
-                    // twice, the second copy stays and is loaded again.
-                    index = idList.FindIndex((p) => { return p == seleted[i].GetID(); });
-                    if (index >= 0)
-                    {
-                        idList.RemoveAt(index);
-                    }
-                }
                 // The selection is rebuilt from the file only. Products that were already selected
                 // drop out unless the file lists them again.
                 seleted.Clear();

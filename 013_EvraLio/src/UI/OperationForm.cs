@@ -495,7 +495,18 @@ namespace EvraLio.UI
                 prodVersion = new elranoDbVersion(),
                 skuStock = goods.StockAvialiableCount
             });
-            if (jdApi.JDWareAddGoods(goods, out wareId, converted, wareOperation, rbOnsale.Checked))
+            bool added;
+            try
+            {
+                added = jdApi.JDWareAddGoods(goods, out wareId, converted, wareOperation, rbOnsale.Checked);
+            }
+            catch (Exception ex)
+            {
+                // JDValidate refuses goods without 材质, 款式 or 题材.
+                SetStatus(goods.ID, ex.Message);
+                return false;
+            }
+            if (added)
             {
                 // The attribute IDs on prodVersion are read after JDWareAddGoods and mapped back
                 // to the local series and version IDs.
@@ -562,7 +573,7 @@ namespace EvraLio.UI
         /// <param name="cps">当前批量处理的货品</param>
         private void suningUploadDBServer(ConcurrentBag<string> errorIDsELRANO, List<CreatParameters> cps)
         {
-            HCTECResponse resp = PrisaliaWebAPI.ECApi.CreateGoodsOnNet(this.ectype, cps, ShopInf.UUID, false);
+            HCTECResponse resp = PrisaliaWebAPI.ECApi.CreateGoodsOnNet(this.ectype, cps, ShopInf.UUID, rbOnsale.Checked);
             //上传苏宁显示结果
             SetDgvInfoColumn(resp);
             if (resp.Success)
@@ -854,6 +865,10 @@ namespace EvraLio.UI
         /// <param name="e"></param>
         private void OperationForm_Load(object sender, EventArgs e)
         {
+            // Under Mono a combo cell's first edit reads the grid's BindingContext; made only then, its
+            // change rebinds the grid and ends the edit with an empty value. Reading it here first
+            // keeps the picked 形状 / 适用人群.
+            var bindingContext = dgvOperation.BindingContext;
             // Each platform loads its own image cache before the rows are filled. SyviLio uses no
             // image cache.
             switch (this.ectype)
@@ -1065,7 +1080,7 @@ namespace EvraLio.UI
                                     // model.
                                     if (jdresp.Count > 0)
                                     {
-                                        HCTECResponse resp3 = PrisaliaWebAPI.ECApi.CreateGoodsOnNet(ECType.京东, jdresp, ShopInf.UUID, false);
+                                        HCTECResponse resp3 = PrisaliaWebAPI.ECApi.CreateGoodsOnNet(ECType.京东, jdresp, ShopInf.UUID, rbOnsale.Checked);
                                         this.SetDgvInfoColumn(resp3);
                                     }
                                     uploadFinished = true;
