@@ -203,11 +203,14 @@ namespace Tests.EvraLio
         [Fact]
         public void ImportsGoodsNumbersFromATextFile()
         {
-            using (var shop = new Shop().LoggedIn())
+            using (var shop = new Shop())
             {
-                shop.Tab("tpJoin");
+                Copy(shop, "1003010002", "1003010005").GoodsNumber = "L005";
+                shop.LoggedIn().Tab("tpJoin");
+                // a goods ticked before stays selected when the file lists it
+                shop.Tick(shop.Views("productViewsControlTpJoin"), "1003010002");
                 var file = Path.Combine(shop.Root, "ids.txt");
-                File.WriteAllLines(file, new[] { "1003010002", "1003010001", "1002010007" });
+                File.WriteAllLines(file, new[] { "1003010002", "1003010005", "1003010001", "1002010007" });
                 shop.Dialog("DialogForm", f =>
                 {
                     var all = f.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).ToList();
@@ -218,7 +221,7 @@ namespace Tests.EvraLio
                 Shop.RightClick(grid);
                 ((ContextMenuStrip)grid.ContextMenuStrip).Items.Cast<ToolStripItem>().Single(i => i.Text == "选择文件").PerformClick();
                 Shop.Pump(500);
-                Assert.Equal("L002", Shop.Column(grid, "ColumnNumber"));
+                Assert.Equal("L002,L005", Shop.Column(grid, "ColumnNumber"));
                 Assert.Contains("ID:1003010001,错误：圈口不能为0ID:1002010007,库存不足\r\n", shop.Messages);
             }
         }
@@ -234,7 +237,7 @@ namespace Tests.EvraLio
                 Goods(shop, "1003010002").GemSpecies = "冰种";
                 shop.Tab("tpJoin");
                 shop.Tick(shop.Views("productViewsControlTpJoin"), "1003010002");
-                string prices = null, status = null;
+                string prices = null, status = null, picked = null;
                 int cached = 0;
                 shop.Dialog("OperationForm", f =>
                 {
@@ -243,7 +246,14 @@ namespace Tests.EvraLio
                     typeof(global::EvraLio.UI.OperationForm).GetMethod("tbXishu_Leave", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f, new object[] { factor, EventArgs.Empty });
                     var grid = Shop.Find<DataGridView>(f, "dgvOperation");
                     prices = Shop.Column(grid, "ColumnLabelPrice");
-                    grid["ColumnUserType", 0].Value = "女士";
+                    // 适用人群 picked as a click on the cell's arrow does: the cell made current, its edit begun
+                    Shop.Focused(grid).CurrentCell = grid["ColumnUserType", 0];
+                    grid.BeginEdit(true);
+                    var list = grid.EditingControl as ComboBox;
+                    if (list != null) list.SelectedItem = "女士";
+                    // the click on 默认上架 ends the edit
+                    Shop.Focused(Shop.Find<CheckBox>(f, "rbOnsale")).Checked = true;
+                    picked = Convert.ToString(grid["ColumnUserType", 0].Value);
                     Shop.Find<Button>(f, "btnOK").PerformClick();
                     Shop.WaitFor(() => Status(f) == "上传成功", 20000);
                     status = Status(f);
@@ -253,10 +263,12 @@ namespace Tests.EvraLio
                 });
                 shop.Click("btnOktpJoin", 500);
                 Assert.Equal("3800", prices);
+                Assert.Equal("女士", picked);
                 Assert.Equal("上传成功", status);
                 Assert.Equal(2, cached);
                 Assert.Empty(System.ECDBHelper.SelectWhere<SuningImageUrlCache>(new SuningImageUrlCache(), " GoodsID='1003010002' "));
-                Assert.Contains(shop.Store.ECGoods, e => e.GoodsID == "1003010002" && e.ECType == (int)ECType.苏宁);
+                // 默认上架 was ticked
+                Assert.Contains(shop.Store.ECGoods, e => e.GoodsID == "1003010002" && e.ECType == (int)ECType.苏宁 && e.GoodsStatus == (int)ECProcType.上架);
                 Assert.DoesNotContain("1003010002", Shop.Ids(shop.Views("productViewsControlTpJoin")));
             }
         }
@@ -276,6 +288,8 @@ namespace Tests.EvraLio
             using (var shop = new Shop())
             {
                 var goods = Copy(shop, "1003010002", "1003010004", style: "挂件");
+                // JD refuses a goods without 题材; the goods after it still goes up
+                Copy(shop, "1003010002", "1003010006", style: "挂件").GoodsTheme = "";
                 // pictures cached by an earlier upload of the same id (the shared local database) would stand in for the new ones
                 System.ECDBHelper.CreateDB(new global::EC.SDK.JingDong.jdPicture());
                 System.ECDBHelper.DeleteWhere<global::EC.SDK.JingDong.jdPicture, bool>(new global::EC.SDK.JingDong.jdPicture(), p => p.goodsid == "1003010004");
@@ -289,17 +303,21 @@ namespace Tests.EvraLio
                 shop.Tab("tpJoin");
                 var views = shop.Views("productViewsControlTpJoin");
                 // the second JD upload (after the goods was deleted there) takes the pictures the first one cached
+                var themeless = true;
                 foreach (var platform in new[] { ECType.京东, ECType.满艺网, ECType.京东 })
                 {
                     shop.Store.ECGoods.Where(e => e.GoodsID == "1003010004" && e.ECType == (int)platform).ToList().ForEach(e => e.GoodsStatus = (int)ECProcType.删除商品);
                     shop.Focus<ComboBox>("cbPlatform").SelectedIndex = platform == ECType.京东 ? 2 : 1;
                     Shop.Pump(1200);
+                    if (themeless) shop.Tick(views, "1003010006");
                     shop.Tick(views, "1003010004");
-                    string status = null;
-                    shop.Dialog("OperationForm", f => { Shop.Find<Button>(f, "btnOK").PerformClick(); Shop.WaitFor(() => Status(f) == "上传成功", 20000); status = Status(f); });
+                    string status = null, expected = themeless ? "材质款式题材不能为空,上传成功" : "上传成功";
+                    // with 默认上架 ticked the goods goes on sale
+                    shop.Dialog("OperationForm", f => { Shop.Focused(Shop.Find<CheckBox>(f, "rbOnsale")).Checked = true; Shop.Find<Button>(f, "btnOK").PerformClick(); Shop.WaitFor(() => Status(f) == expected, 20000); status = Status(f); });
                     shop.Click("btnOktpJoin", 300);
-                    Assert.Equal("上传成功", status);
-                    Assert.Contains(shop.Store.ECGoods, e => e.GoodsID == "1003010004" && e.ECType == (int)platform && e.GoodsStatus < (int)ECProcType.删除商品);
+                    Assert.Equal(expected, status);
+                    themeless = false;
+                    Assert.Contains(shop.Store.ECGoods, e => e.GoodsID == "1003010004" && e.ECType == (int)platform && e.GoodsStatus == (int)ECProcType.上架);
                     shop.Page.Invoke(new Action(() => views.ClearSelectedList()));
                 }
                 Assert.NotNull(ELRANO.DALInterface.InterfaceRegister.GetInstance<ELRANO.DALInterface.JingDong.IJDProductSingleDAL>().GetVersionFromJdAttrInfo(attribute, value));
