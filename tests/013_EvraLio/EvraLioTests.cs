@@ -232,11 +232,14 @@ namespace Tests.EvraLio
             using (var shop = new Shop().LoggedIn())
             {
                 System.ECDBHelper.CreateDB(new SuningImageUrlCache());
-                System.ECDBHelper.DeleteWhere<SuningImageUrlCache>(new SuningImageUrlCache(), " GoodsID='1003010002' ");
                 // the platform's 种地 is not chosen in the dialog: it comes from the goods
                 Goods(shop, "1003010002").GemSpecies = "冰种";
+                // three goods: their pictures go up in parallel slices, side by side
+                var ids = new[] { "1003010002", "1003010005", "1003010006" };
+                foreach (var id in ids.Skip(1)) Copy(shop, "1003010002", id);
+                foreach (var id in ids) System.ECDBHelper.DeleteWhere<SuningImageUrlCache>(new SuningImageUrlCache(), " GoodsID='" + id + "' ");
                 shop.Tab("tpJoin");
-                shop.Tick(shop.Views("productViewsControlTpJoin"), "1003010002");
+                foreach (var id in ids) shop.Tick(shop.Views("productViewsControlTpJoin"), id);
                 string prices = null, status = null, picked = null;
                 int cached = 0;
                 shop.Dialog("OperationForm", f =>
@@ -247,24 +250,27 @@ namespace Tests.EvraLio
                     var grid = Shop.Find<DataGridView>(f, "dgvOperation");
                     prices = Shop.Column(grid, "ColumnLabelPrice");
                     // 适用人群 picked as a click on the cell's arrow does: the cell made current, its edit begun
-                    Shop.Focused(grid).CurrentCell = grid["ColumnUserType", 0];
-                    grid.BeginEdit(true);
-                    var list = grid.EditingControl as ComboBox;
-                    if (list != null) list.SelectedItem = "女士";
+                    for (int row = 0; row < ids.Length; row++)
+                    {
+                        Shop.Focused(grid).CurrentCell = grid["ColumnUserType", row];
+                        grid.BeginEdit(true);
+                        var list = grid.EditingControl as ComboBox;
+                        if (list != null) list.SelectedItem = "女士";
+                    }
                     // the click on 默认上架 ends the edit
                     Shop.Focused(Shop.Find<CheckBox>(f, "rbOnsale")).Checked = true;
-                    picked = Convert.ToString(grid["ColumnUserType", 0].Value);
+                    picked = Shop.Column(grid, "ColumnUserType");
                     Shop.Find<Button>(f, "btnOK").PerformClick();
-                    Shop.WaitFor(() => Status(f) == "上传成功", 20000);
+                    Shop.WaitFor(() => Status(f) == "上传成功,上传成功,上传成功", 20000);
                     status = Status(f);
                     cached = System.ECDBHelper.SelectWhere<SuningImageUrlCache>(new SuningImageUrlCache(), " GoodsID='1003010002' ").Count;
                     grid.Rows[0].Selected = true;
                     Shop.Find<Button>(f, "button1").PerformClick();
                 });
                 shop.Click("btnOktpJoin", 500);
-                Assert.Equal("3800", prices);
-                Assert.Equal("女士", picked);
-                Assert.Equal("上传成功", status);
+                Assert.Equal("3800,3800,3800", prices);
+                Assert.Equal("女士,女士,女士", picked);
+                Assert.Equal("上传成功,上传成功,上传成功", status);
                 Assert.Equal(2, cached);
                 Assert.Empty(System.ECDBHelper.SelectWhere<SuningImageUrlCache>(new SuningImageUrlCache(), " GoodsID='1003010002' "));
                 // 默认上架 was ticked

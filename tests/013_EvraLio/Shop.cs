@@ -230,6 +230,8 @@ namespace Tests.EvraLio
                 {
                     Messages.Add("no step answered " + stray.GetType().Name);
                     stray.Close();
+                    // one that refuses to close (an upload that never ended) is thrown away
+                    if (stray.Visible) stray.Dispose();
                 }
                 return;
             }

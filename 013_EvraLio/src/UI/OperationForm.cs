@@ -263,7 +263,10 @@ namespace EvraLio.UI
             ECError erResp = ECError.Success;
             ELRANOGoods goods = s as ELRANOGoods;
             List<ImageData> converted = null;
-            if (!_imgConvertCache.ContainsKey(goods.ID))
+            bool cached;
+            // suningUploadImgs runs the goods in parallel actions, so the cache is used under a lock.
+            lock (_imgConvertCache) cached = _imgConvertCache.TryGetValue(goods.ID, out converted);
+            if (!cached)
             {
                 erResp = SuningHelper.ECImageSave(goods, out converted);
                 SetStatus(goods.ID, erResp.ToString());
@@ -286,7 +289,7 @@ namespace EvraLio.UI
                 }
                 // The cache entry is added only after both saving and uploading succeed. A failed
                 // goods therefore goes through save and upload again on the next attempt.
-                _imgConvertCache.Add(goods.ID, converted);
+                lock (_imgConvertCache) _imgConvertCache.Add(goods.ID, converted);
                 // The URLs are stored locally so LoadSuningImgUrlCache can rebuild this cache when
                 // the form opens again. The key "SUNING_URL_KEY" must match the key read back
                 // there.
@@ -305,10 +308,6 @@ namespace EvraLio.UI
                 {
                     Console.WriteLine("保存到本地失败：");
                 }
-            }
-            else
-            {
-                converted = _imgConvertCache[goods.ID];
             }
             erResp = SuningHelper.ECSetCreateParameters(ref para, converted);
             SetStatus(goods.ID, erResp.ToString());
