@@ -129,11 +129,12 @@ namespace Tests.EvraLio
         }
 
         [Fact]
-        public void DeletedGoodsGoBackToTheJoinTabToBeUploadedAgain()
+        public void DeletedGoodsGoBackToTheJoinTabToBeUploadedAgainAndTakeOffTheShelfOnce()
         {
             using (var shop = new Shop())
             {
                 OnPlatform(shop, "1002010004", ECType.苏宁, ECProcType.删除商品);
+                Goods(shop, "1002010004").GemSpecies = "冰种";
                 shop.LoggedIn();
                 shop.Focus<RadioButton>("rbHasDeleted").Checked = true;
                 Shop.Pump(1200);
@@ -142,6 +143,20 @@ namespace Tests.EvraLio
                 Assert.Equal("tpJoin", shop.Find<TabControl>("tabControl1").SelectedTab.Name);
                 Assert.Equal("H002", Shop.Column(shop.Find<DataGridView>("dgvSeletedtpJoin"), "ColumnNumber"));
                 Assert.Equal("1002010004", shop.Views("productViewsControlTpJoin").SelectedList.Single().GetID());
+
+                // uploaded again on sale, then 下架 takes the new row off the shelf, not the deleted one
+                shop.Dialog("OperationForm", f => { Shop.Find<DataGridView>(f, "dgvOperation")["ColumnUserType", 0].Value = "女士"; Shop.Focused(Shop.Find<CheckBox>(f, "rbOnsale")).Checked = true; Shop.Find<Button>(f, "btnOK").PerformClick(); Shop.WaitFor(() => Status(f) == "上传成功", 20000); });
+                shop.Click("btnOktpJoin", 500);
+                shop.Tab("tpManage");
+                shop.Focus<RadioButton>("rbOnTheShelf").Checked = true;
+                Shop.Pump(1200);
+                shop.Dialog("OperationForm", f => { Shop.Find<Button>(f, "btnOK").PerformClick(); Shop.Pump(800); });
+                Operate(shop, "1002010004", "下架");
+                shop.Click("btnQueryTpManage");
+                Assert.DoesNotContain("1002010004", Shop.Ids(shop.Views("productViewsControltpManage")));
+                shop.Focus<RadioButton>("rbOffTheShelf").Checked = true;
+                Shop.Pump(1200);
+                Assert.Equal("1002010004", Shop.Ids(shop.Views("productViewsControltpManage")));
             }
         }
 
