@@ -759,6 +759,7 @@ namespace PrisaliaWebApi
                     string ecid = id.Value, error = null;
                     if (sn != null && string.IsNullOrEmpty(ecid)) ecid = SuningItem(sn.First(p => p.商品ID == id.Key), out error);
                     if (error != null) { res.ECFailedList.Add(id.Key + "#" + error); continue; }
+                    Store.ECGoods.RemoveAll(e => e.GoodsID == id.Key && e.ECType == (int)type); // its deleted row: one row a platform
                     Index(g, (int)type, selling ? ECProcType.上架 : ECProcType.下架, string.IsNullOrEmpty(ecid) ? null : ecid);
                     res.SuccessList.Add(id.Key + "#上传成功");
                 }

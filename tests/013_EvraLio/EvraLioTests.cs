@@ -157,6 +157,9 @@ namespace Tests.EvraLio
                 shop.Focus<RadioButton>("rbOffTheShelf").Checked = true;
                 Shop.Pump(1200);
                 Assert.Equal("1002010004", Shop.Ids(shop.Views("productViewsControltpManage")));
+                shop.Focus<RadioButton>("rbHasDeleted").Checked = true;
+                Shop.Pump(1200);
+                Assert.DoesNotContain("1002010004", Shop.Ids(shop.Views("productViewsControltpManage")));
             }
         }
 
