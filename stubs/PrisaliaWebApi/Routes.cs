@@ -160,7 +160,7 @@ namespace PrisaliaWebApi
                 var res = new HCTECResponse();
                 foreach (var id in r.GoodsIds)
                 {
-                    var e = Store.ECGoods.LastOrDefault(x => x.GoodsID == id && x.ECType == (int)r.ECType && x.GoodsShop == c.S.Shop.Number);
+                    var e = Store.ECGoods.FirstOrDefault(x => x.GoodsID == id && x.ECType == (int)r.ECType && x.GoodsShop == c.S.Shop.Number);
                     if (e == null) { res.ECFailedList.Add(id + "#该商品未上传到此平台"); continue; }
                     e.GoodsStatus = (int)r.GoodsStatus;
                     res.SuccessList.Add(id + "#" + r.GoodsStatus + "成功");
@@ -170,7 +170,7 @@ namespace PrisaliaWebApi
             Api("POST", "/api/ECGoods/update/{UUID}", it, c =>
             {
                 var r = c.As<GetECSuningUpdateRequest>();
-                var e = Store.ECGoods.LastOrDefault(x => x.GoodsID == r.GoodsID && x.ECType == (int)r.ECType && x.GoodsShop == c.S.Shop.Number);
+                var e = Store.ECGoods.FirstOrDefault(x => x.GoodsID == r.GoodsID && x.ECType == (int)r.ECType && x.GoodsShop == c.S.Shop.Number);
                 var g = Store.Find(r.GoodsID);
                 if (e == null || g == null) return Fail(enumErrorCode.操作失败, "该商品未上传到电商平台");
                 e.GoodsName = r.Param?.名称 ?? S(g, "GoodsName");
@@ -180,7 +180,7 @@ namespace PrisaliaWebApi
             Api("PUT", "/api/EC/manyiupdate/{UUID}/{adminpassword}", it, c =>
             {
                 var m = JsonConvert.DeserializeObject<SyvilioModel>(Text(c.Dyn));
-                var e = Store.ECGoods.LastOrDefault(x => x.GoodsID == m.ThirdPartyId && x.ECType == (int)ECType.满艺网);
+                var e = Store.ECGoods.FirstOrDefault(x => x.GoodsID == m.ThirdPartyId && x.ECType == (int)ECType.满艺网);
                 if (e == null) return Fail(enumErrorCode.操作失败, "该商品未上传到满艺网");
                 e.GoodsName = m.ProductName;
                 e.GoodsCount = m.StockCount;
@@ -759,7 +759,7 @@ namespace PrisaliaWebApi
                     string ecid = id.Value, error = null;
                     if (sn != null && string.IsNullOrEmpty(ecid)) ecid = SuningItem(sn.First(p => p.商品ID == id.Key), out error);
                     if (error != null) { res.ECFailedList.Add(id.Key + "#" + error); continue; }
-                    Store.ECGoods.RemoveAll(e => e.GoodsID == id.Key && e.ECType == (int)type); // its deleted row: one row a platform
+                    Store.ECGoods.RemoveAll(e => e.GoodsID == id.Key && e.ECType == (int)type); // the goods' deleted row there goes: one row a platform
                     Index(g, (int)type, selling ? ECProcType.上架 : ECProcType.下架, string.IsNullOrEmpty(ecid) ? null : ecid);
                     res.SuccessList.Add(id.Key + "#上传成功");
                 }
