@@ -80,11 +80,18 @@ namespace EC.SDK.JingDong
                 if (JDApi.state.ToString() == state)
                 {
                     string reqUrl = string.Format(getTokenUrl, appkey, callback, code, state, appsecret);
-                    var req = WebRequest.Create(reqUrl) as HttpWebRequest;
-                    req.Headers.Set("Method", "POST");
-                    req.Headers.Set("Accept-Charset", "utf-8");
-                    var sr2 = new StreamReader(req.GetResponse().GetResponseStream(), Encoding.UTF8);
-                    token = Newtonsoft.Json.JsonConvert.DeserializeObject<JingDongAccessToken>(sr2.ReadToEnd());
+                    try
+                    {
+                        var req = WebRequest.Create(reqUrl) as HttpWebRequest;
+                        req.Headers.Set("Method", "POST");
+                        req.Headers.Set("Accept-Charset", "utf-8");
+                        var sr2 = new StreamReader(req.GetResponse().GetResponseStream(), Encoding.UTF8);
+                        token = Newtonsoft.Json.JsonConvert.DeserializeObject<JingDongAccessToken>(sr2.ReadToEnd());
+                    }
+                    catch
+                    {
+                        token = null;
+                    }
                     server.StopServer();
                     mre.Set();
                 }
@@ -194,8 +201,9 @@ namespace EC.SDK.JingDong
                             var token = Newtonsoft.Json.JsonConvert.DeserializeObject<JingDongAccessToken>(sr.ReadToEnd());
                             if (token.code == 0)
                             {
-                                accessToken = token;
-                                AccessToken = accessToken;
+                                accessToken = null;
+                                AccessToken = token;
+                                days = 0;
                             }
                         }
                         catch
@@ -207,8 +215,8 @@ namespace EC.SDK.JingDong
                     {
                         if (_getAccess == null)
                             throw new Exception("无法获取Token，请注册OnGetAccessToken获取事件");
-                        accessToken = _getAccess();
-                        AccessToken = accessToken;
+                        accessToken = null;
+                        AccessToken = _getAccess();
                     }
                 }
                 return accessToken;
@@ -584,7 +592,13 @@ namespace EC.SDK.JingDong
             {
                 lastError = resp.ZhErrMsg;
             }
-            File.AppendAllText(@"d:\jdlog.txt",Newtonsoft.Json.JsonConvert.SerializeObject(resp) + "\r\n");
+            try
+            {
+                File.AppendAllText(@"d:\jdlog.txt",Newtonsoft.Json.JsonConvert.SerializeObject(resp) + "\r\n");
+            }
+            catch
+            {
+            }
             return resp.ErrCode == "0";
         }
 
@@ -668,7 +682,13 @@ namespace EC.SDK.JingDong
         public bool JDProductBuild(JDWareProductCreate create, ref JDWare ware)
         {
             var resp = HandleWareCreate(create);
-            File.AppendAllText(@"d:\jdlog_ware_Test_log.txt", "ware resp" + Newtonsoft.Json.JsonConvert.SerializeObject(resp) + "\r\n");
+            try
+            {
+                File.AppendAllText(@"d:\jdlog_ware_Test_log.txt", "ware resp" + Newtonsoft.Json.JsonConvert.SerializeObject(resp) + "\r\n");
+            }
+            catch
+            {
+            }
             HandleWareCreateResponse(create, ware, resp);
 
             return resp.ErrCode == "0";
