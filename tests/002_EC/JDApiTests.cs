@@ -177,6 +177,17 @@ namespace Tests.EC
         }
 
         [Fact]
+        public void NotesAreBuiltForAMaterialWithoutItsOwnTexts()
+        {
+            // a 水晶 pendant: JD's 挂件 category (9580) takes the material, the notes have no texts of their own for it
+            var images = Images("JD6", 2);
+            images.ForEach(p => p.SetOtherInfo("JD_PIC_URL_KEY", "jfs/t1/JD6" + p.ImageOrder + ".jpg"));
+            var notes = JingDongConvert.CreateJdNotes(Goods("JD6", "挂件", "水晶挂件", "水晶", "白", 1000), images);
+            Assert.Contains("材质：水晶", notes);
+            Assert.DoesNotContain("@alpha", notes);
+        }
+
+        [Fact]
         public void CategoriesMapBothWays()
         {
             Assert.Equal(enumJdCategory.项链吊坠, JingDongConvert.GetCategoryId(Goods("C1", "挂件", "翡翠吊坠", "翡翠", "绿", 1)));

@@ -592,6 +592,8 @@ namespace EC.SDK.JingDong
                     strTemps = htycontent; break;
                 case "黄龙玉":
                     strTemps = hlycontent; break;
+                default:
+                    strTemps = Enumerable.Repeat(string.Empty, fccontent.Length).ToArray(); break;
 
             }
 
