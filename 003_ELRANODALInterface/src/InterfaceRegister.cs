@@ -19,7 +19,7 @@ namespace ELRANO.DALInterface
         /// <summary>
         /// default data for init infCofig.xml
         /// </summary>
-        static string defaultXmlContent = @"<?xml version=""1.0"" encoding=""utf-8"" ?><root><inf name=""ELRANO.DALInterface.JingDong.IJDProductDAL""><imp name=""ELRANO.PRISALIA.WEBAPI.Models.JDProductDALImp.jdProductDAL"" /></inf><inf name=""ELRANO.DALInterface.JingDong.IJDProductDALAdapter""><imp name=""ELRANO.PRISALIA.WEBAPI.Models.JDProductDALImp.JDProductAdapter"" /></inf><inf name=""ELRANO.DALInterface.JingDong.IJDProductSingleDAL""><imp name=""ELRANO.PRISALIA.WEBAPI.Models.JDProductDALImp.JDProductSingleDAL"" /></inf><inf name="" ELRANO.DALInterface.ValbeRioInterface.IValbeRioDAL""><imp name=""ELRANO.PRISALIA.WEBAPI.Models.ValbeRioImp.valbeRioDAL"" /></inf></root>";
+        static string defaultXmlContent = @"<?xml version=""1.0"" encoding=""utf-8"" ?><root><inf name=""ELRANO.DALInterface.JingDong.IJDProductDAL""><imp name=""ELRANO.PRISALIA.WEBAPI.Models.JDProductDALImp.jdProductDAL"" /></inf><inf name=""ELRANO.DALInterface.JingDong.IJDProductDALAdapter""><imp name=""ELRANO.PRISALIA.WEBAPI.Models.JDProductDALImp.JDProductAdapter"" /></inf><inf name=""ELRANO.DALInterface.JingDong.IJDProductSingleDAL""><imp name=""ELRANO.PRISALIA.WEBAPI.Models.JDProductDALImp.JDProductSingleDAL"" /></inf><inf name=""ELRANO.DALInterface.ValbeRioInterface.IValbeRioDAL""><imp name=""ELRANO.PRISALIA.WEBAPI.Models.ValbeRioImp.valbeRioDAL"" /></inf></root>";
 
         /// <summary>
         /// 预设实现类的全名
@@ -233,8 +233,8 @@ namespace ELRANO.DALInterface
                 // one throws NullReferenceException.
                 var infname = item.SelectSingleNode("@name").Value;
                 var imgname = item.SelectSingleNode("imp/@name").Value;
-                // Type.GetType takes the name literally, so stray whitespace, as in the
-                // IValbeRioDAL entry of the default content, or a type outside this assembly
+                // Type.GetType takes the name literally, so stray whitespace in a name, or a
+                // type outside this assembly
                 // without an assembly-qualified name gives null, and the AddOrUpdate call below
                 // then throws ArgumentNullException.
                 var inftype = Type.GetType(infname);
