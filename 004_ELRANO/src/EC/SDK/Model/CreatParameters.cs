@@ -91,6 +91,7 @@ namespace EC.SDK.Model
             foreach (var item in 模板填充.Split('β'))
             {
                 var arr = item.Split('α');
+                if (arr.Length < 2) continue;
                 model = model.Replace(arr[0], arr[1]);
             }
             string[] mkcontent = null;
