@@ -307,7 +307,7 @@ namespace EC.SDK.Model
          送自己 = 2,
         [Description("送恋人")]
          送恋人 = 3,
-        [Description("送")]
+        [Description("送长辈")]
          送长辈 = 4,
         [Description("送同事")]
          送同事 = 5,
@@ -319,9 +319,9 @@ namespace EC.SDK.Model
         [Description("送朋友")]
          送朋友 = 8,
 
-        [Description("送")]
+        [Description("送老师")]
          送老师 = 9,
-        [Description("送")]
+        [Description("送领导")]
          送领导 = 10,
 
     }
