@@ -118,14 +118,13 @@ namespace EC.SDK.Model
         }
 
         /// <summary>
-        /// Matches on the enum member's name text, so a ParsProName member only finds options when
-        /// its name equals a CatCode exactly. A member with no matching CatCode gives an empty
-        /// list, not an error.
+        /// Matches the enum member's name text against CatDes, so 形状 finds the options of
+        /// CatCode 007547. A member with no matching CatDes gives an empty list, not an error.
         /// </summary>
         public static List<ECPro> GetOptionsByParsName(ParsProName cat)
         {
             var list = ECPros();
-            return list.Where(p=>p.CatCode == cat.ToString()).Select(p=>p).ToList();
+            return list.Where(p=>p.CatDes == cat.ToString()).Select(p=>p).ToList();
         }
 
         /// <summary>
