@@ -551,7 +551,7 @@ namespace RaldaRa
                 var strli = new List<string>();
                 foreach (var key in fields.Keys)
                 {
-                    strli.Add(key + "==" + fields[key].Replace("@@", "") + "\n");
+                    strli.Add(key + "==" + (fields[key] ?? "").Replace("@@", "") + "\n");
 
                 }
 

@@ -70,9 +70,8 @@ namespace ELRANO.Model.ELRANOModel
 
             if (oldvalue.GoodsName != GoodsName)
             {
-                // Calling ToString on a string that is now null throws, so a field cleared to null
-                // causes an exception instead of being reported.
-                ds.Add("GoodsName", GoodsName.ToString());
+                // A text field cleared to null is reported with a null value.
+                ds.Add("GoodsName", GoodsName);
             }
             if (oldvalue.GoodsIsShare != GoodsIsShare)
             {
@@ -80,11 +79,11 @@ namespace ELRANO.Model.ELRANOModel
             }
             if (oldvalue.GoodsDescription != GoodsDescription)
             {
-                ds.Add("GoodsDescription", GoodsDescription.ToString());
+                ds.Add("GoodsDescription", GoodsDescription);
             }
             if (oldvalue.GoodsCerNumber != GoodsCerNumber)
             {
-                ds.Add("GoodsCerNumber", GoodsCerNumber.ToString());
+                ds.Add("GoodsCerNumber", GoodsCerNumber);
             }
             // Float prices are compared exactly, so any tiny difference counts as a change.
             if (oldvalue.BuyPrice != BuyPrice)
@@ -107,32 +106,32 @@ namespace ELRANO.Model.ELRANOModel
             }
             if (oldvalue.GemColor != GemColor)
             {
-                ds.Add("GemColor", GemColor.ToString());
+                ds.Add("GemColor", GemColor);
             }
             if (oldvalue.GemNeatness != GemNeatness)
             {
-                ds.Add("GemNeatness", GemNeatness.ToString());
+                ds.Add("GemNeatness", GemNeatness);
             }
             if (oldvalue.GemFRSValue != GemFRSValue)
             {
-                ds.Add("GemFRSValue", GemFRSValue.ToString());
+                ds.Add("GemFRSValue", GemFRSValue);
             }
             if (oldvalue.GemCutGrade != GemCutGrade)
             {
-                ds.Add("GemCutGrade", GemCutGrade.ToString());
+                ds.Add("GemCutGrade", GemCutGrade);
             }
 
             if (oldvalue.GemSymmetric != GemSymmetric)
             {
-                ds.Add("GemSymmetric", GemSymmetric.ToString());
+                ds.Add("GemSymmetric", GemSymmetric);
             }
             if (oldvalue.GemPolishing != GemPolishing)
             {
-                ds.Add("GemPolishing", GemPolishing.ToString());
+                ds.Add("GemPolishing", GemPolishing);
             }
             if (oldvalue.PicNames != PicNames)
             {
-                ds.Add("PicNames", PicNames.ToString());
+                ds.Add("PicNames", PicNames);
             }
             if (oldvalue.IsVideo != IsVideo)
             {
@@ -153,7 +152,7 @@ namespace ELRANO.Model.ELRANOModel
             }
             if (oldvalue.SourcePerson != SourcePerson)
             {
-                ds.Add("SourcePerson", SourcePerson.ToString());
+                ds.Add("SourcePerson", SourcePerson);
             }
             return ds;
         }
