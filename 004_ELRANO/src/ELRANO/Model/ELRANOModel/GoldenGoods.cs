@@ -178,11 +178,11 @@ namespace ELRANO.Model.ELRANOModel
             {
                 fileds.Add("SharePrice", this.SharePrice.ToString());
             }
-            // String fields compare by value with != and call ToString on the new value, so they
-            // assume a non-null new value.
+            // String fields compare by value with != and are added as they are, so a field cleared
+            // to null is reported with a null value.
             if (oldGoods.PCPhotoCount != this.PCPhotoCount)
             {
-                fileds.Add("PCPhotoCount", this.PCPhotoCount.ToString());
+                fileds.Add("PCPhotoCount", this.PCPhotoCount);
             }
             if (oldGoods.Source != this.Source)
             {
@@ -190,23 +190,23 @@ namespace ELRANO.Model.ELRANOModel
             }
             if (oldGoods.SourcePerson != this.SourcePerson)
             {
-                fileds.Add("SourcePerson", this.SourcePerson.ToString());
+                fileds.Add("SourcePerson", this.SourcePerson);
             }
             if (oldGoods.GoodsDescription != this.GoodsDescription)
             {
-                fileds.Add("GoodsDescription", this.GoodsDescription.ToString());
+                fileds.Add("GoodsDescription", this.GoodsDescription);
             }
             if (oldGoods.GoodsName != this.GoodsName)
             {
-                fileds.Add("GoodsName", this.GoodsName.ToString());
+                fileds.Add("GoodsName", this.GoodsName);
             }
             if (oldGoods.GoodsCertificateNumber != this.GoodsCertificateNumber)
             {
-                fileds.Add("GoodsCertificateNumber", this.GoodsCertificateNumber.ToString());
+                fileds.Add("GoodsCertificateNumber", this.GoodsCertificateNumber);
             }
             if (oldGoods.GoodsTheme != this.GoodsTheme)
             {
-                fileds.Add("GoodsTheme", this.GoodsTheme.ToString());
+                fileds.Add("GoodsTheme", this.GoodsTheme);
             }
             // Single values are turned into text with the current culture, so the decimal
             // separator follows the machine settings.
@@ -232,31 +232,31 @@ namespace ELRANO.Model.ELRANOModel
             }
             if (oldGoods.GemSpecies != this.GemSpecies)
             {
-                fileds.Add("GemSpecies", this.GemSpecies.ToString());
+                fileds.Add("GemSpecies", this.GemSpecies);
             }
             if (oldGoods.GemTransparent != this.GemTransparent)
             {
-                fileds.Add("GemTransparent", this.GemTransparent.ToString());
+                fileds.Add("GemTransparent", this.GemTransparent);
             }
             if (oldGoods.GemColor != this.GemColor)
             {
-                fileds.Add("GemColor", this.GemColor.ToString());
+                fileds.Add("GemColor", this.GemColor);
             }
             if (oldGoods.GemOriginalPlace != this.GemOriginalPlace)
             {
-                fileds.Add("GemOriginalPlace", this.GemOriginalPlace.ToString());
+                fileds.Add("GemOriginalPlace", this.GemOriginalPlace);
             }
             if (oldGoods.GemMaterialType != this.GemMaterialType)
             {
-                fileds.Add("GemMaterialType", this.GemMaterialType.ToString());
+                fileds.Add("GemMaterialType", this.GemMaterialType);
             }
             if (oldGoods.GemCutGrade != this.GemCutGrade)
             {
-                fileds.Add("GemCutGrade", this.GemCutGrade.ToString());
+                fileds.Add("GemCutGrade", this.GemCutGrade);
             }
             if (oldGoods.GemNeatness != this.GemNeatness)
             {
-                fileds.Add("GemNeatness", this.GemNeatness.ToString());
+                fileds.Add("GemNeatness", this.GemNeatness);
             }
 
             if (oldGoods.GemMainWeight != this.GemMainWeight)
@@ -301,6 +301,8 @@ namespace ELRANO.Model.ELRANOModel
             // The key joins the type name and the property name, for example "ELRANOGoods" +
             // "GoodsName" gives "ELRANOGoodsGoodsName".
             var key=main.GetType().Name+name;
+            lock (cache)
+            {
             if(cache.ContainsKey(key))
             {
                 var p = (System.Reflection.MethodInfo)cache[key];
@@ -311,6 +313,7 @@ namespace ELRANO.Model.ELRANOModel
             var method=main.GetType().GetProperty(name).GetGetMethod();
             cache.Add(key, method );
             return method.Invoke(main,null);
+            }
         }
     }
 }
