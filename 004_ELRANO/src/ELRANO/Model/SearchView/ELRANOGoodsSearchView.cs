@@ -140,7 +140,7 @@ namespace ELRANO.Model.SearchView
                     var v = item.GetValue(this, null);
                     if (v != null && !string.IsNullOrEmpty(v.ToString()) && v.ToString()!="所有")
                     {
-                        result += "\"" + item.Name + "\":\"" + v.ToString() + "\",";
+                        result += "\"" + item.Name + "\":\"" + EscapeJson(v.ToString()) + "\",";
                     }
                 }
             }
@@ -149,6 +149,19 @@ namespace ELRANO.Model.SearchView
             result = result.Substring(0, result.Length - 1);
             result += "}";
             return result;
+        }
+
+        private static string EscapeJson(string s)
+        {
+            var sb = new System.Text.StringBuilder(s.Length);
+            foreach (char c in s)
+            {
+                if (c == '"') sb.Append("\\\"");
+                else if (c == '\\') sb.Append("\\\\");
+                else if (c < ' ') sb.Append("\\u").Append(((int)c).ToString("x4"));
+                else sb.Append(c);
+            }
+            return sb.ToString();
         }
     }
 
