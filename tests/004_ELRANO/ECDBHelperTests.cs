@@ -13,6 +13,12 @@ namespace Tests.ELRANOModel
         public int ImageOrder { get; set; }
     }
 
+    public class dbMissing
+    {
+        public string GoodsID { get; set; }
+        public string Url { get; set; }
+    }
+
     public class ECDBHelperTests : IDisposable
     {
         readonly string _oldName = ECDBHelper.DBName, _oldDb = ECDBHelper.DB;
@@ -58,6 +64,27 @@ namespace Tests.ELRANOModel
             Assert.True(ECDBHelper.Exits("dbNote", "GoodsID='G2'"));
             Assert.Equal(1, new dbNote().DeleteWhere(p => p.GoodsID == "G2"));
             Assert.False(ECDBHelper.Exits("dbNote", "GoodsID='G2'"));
+        }
+
+        [Fact]
+        public void TextWithBackslashesAndQuotesIsReadBack()
+        {
+            ECDBHelper.CreateDB(new dbNote());
+            Assert.True(new List<dbNote> { new dbNote { GoodsID = "G3", Url = @"jd\G3\0.jpg", ImageOrder = 1 }, new dbNote { GoodsID = "G4", Url = "6\" 戒指", ImageOrder = 2 } }.InsertList());
+            Assert.Equal(@"jd\G3\0.jpg", new dbNote().SelectWhere("GoodsID='G3'").Single().Url);
+            Assert.Equal("6\" 戒指", new dbNote().SelectWhere(p => p.GoodsID == "G4").Single().Url);
+        }
+
+        [Fact]
+        public void AFailedUpdateIsNotReplayedByTheNextCommit()
+        {
+            ECDBHelper.CreateDB(new dbNote());
+            Assert.True(new List<dbNote> { new dbNote { GoodsID = "G5", Url = "old", ImageOrder = 1 } }.InsertList());
+            new dbMissing().UpdateWhere(p => p.Url == "x", p => p.GoodsID == "G5"); // its table was never made
+            Assert.ThrowsAny<Exception>(() => ECDBHelper.CommitUpdate());
+            new dbNote().UpdateWhere(p => p.Url == "new", p => p.GoodsID == "G5");
+            ECDBHelper.CommitUpdate();
+            Assert.Equal("new", new dbNote().SelectWhere("GoodsID='G5'").Single().Url);
         }
     }
 }

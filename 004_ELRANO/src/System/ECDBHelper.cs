@@ -279,7 +279,11 @@ namespace System
                         var v = reader.GetValue(i);
                         if (v is string)
                         {
-                            json.Append(string.Format("\"{0}\":\"{1}\",", k, v.ToString()));
+                            json.Append(string.Format("\"{0}\":{1},", k, JsonConvert.ToString((string)v)));
+                        }
+                        else if (v is DBNull)
+                        {
+                            json.Append(string.Format("\"{0}\":null,", k));
                         }
                         else
                         {
@@ -331,6 +335,7 @@ namespace System
                             catch (Exception e)
                             {
                                 tr.Rollback();
+                                _uncomitUpdateCmd.Remove(s);
                                 throw e;
                             }
                         }
@@ -353,7 +358,10 @@ namespace System
             var ass = assinged.Assgined();
             var wh = where.Where();
             string sql = string.Format("update {0} set {1}  where  {2} ", main.GetType().Name, ass, wh);
-            _uncomitUpdateCmd.Add(sql);
+            lock (obj)
+            {
+                _uncomitUpdateCmd.Add(sql);
+            }
         }
 
         public static bool DeleteWhere<t1>(this t1 main, string where)
