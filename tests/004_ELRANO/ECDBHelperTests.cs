@@ -86,5 +86,18 @@ namespace Tests.ELRANOModel
             ECDBHelper.CommitUpdate();
             Assert.Equal("new", new dbNote().SelectWhere("GoodsID='G5'").Single().Url);
         }
+
+        public string Goods { get { return "G6"; } }
+
+        [Fact]
+        public void AQueryTakesAPropertyOfTheCallerAndNullMatchesTheRowsStoredWithoutIt()
+        {
+            ECDBHelper.CreateDB(new dbNote());
+            Assert.True(new List<dbNote> { new dbNote { GoodsID = "G6", Url = "", ImageOrder = 1 }, new dbNote { GoodsID = "G7", Url = null, ImageOrder = 2 } }.InsertList());
+            Assert.Equal(1, new dbNote().SelectWhere(p => p.GoodsID == Goods).Single().ImageOrder);
+            Assert.Equal(new[] { "G6", "G7" }, new dbNote().SelectWhere(p => p.Url == string.Empty).Select(p => p.GoodsID).OrderBy(p => p));
+            var none = new dbNote();
+            Assert.Equal(new[] { "G6", "G7" }, new dbNote().SelectWhere(p => p.Url == none.Url).Select(p => p.GoodsID).OrderBy(p => p));
+        }
     }
 }

@@ -21,15 +21,20 @@ namespace System
                 var prop = ce.Value.GetType().GetProperty(me.Member.Name);
                 if (prop != null)
                 {
-                    prop.GetValue(ce.Value, null);
+                    return prop.GetValue(ce.Value, null);
                 }
                 return null;
             }
             else
             {
                 Console.WriteLine(me.Member.Name);
-                object v1 = GetValueFromMemberExpression(me.Expression as MemberExpression);
-                return v1.GetType().GetProperty(me.Member.Name).GetValue(v1, null);
+                object v1 = me.Expression == null ? null : GetValueFromMemberExpression(me.Expression as MemberExpression);
+                var fi = me.Member as System.Reflection.FieldInfo;
+                if (fi != null)
+                {
+                    return fi.GetValue(v1);
+                }
+                return (me.Member as System.Reflection.PropertyInfo).GetValue(v1, null);
             }
         }
 
