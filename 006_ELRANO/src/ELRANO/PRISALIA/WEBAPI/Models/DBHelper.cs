@@ -232,7 +232,7 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
 
                             if (gr.SaleSearch.ShopNumber > 0)
                             {
-                                where = " and GoodsShopNumber=" + gr.SaleSearch.ShopNumber;
+                                where += " and GoodsShopNumber=" + gr.SaleSearch.ShopNumber;
                             }
                             if (!string.IsNullOrEmpty(gr.SaleSearch.GoodsMaterial))
                             {
@@ -342,7 +342,7 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
         {
             List<ELRANOGoodsView> lisre = new List<ELRANOGoodsView>();
   
-            var where = "GoodsShopNumber=" + shopnumber + Where(ss);
+            var where = "GoodsShopNumber=" + shopnumber + " and" + Where(ss);
             var format = string.Format(@" select top  {0} id  from hctgoods where {1}", ss.PageSize * ss.CurrentIndex, where);
             var sql = "select top " + ss.PageSize + selectgoodsview(ss.ModelType);
             sql += string.Format(" from ELRANOGoods where id not in ({0} ) and {1}", format, where);
