@@ -122,6 +122,15 @@ namespace Tests.WebApiModels
         }
 
         [Fact]
+        public void PagesSeriesWithoutKeyword()
+        {
+            for (int i = 1; i <= 4; i++)
+                _dal.CreateELRANOProductSerial(i == 4 ? "other" : Ring, "系列" + i, i % 2 == 0 ? "双" : "单");
+
+            Assert.Equal(new long[] { 9, 10, 11 }, _dal.GetSerials(Ring, 5, 1).Select(s => s.elranoSerialId));
+        }
+
+        [Fact]
         public void SetsWareIdsAndMarksThemDeleted()
         {
             long serial = _dal.CreateELRANOProductSerial(Ring, "金戒", "广告").serial.elranoSerialId;

@@ -231,7 +231,7 @@ namespace ELRANO.PRISALIA.WEBAPI.Models.JDProductDALImp
                 {
                     // Serials with an id below 9 are always excluded, here and in the joined query
                     // below.
-                    List<elranoDbSerial> pretemres = context.elranoDbSerial.Where(p => p.elranoSerialId >= 9 && p.jdCatId == catid && p.adContent.Contains(keyword)).Skip(pagesize * (pagecount - 1)).Take(pagesize).ToList();
+                    List<elranoDbSerial> pretemres = context.elranoDbSerial.Where(p => p.elranoSerialId >= 9 && p.jdCatId == catid && (string.IsNullOrEmpty(keyword) || p.adContent.Contains(keyword))).Skip(pagesize * (pagecount - 1)).Take(pagesize).ToList();
                     if (pretemres == null || pretemres.Count == 0)
                     {return results;
                     }
@@ -249,7 +249,7 @@ namespace ELRANO.PRISALIA.WEBAPI.Models.JDProductDALImp
                 }
                 var temres = from wares in context.jdDbWare
                              join serials in context.elranoDbSerial on wares.serialId equals serials.elranoSerialId
-                             where serials.jdCatId == catid && serials.adContent.Contains(keyword) && serials.elranoSerialId >= 9 && wares.wareIsDelete == wareIsDelete && wares.wareIsSelling == wareIsSelling
+                             where serials.jdCatId == catid && (string.IsNullOrEmpty(keyword) || serials.adContent.Contains(keyword)) && serials.elranoSerialId >= 9 && wares.wareIsDelete == wareIsDelete && wares.wareIsSelling == wareIsSelling
                              select new { a = wares, b = serials };
                 // The join produces one row per matching ware. A serial with several matching
                 // wares can therefore appear more than once in a page.
