@@ -37,7 +37,16 @@ namespace MireLin
                 {
                     Console.WriteLine(gF0d2NqePwxguOkjqm.mfwYCMxxD6rpjhscxg.PTqQeFi3t(12) + portName + gF0d2NqePwxguOkjqm.mfwYCMxxD6rpjhscxg.PTqQeFi3t(48));
                     float weight = 0f;
-                    if (this.TryReadWeight(portName, out weight))
+                    bool found;
+                    try
+                    {
+                        found = this.TryReadWeight(portName, out weight);
+                    }
+                    catch (Exception)
+                    {
+                        found = false;
+                    }
+                    if (found)
                     {
                         Console.WriteLine(gF0d2NqePwxguOkjqm.mfwYCMxxD6rpjhscxg.PTqQeFi3t(64) + portName);
                         GetWeight.scalePortName = portName;
@@ -201,13 +210,18 @@ namespace MireLin
                     {
                         serialPort.Write(gF0d2NqePwxguOkjqm.mfwYCMxxD6rpjhscxg.PTqQeFi3t(146));
                         this.stopWaiting = false;
-                        // Busy-waits with no timeout; stopWaiting is never set true here, so a
-                        // silent port keeps this loop running.
+                        int waitStart = Environment.TickCount;
+                        // Busy-waits up to the same 300 ms window used by TryReadWeight; stopWaiting
+                        // is set true when that window passes without a full reply.
                         while (!this.stopWaiting)
                         {
                             if (serialPort.BytesToRead == 13)
                             {
                                 break;
+                            }
+                            if (Environment.TickCount - waitStart >= 300)
+                            {
+                                this.stopWaiting = true;
                             }
                         }
                         if (serialPort.BytesToRead != 13)
