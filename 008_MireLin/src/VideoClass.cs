@@ -71,8 +71,8 @@ namespace MireLin
                     foreach (object obj in this.videoDevices)
                     {
                         FilterInfo filterInfo = (FilterInfo)obj;
-                        // Virtual cameras are skipped, so combo indexes may not line up with
-                        // videoDevices indexes when any were filtered out.
+                        // Virtual cameras are skipped; CameraConn maps the combo index over the
+                        // same filtered list.
                         if (!CheckVDeskCam.IsVDeskCam(filterInfo.Name))
                         {
                             this.cameraComboBox.Items.Add(filterInfo.Name);
@@ -170,7 +170,7 @@ namespace MireLin
             // Does nothing when the placeholder entry is selected.
             if (!(this.cameraComboBox.Text == gF0d2NqePwxguOkjqm.mfwYCMxxD6rpjhscxg.PTqQeFi3t(256)))
             {
-                this.videoSource = new VideoCaptureDevice(this.videoDevices[this.cameraComboBox.SelectedIndex].MonikerString);
+                this.videoSource = new VideoCaptureDevice(this.videoDevices.Cast<FilterInfo>().Where((FilterInfo f) => !CheckVDeskCam.IsVDeskCam(f.Name)).ElementAt(this.cameraComboBox.SelectedIndex).MonikerString);
                 VideoClass.lastCameraIndex = this.cameraComboBox.SelectedIndex;
                 // With more than two modes, the second-widest frame size is chosen instead of the
                 // largest.
@@ -189,9 +189,12 @@ namespace MireLin
                     });
                     this.videoSource.VideoResolution = list[1];
                 }
-                double width = (double)this.videoSource.VideoResolution.FrameSize.Width;
-                double height = (double)this.videoSource.VideoResolution.FrameSize.Height;
-                Console.WriteLine(gF0d2NqePwxguOkjqm.mfwYCMxxD6rpjhscxg.PTqQeFi3t(274), width, height);
+                if (this.videoSource.VideoResolution != null)
+                {
+                    double width = (double)this.videoSource.VideoResolution.FrameSize.Width;
+                    double height = (double)this.videoSource.VideoResolution.FrameSize.Height;
+                    Console.WriteLine(gF0d2NqePwxguOkjqm.mfwYCMxxD6rpjhscxg.PTqQeFi3t(274), width, height);
+                }
                 this.videoSource.NewFrame += new NewFrameEventHandler(this.VideoSource_NewFrame);
                 this.videoSource.Start();
             }
@@ -217,8 +220,15 @@ namespace MireLin
                 // Crops a cropSize-by-cropSize square at the CutImage location at scale 1.0.
                 Bitmap bitmap2 = (Bitmap)CutImage.Cut(bitmap, CutImage.LocationPoint.X, CutImage.LocationPoint.Y, VideoClass.cropSize, VideoClass.cropSize, 1.0, 1.0);
                 // The snapshot copy is taken before the marks are drawn, so captures stay clean;
-                // this write is not under imageLock.
-                VideoClass.currentImage = (Bitmap)bitmap2.Clone();
+                // this write is made under imageLock.
+                lock (VideoClass.imageLock)
+                {
+                    if (VideoClass.currentImage != null)
+                    {
+                        VideoClass.currentImage.Dispose();
+                    }
+                    VideoClass.currentImage = (Bitmap)bitmap2.Clone();
+                }
                 VideoClass.DrawMarkers(ref bitmap2);
                 // The handler must copy the bitmap if it keeps it, because it is disposed right
                 // after this call.
