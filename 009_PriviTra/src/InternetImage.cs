@@ -124,7 +124,7 @@ namespace PriviTra
                         // The "idx" header stores the object key, and ValidateKey later reads it
                         // back under the same name. Renaming it here requires renaming it there
                         // too.
-                        metadata.AddHeader(id, productID + i);
+                        metadata.UserMetadata.Add(id, productID + i);
                         // The object key is the product ID with the list index appended; for
                         // example, "P12" and index 3 give "P123". GetImage and GetImageList build
                         // their keys the same way.
@@ -332,8 +332,7 @@ namespace PriviTra
             GetObjectRequest req = new GetObjectRequest(bucketName, key);
             byte[] imageBytes = new Byte[1];
 
-            // The file is opened before the download. On failure it is disposed and left as is;
-            // with Create it is left empty.
+            // The file is opened before the download. On failure it is disposed and deleted.
             var filestream = new FileStream(System.IO.Path.Combine(diskCachePath, key), filemode, FileAccess.Write, FileShare.Write);
 
             using (System.IO.MemoryStream memStream = new System.IO.MemoryStream())
@@ -349,6 +348,7 @@ namespace PriviTra
                     System.Console.WriteLine("get little image fail : {0}  with error message: {1}", key,
                         ex.ErrorCode);
                     filestream.Dispose();
+                    File.Delete(System.IO.Path.Combine(diskCachePath, key));
                     return null;
                 }
             }
@@ -509,7 +509,7 @@ namespace PriviTra
                 {
                     oc.GetObject(getObjectRequest, memStream);//获取图片
                     memStream.Position = 0;
-                    image = System.Drawing.Image.FromStream(memStream);
+                    image = System.Drawing.Image.FromStream(new MemoryStream(memStream.ToArray()));
                 }
                 System.GC.Collect();
                 return image;
@@ -551,9 +551,8 @@ namespace PriviTra
                 int timeoutcount = 0;
                 int limitrencount = 500;
                 int startindex = 0;
-                // startindex advances only on success or NoSuchKey. Any other error requests the
-                // same order again, so the loop keeps going until every order either loads or is
-                // reported missing.
+                // startindex advances on success or any storage error. Any other error requests the
+                // same order again, until more than 500 such failures end the loop.
                 while (startindex < picsOfCount)
                 {
                     getObjectReq = new GetObjectRequest(bucketName, productID + startindex);
@@ -579,18 +578,24 @@ namespace PriviTra
                             startindex++;
                             System.Console.WriteLine("未找到图片productid" + ex.Message);
                         }
+                        else
+                        {
+                            startindex++;
+                            System.Console.WriteLine("get image fail : " + ex.ErrorCode);
+                        }
                     }
                     catch (System.Exception ex)
                     {
                         timeoutcount++;
-                        // Once there have been more than 500 non-OSS failures, the event fires on
-                        // every further failure; the counter is never reset.
+                        // Once there have been more than 500 non-OSS failures, the event fires and
+                        // the loop stops; the counter is never reset.
                         if (timeoutcount > limitrencount)
                         {
                             if (badInternetConnection != null)
                             {
                                 badInternetConnection();
                             }
+                            break;
                         }
 
                         System.Console.WriteLine("get image fail : " + ex.Message);

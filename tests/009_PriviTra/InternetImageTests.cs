@@ -25,6 +25,24 @@ namespace Tests.PriviTra
         }
 
         [Fact]
+        public void LittleImageMissingAtFirstIsReadOnceUploaded()
+        {
+            const string id = "100203JD0003";
+            string cached = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ImageCache", "Little", id + "0");
+            File.Delete(cached);
+            try
+            {
+                Assert.Null(InternetImage.GetLittleImage(id + "0", true));
+                Assert.False(File.Exists(cached));
+                Assert.True(new InternetImage().SetImage(new List<Image> { EncryptionTests.Photo(40, 30) }, id));
+                Assert.Equal(new Size(40, 30), InternetImage.GetLittleImage(id + "0", true).Size);
+            }
+            finally
+            {
+                File.Delete(cached);
+            }
+        }
+        [Fact]
         public void UploadedPhotosAreReadBackAndMissingOnesCounted()
         {
             Assert.Null(Environment.GetEnvironmentVariable("IMAGE_CACHE_ROOT"));
