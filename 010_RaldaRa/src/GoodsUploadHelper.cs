@@ -53,12 +53,14 @@ namespace RaldaRa
         ManualResetEvent _end;
         string _fileroot = ConstHelper.FileRoot;
         ConcurrentBag<string> _failedupload;
+        volatile bool _inserting;
 
         /// <summary>
-        /// True only when the dispatch queue and all four worker queues are empty; the retry task
-        /// waits on this so it never re-queues records while earlier work is still queued.
+        /// True only when the dispatch queue and all four worker queues are empty and no insert is
+        /// in progress; the retry task waits on this so it never re-queues records while earlier
+        /// work is still queued.
         /// </summary>
-        public bool CanEnqueue => _taskqueue.Count == 0 && _insertqueue.Count == 0 && _updatetextqueue.Count == 0 && _updatecountQueue.Count == 0 && _updateimagequeue.Count == 0;
+        public bool CanEnqueue => _taskqueue.Count == 0 && _insertqueue.Count == 0 && !_inserting && _updatetextqueue.Count == 0 && _updatecountQueue.Count == 0 && _updateimagequeue.Count == 0;
 
         private GoodsUploadHelper()
         {
@@ -156,6 +158,7 @@ namespace RaldaRa
             {
                 try
                 {
+                    _inserting = false;
                     var t = (CancellationToken)o;
                     // Index 0 means running; index 1 means the token was cancelled. While paused,
                     // _end is reset and this blocks.
@@ -167,6 +170,7 @@ namespace RaldaRa
                     if (_insertqueue.Count > 0)
                     {
                         UploadEntity ue = null;
+                        _inserting = true;
                         if (!_insertqueue.TryDequeue(out ue))
                         {
                             continue;
@@ -494,7 +498,11 @@ namespace RaldaRa
                     var res = Util.ShopInf.oss.PutObject(bucketname, imageid, fileStream, meta);
                     // The returned ETag is compared with the upper-case hex MD5 of the bytes
                     // without dashes; for a 16-byte hash that is 32 characters.
-                    var md5s = string.Concat(BitConverter.ToString(_md5.ComputeHash(fileStream.ToArray())).Split('-'));
+                    string md5s;
+                    lock (_md5)
+                    {
+                        md5s = string.Concat(BitConverter.ToString(_md5.ComputeHash(fileStream.ToArray())).Split('-'));
+                    }
                     if (res.ETag != md5s)
                     {
                         Console.WriteLine(ConstHelper.UploadGoodsImageFailed,imageid, ConstHelper.md5error);
@@ -519,8 +527,7 @@ namespace RaldaRa
             catch (Aliyun.OpenServices.OpenStorageService.OssException ex)
             {
                 Console.WriteLine(ConstHelper.UploadGoodsImageFailed,imageid,ex.ErrorCode);
-                // Other OSS error codes fall through to the final return and are treated as
-                // success.
+                // Other OSS error codes are treated as failure.
                 switch (ex.ErrorCode)
                 {
                     case "NoSuchBucket":
@@ -529,6 +536,8 @@ namespace RaldaRa
                     case "InternalError":
                         Thread.Sleep(50);
                         return enumNextToDo.Wait;
+                    default:
+                        return enumNextToDo.ReturnFalse;
                 }
             }
             catch (Exception ex)
@@ -602,9 +611,8 @@ namespace RaldaRa
         /// </summary>
         private void TheActualFailedUpload(object o)
         {
-            // This first wait runs before the token is checked, so during this wait a cancel is
-            // not seen until the queues empty.
-            while (!CanEnqueue)
+            // This first wait also ends when the token is cancelled.
+            while (!CanEnqueue && !((CancellationToken)o).IsCancellationRequested)
             {
                 System.Threading.Thread.Sleep(300);
             }
@@ -612,7 +620,7 @@ namespace RaldaRa
             {
                 try
                 {
-                    while (!CanEnqueue)
+                    while (!CanEnqueue && !((CancellationToken)o).IsCancellationRequested)
                     {
                         System.Threading.Thread.Sleep(1000);
                     }

@@ -31,8 +31,8 @@ namespace Tests.RaldaRa
 
         public void Dispose()
         {
-            // Kill waits for the retry task, which waits for the queues to drain: let the workers empty
-            // them first (the retry task may have queued the goods again before its row was deleted).
+            // Kill waits for the retry task, which waits for the queues to drain: let the workers finish
+            // the goods (and delete its row) before Kill ends them.
             SpinWait.SpinUntil(() => GoodsUploadHelper.CurrentTask.CanEnqueue, TimeSpan.FromSeconds(60));
             GoodsUploadHelper.CurrentTask.Kill();
             Environment.SetEnvironmentVariable("OSS_LOCAL_ROOT", null);
