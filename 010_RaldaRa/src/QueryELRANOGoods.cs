@@ -219,11 +219,11 @@ namespace RaldaRa
         }
 
         /// <summary>
-        /// Changes the remote-listing counter, not the PageIndex used by the local queries.
+        /// Steps the local PageIndex back without querying, so the next CoreNextPage repeats the current page.
         /// </summary>
         public void CoreWantCurrentPage()
         {
-            currentPage--;
+            sasc.PageIndex -= 1;
         }
 
         public List<ELRANOGoodsBase> CorePreviousPage()
