@@ -78,7 +78,10 @@ namespace RaldaRa
                 {
                     try
                     {
-                        t = task.Result.Content.ReadAsAsync<T>().Result;
+                        var res = task.Result.Content.ReadAsAsync<T>().Result;
+                        if (res == null)
+                            throw new InvalidOperationException("Empty response body.");
+                        t = res;
                         Console.WriteLine("[Method End]{0}.{1}  RESULT : {2} {3} {4}  Cost TIME: {5}", myname, me.Name, t.Success, t.Message, t.ErrorCode, (DateTime.Now - start).TotalSeconds);
                         // The response event is raised only when the body was read and parsed.
                         // Timeouts and errors never raise it.
