@@ -807,7 +807,7 @@ namespace RenriVik.UI
             // A new record thread starts only when none exists or the last one has stopped, so
             // clicking query again while a page is loading is ignored. The thread is a background
             // thread, so it does not keep the process alive.
-            if (threadRecord == null || threadRecord.ThreadState == ThreadState.Stopped)
+            if (threadRecord == null || !threadRecord.IsAlive)
             {
                 queryOperationRecords.SetOperationRecordSeacch = recordSearchPanel1.GetOperationRecordSeacch();
                 isPreviousPage = false;
@@ -1242,7 +1242,8 @@ namespace RenriVik.UI
                     Console.WriteLine("get little pic :" + list[i].GetID() + " " + ep.ToString());
                 }
                 System.Threading.Thread.Sleep(10);
-                BindImage(image, true, index, i);
+                int imageIndex = i;
+                this.BeginInvoke(new Action(() => { BindImage(image, true, index, imageIndex); }));
             }
         }
 
@@ -1338,7 +1339,10 @@ namespace RenriVik.UI
             // The default file name is the shop text, today's date in yyyy-MM-dd form, and "销售记录".
             // The extension xls is added.
             sfg.FileName = string.Format("示例商行{0}销售记录", DateTime.Now.ToString("yyyy-MM-dd"));
-            sfg.ShowDialog();
+            if (sfg.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
 
             OperationRecordSeacch temp = recordSearchPanel1.GetOperationRecordSeacch();
             // Uses the current record-search filters. A single request is made, with 0 and 500 as
