@@ -147,6 +147,20 @@ namespace Tests.RenriVik
         }
 
         [Fact]
+        public void SaleCount_TypedWithAFraction_IsCutToAWholeNumber()
+        {
+            // F003: 5 in stock, label price 2000; "2.5" sells 2
+            Assert.True(Operate(OperationType.出售, new List<ELRANOGoodsBase> { Goods("1002010006") }, form =>
+            {
+                var grid = Dialogs.Find<DataGridView>(form, "dgvOperationList");
+                Dialogs.Edit(grid, 5, 0, "2.5");
+                Assert.Equal("2", grid[5, 0].Value.ToString());
+                Dialogs.Find<TextBox>(form, "txtStaticAccount").Text = "9";
+                Assert.Equal("3600", Dialogs.Find<Label>(form, "lblSalePrice").Text);
+            }));
+            Assert.Equal(2, Server("1002010006").GetPropertyValue("StockSaleCount"));
+        }
+        [Fact]
         public void Receipt_IsPrintedOnTheDefaultPrinter()
         {
             // CUPS with its PDF printer as the default one: each job becomes a file in ~/PDF

@@ -182,7 +182,7 @@ namespace RenriVik.UI
                 {
                     if (e.ColumnIndex == ColumnIndexSaleCount)
                     {
-                        float tmpSaleCount = (int)float.Parse(dgvOperationList[ColumnIndexSaleCount, e.RowIndex].Value.ToString());
+                        float tmpSaleCount = 0;
                         if (!float.TryParse(dgvOperationList[ColumnIndexSaleCount, e.RowIndex].Value.ToString(), out tmpSaleCount))
                         {
                             dgvOperationList[ColumnIndexSaleCount, e.RowIndex].Value = 1;
@@ -190,6 +190,10 @@ namespace RenriVik.UI
                         else if ((tmpSaleCount = (int)tmpSaleCount) <= 0)
                         {
                             dgvOperationList[ColumnIndexSaleCount, e.RowIndex].Value = 1;
+                        }
+                        else
+                        {
+                            dgvOperationList[ColumnIndexSaleCount, e.RowIndex].Value = (int)tmpSaleCount;
                         }
                         // The available column must hold integer text, or int.Parse throws and the
                         // catch below shows the message.
