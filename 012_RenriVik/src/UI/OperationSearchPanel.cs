@@ -102,14 +102,16 @@ namespace RenriVik.UI
                 searchView.GoodsTheme = cbTheme.Text;
             }
             // MaxLength 8 caps each price at 99,999,999, which is inside int range. Non-digit text
-            // is cleared on Leave.
-            if (tbLowPrice.Text.Trim() != "")
+            // is cleared on Leave; text not yet checked is skipped here.
+            int lowPrice;
+            if (tbLowPrice.Text.Trim() != "" && int.TryParse(myv.ReplaceSingleQuotes(tbLowPrice.Text.Trim()), out lowPrice))
             {
-                searchView.LowPrice =  int.Parse(myv.ReplaceSingleQuotes(tbLowPrice.Text.Trim()));
+                searchView.LowPrice =  lowPrice;
             }
-            if (tbHighPrice.Text.Trim() != "")
+            int highPrice;
+            if (tbHighPrice.Text.Trim() != "" && int.TryParse(myv.ReplaceSingleQuotes(tbHighPrice.Text.Trim()), out highPrice))
             {
-                searchView.HighPrice = int.Parse(myv.ReplaceSingleQuotes(tbHighPrice.Text.Trim()));
+                searchView.HighPrice = highPrice;
             }
 
             return searchView;
