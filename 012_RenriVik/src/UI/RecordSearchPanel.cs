@@ -54,7 +54,7 @@ namespace RenriVik.UI
         {
             strHQL.Clear();
             strHQL.Append("from OperationRecord o where date(o.OperationDate)>='" + TimePickerBegin.Value.ToString("yyyy-MM-dd") + "'");
-            strHQL.Append("  and date(o.OperationDate)<='" + TimePickerEnd.Value.AddDays(1).ToString("yyyy-MM-dd") + "'");
+            strHQL.Append("  and date(o.OperationDate)<'" + TimePickerEnd.Value.AddDays(1).ToString("yyyy-MM-dd") + "'");
             if (cbOperationType.SelectedIndex != 0)
             {
                 strHQL.Append(" and o.OperationType=" + (cbOperationType.SelectedIndex - 1));
