@@ -398,6 +398,8 @@ namespace Tests.EvraLio
                 Assert.True(Shop.WaitFor(() => shop.Find<Button>("btnNextPagetpReturnGoods").Enabled));
                 shop.Click("btnNextPagetpReturnGoods");
                 Assert.Equal("第2页", shop.Find<Label>("lblNotePageNumtpReturnGoods").Text);
+                // the last page is not full, and the page before it is still offered
+                Assert.True(shop.Find<Button>("btnPreviousPagetpReturnGoods").Enabled);
                 shop.Click("btnQuerytpReturnGoods");
                 var orders = shop.Find<DataGridView>("dgvMainOrdertpReturnGoods");
                 var lines = shop.Find<DataGridView>("dgvDetailOrdertpReturnGoods");

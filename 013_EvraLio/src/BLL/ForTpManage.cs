@@ -77,7 +77,7 @@ namespace EvraLio.BLL
         {
             get
             {
-                // Index 0 or below has no previous page. Unlike ForTpOrder, the size of the
+                // Index 0 or below has no previous page. As in ForTpOrder, the size of the
                 // current page does not matter here.
                 if (request.PageIndex <= 0)
                 {

@@ -49,7 +49,7 @@ namespace EvraLio.BLL
             set
             {
                 this.request = value;
-                // New conditions clear the count, so neither direction is offered until a page has
+                // New conditions clear the count, so no next page is offered until a page has
                 // arrived.
                 this.countOfCurrentPage = 0;
             }
@@ -89,9 +89,9 @@ namespace EvraLio.BLL
             get
             {
                 bool has = false;
-                // A previous page is offered only when the current page is also full. At index 2
-                // with 10 of 50 orders, none is offered.
-                if (this.request.PageIndex > 0 && this.countOfCurrentPage >= request.PageSize)
+                // A previous page is offered whenever the current index is past the first page,
+                // however many orders the current page holds.
+                if (this.request.PageIndex > 0)
                 {
                     has = true;
                 }
