@@ -782,7 +782,7 @@ namespace EvraLio.UI
         {
             ELRANO.Model.ELRANOModel.ELRANOGoods goods = null;
             EC.SDK.Model.CreatParameters point = new CreatParameters();
-            ELRANO.Model.Response.ELRANOSingleGoodsResponse okResp1 = forTpManage.queryELRANOGoods.GetSingleELRANOGoods(id, type);
+            ELRANO.Model.Response.ELRANOSingleGoodsResponse okResp1 = (tabControl1.SelectedTab.Name == tabPageJoinName ? forTpJoin.queryELRANOGoods : forTpManage.queryELRANOGoods).GetSingleELRANOGoods(id, type);
 
             if (!okResp1.Success)
             {

@@ -390,18 +390,20 @@ namespace EvraLio.UI
                     // Only items not already bound in the grid are checked; items already accepted
                     // are not checked again.
                     List<ELRANO.Model.ELRANOModel.ELRANOGoodsBase> needAddlist = e.SelectedList.Except(localSelectedList).ToList();
-                    // Only the first new item is checked, so a change that adds several items at
-                    // once checks just one of them.
-                    if (needAddlist.Count > 0)
+                    // Each new item is checked in turn, so a change that adds several items at
+                    // once checks all of them.
+                    while (needAddlist.Count > 0)
                     {
-                        // When the image check fails, the item is unticked and the method returns
-                        // before the grid is rebound, so the grid keeps its old list.
+                        // When the image check fails, the item is unticked and dropped from the
+                        // selection, and the remaining items are still checked.
                         EC.SDK.Model.ECError ecerr = SuningHelper.ECImageCheck((ELRANO.Model.ELRANOModel.ELRANOGoods)needAddlist[0]);
                         if (ecerr != EC.SDK.Model.ECError.Success)
                         {
                             productViewsControlTpJoin.RemoveProduct(needAddlist[0]);
+                            e.SelectedList.Remove(needAddlist[0]);
                             MessageBox.Show(this, ecerr.ToString(), "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            needAddlist.RemoveAt(0);
+                            continue;
                         }
                         EC.SDK.Model.CreatParameters para = new EC.SDK.Model.CreatParameters();
                         // The full record is fetched because the list entry may not carry
@@ -427,9 +429,12 @@ namespace EvraLio.UI
                         if (err != EC.SDK.Model.ECError.Success)
                         {
                             productViewsControlTpJoin.RemoveProduct(needAddlist[0]);
+                            e.SelectedList.Remove(needAddlist[0]);
                             MessageBox.Show(this, "非常抱歉，"+err.ToString(), "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            needAddlist.RemoveAt(0);
+                            continue;
                         }
+                        needAddlist.RemoveAt(0);
                     }
                     break;
                 default:
@@ -458,12 +463,16 @@ namespace EvraLio.UI
             ShowPro(item.GetID(), item.ModelType(), tabControl1.SelectedTab.Name);
         }
         /// <summary>
-        /// Loads the full record and opens it in the detail view of the given tab. Both tabs fetch
-        /// through forTpManage, so the manage tab must have been entered first.
+        /// Loads the full record and opens it in the detail view of the given tab. Each tab fetches
+        /// through its own business object.
         /// </summary>
         private void ShowPro(string id,ELRANO.Model.Request.enumModelType type,string tabPageName)
         {
-            ELRANO.Model.Response.ELRANOSingleGoodsResponse resp = forTpManage.queryELRANOGoods.GetSingleELRANOGoods(id, type);
+            ELRANO.Model.Response.ELRANOSingleGoodsResponse resp;
+            if (tabPageName == tabPageJoinName)
+                resp = forTpJoin.queryELRANOGoods.GetSingleELRANOGoods(id, type);
+            else
+                resp = forTpManage.queryELRANOGoods.GetSingleELRANOGoods(id, type);
             if (!resp.Success)
             {
                 if (resp.ErrorCode == ELRANO.Model.Response.enumErrorCode.登陆超时)
@@ -732,9 +741,10 @@ namespace EvraLio.UI
             searchManege.HighPrice = this.txtHighPrice.GetIntValue();
             searchManege.PageIndex = 1;
             searchManege.PageSize = 15;
-            // HighPrice is set again right after the text box value is read, so the upper price
-            // from the text box has no effect on the search.
-            searchManege.HighPrice = 99999999;
+            // When no upper price is entered, HighPrice falls back to a ceiling that leaves the
+            // price unlimited.
+            if (searchManege.HighPrice <= 0)
+                searchManege.HighPrice = 99999999;
             // -1 means all shops; it is kept when index 0, "全部", or nothing is selected.
             searchManege.ShopNumber = -1;
 
