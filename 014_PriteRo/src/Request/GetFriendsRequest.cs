@@ -1,6 +1,7 @@
 using PriteRo.Request;
 
 namespace PriteRo.Request {
+    [System.Serializable]
     public class GetFriendsRequest : PrisaliaRequest {
         
         #region Constructors (1)
