@@ -362,6 +362,7 @@ namespace Prisalia.ShareProduct.UIExt
             {
                 isCustomer = value;
                 this.PropertyChange(p => p.IsCustomer);
+                this.PropertyChange(p => p.PriceVisible);
             }
         }
 
@@ -371,7 +372,7 @@ namespace Prisalia.ShareProduct.UIExt
         public bool PriceVisible
         {
             // This is always the opposite of IsCustomer. The IsCustomer setter raises a
-            // notification named IsCustomer only.
+            // notification for IsCustomer and one for PriceVisible.
             get
             {
                 return !isCustomer;
@@ -446,7 +447,7 @@ namespace Prisalia.ShareProduct.UIExt
             for (int i = 0; i < info.Length; i++)
             {
                 PropertyInfo t2 = info[i];
-                if (t2.DeclaringType != typeof(string) || t2.Name == "KeyWords")
+                if (t2.PropertyType != typeof(string) || t2.Name == "KeyWords")
                 {
                     continue;
                 }
