@@ -27,7 +27,7 @@ namespace SyvoVia.PrisaliaControls
                     int[] p = GetProportion(image.Width, image.Height, toWidth, toHeight);
                     // In this case the caller gets back the same instance that was passed in, not
                     // a new bitmap.
-                    if (toWidth < p[0] && p[1] < toHeight) return image;
+                    if (image.Width <= toWidth && image.Height <= toHeight) return image;
                     toWidth = p[0]; toHeight = p[1];
                 }
                 Bitmap orig = (Bitmap)image;
@@ -51,6 +51,7 @@ namespace SyvoVia.PrisaliaControls
                     g1.DrawImage(img, 0, 0, img.Width, img.Height);
                     g1.Dispose();
                 }
+                img.Dispose();
 
                 return bitmap;
             }
@@ -88,6 +89,7 @@ namespace SyvoVia.PrisaliaControls
                         //使用剂量Imag是Bitmap的变量,就可以保存为任何格式了
                         bitmap.Save(ms, ImageFormat.Jpeg);
                         bitmap.Dispose();
+                        sour.Dispose();
                     }
                     // If no thumbnail was produced, the stream stays empty and an empty array is
                     // returned.
@@ -127,8 +129,8 @@ namespace SyvoVia.PrisaliaControls
                 //图片的宽度不满足要求
                 if (imageHeight > wantHeight)//高度也不满足要求
                 {
-                    //先看图片是横的还是竖的
-                    if (imageHeight > imageWidth)//竖的
+                    //先看图片相对目标框是更高还是更宽
+                    if ((long)imageHeight * wantWidth > (long)imageWidth * wantHeight)//相对更高
                     {
                         wantWidth = imageWidth * wantHeight / imageHeight;
                     }
