@@ -264,22 +264,22 @@ namespace SyvoVia
         private void productView1_MyView_CheckChanged(object sender, EventArgs e)
         {
             //为了达到类似复选框一样的选中效果，添加此方法，通知windows列表控件，将此对象选中
+            ProductView temp = null;
+            temp = (ProductView)sender;
+            if (!temp.Checked)
+            {
+                selectedList.RemoveAll(p => p.GetID() == temp.GoodsBase.GetID());
+            }
+            else
+            {
+                // The old entry is removed before adding, so each ID appears once and the
+                // newly ticked product moves to the end.
+                selectedList.RemoveAll(p => p.GetID() == temp.GoodsBase.GetID());
+                selectedList.Add(temp.GoodsBase);
+            }
             if (this.PrisaliaCheckChangedEvent != null)
             {
                 PrisaliaControls.PrisaliaCheckChandedArgs ysbargs;
-                ProductView temp = null;
-                temp = (ProductView)sender;
-                if (!temp.Checked)
-                {
-                    selectedList.RemoveAll(p => p.GetID() == temp.GoodsBase.GetID());
-                }
-                else
-                {
-                    // The old entry is removed before adding, so each ID appears once and the
-                    // newly ticked product moves to the end.
-                    selectedList.RemoveAll(p => p.GetID() == temp.GoodsBase.GetID());
-                    selectedList.Add(temp.GoodsBase);
-                }
 
                 // Handlers get a copy, so changes they make do not reach selectedList.
                 ysbargs = new PrisaliaControls.PrisaliaCheckChandedArgs(selectedList.ToList<ELRANOGoodsBase>());
@@ -655,16 +655,15 @@ namespace SyvoVia
                     querySuccessfully = true;
                     failedReason = string.Empty;
                 }
-                // Binding and the finish notification are posted to the UI thread. The thumbnail
-                // loop below keeps running on this thread without waiting for them, and fills
-                // tiles by the same index the bind uses.
-                this.BeginInvoke(new Action(() =>
+                // Binding and the finish notification run on the UI thread before the thumbnail
+                // loop below starts. The loop fills tiles by the same index the bind uses.
+                this.Invoke(new Action(() =>
                 {
                     // The placeholder image is loaded once from the embedded resource and reused
                     // for later pages.
                     if (loading == null)
                     {
-                        Assembly assembly = Assembly.LoadFrom("SyvoVia.dll");
+                        Assembly assembly = typeof(ProductViewsNewControl).Assembly;
                         string cz = "SyvoVia.image.loading.png";
                         loading = Image.FromStream(assembly.GetManifestResourceStream(cz));
                         localImage = new LocalImage();
@@ -705,17 +704,33 @@ namespace SyvoVia
                         image = loading;
                     }
                     System.Threading.Thread.Sleep(10);
-                    SetImage(image, true, i);
+                    int tileIndex = i;
+                    this.Invoke(new Action(() => SetImage(image, true, tileIndex)));
                 }
             }
             catch (ThreadAbortException ex)
             {
                 querySuccessfully = false;
                 failedReason = ex.ToString();
-                if (QueryFinishedEvent != null)
+                this.BeginInvoke(new Action(() =>
                 {
-                    QueryFinishedEvent(querySuccessfully, failedReason);
-                }
+                    if (QueryFinishedEvent != null)
+                    {
+                        QueryFinishedEvent(querySuccessfully, failedReason);
+                    }
+                }));
+            }
+            catch (Exception ex)
+            {
+                querySuccessfully = false;
+                failedReason = ex.Message;
+                this.BeginInvoke(new Action(() =>
+                {
+                    if (QueryFinishedEvent != null)
+                    {
+                        QueryFinishedEvent(querySuccessfully, failedReason);
+                    }
+                }));
             }
         }
     }
