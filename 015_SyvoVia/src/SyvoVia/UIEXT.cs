@@ -22,7 +22,7 @@ namespace SyvoVia
         /// Loaded once per process from the resource stream in SyvoVia.dll and shared by every
         /// tile as the placeholder.
         /// </summary>
-        private static Image loading = Image.FromStream(Assembly.LoadFrom("SyvoVia.dll").GetManifestResourceStream("SyvoVia.image.loading.png"));
+        private static Image loading = Image.FromStream(Assembly.LoadFrom(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SyvoVia.dll")).GetManifestResourceStream("SyvoVia.image.loading.png"));
 
         /// <summary>
         /// 绑定图片
