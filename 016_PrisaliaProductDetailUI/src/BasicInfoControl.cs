@@ -102,6 +102,13 @@ namespace Prisalia.ProductDetail.UI
             // The adapter is loaded again so this method also works when called on its own.
             toOne.SetELRANOGoodsBase(product);
 
+            lbZhong.Text = "种";
+            tbZhong.Text = string.Empty;
+            lbShui.Text = "水";
+            tbShui.Text = string.Empty;
+            lbSe.Text = "色";
+            tbSe.Text = string.Empty;
+
             if (toOne.GoodsMaterial == "翡翠")
             {
                 lbZhong.Text = "种";

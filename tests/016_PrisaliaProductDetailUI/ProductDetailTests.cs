@@ -40,6 +40,17 @@ namespace Tests.ProductDetailUI
             }
         }
 
+        [Fact]
+        public void TheNextGoodsShowsNoneOfThePreviousGoodsGrading()
+        {
+            var basic = new Prisalia.ProductDetail.UI.BasicInfoControl();
+            basic.SetValues(new ELRANOGoods { ID = "100203JD0104", GoodsMaterial = "和田玉", GemOriginalPlace = "新疆", GemMaterialType = "籽料", GemColor = "白" });
+            basic.SetValues(new ELRANOGoods { ID = "100203JD0105", GoodsMaterial = "墨翠" });
+            Assert.Equal("种", basic.Controls.Find("lbZhong", true)[0].Text);
+            Assert.Equal("", basic.Controls.Find("tbZhong", true)[0].Text);
+            Assert.Equal("", basic.Controls.Find("tbShui", true)[0].Text);
+        }
+
         [Theory]
         [MemberData(nameof(Windows))]
         public void StaffDetailShowsValuesPricesAndPicturesAndEnlargesAClickedOne(ELRANOGoodsBase goods, bool internet)
