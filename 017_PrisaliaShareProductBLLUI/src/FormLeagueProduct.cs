@@ -549,8 +549,9 @@ namespace Prisalia.ShareProduct.BLL.UI
                     dataGridView1.Rows[e.RowIndex].Selected = true;
                 }
 
-                // CurrentCell is moved only when exactly one row is selected.
-                if (dataGridView1.SelectedRows.Count == 1)
+                // CurrentCell is moved only when exactly one row is selected and a cell, not the
+                // row header, was clicked.
+                if (dataGridView1.SelectedRows.Count == 1 && e.ColumnIndex >= 0)
                 {
                     dataGridView1.CurrentCell = dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex];
                 }
