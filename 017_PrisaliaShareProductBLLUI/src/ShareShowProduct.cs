@@ -315,6 +315,7 @@ namespace Prisalia.ShareProduct.BLL.UI
         }
         protected override void WhenDispose()
         {
+            PriviTra.Common.PriceViewModel.RemovePriceModelChangeAction(id);
             // Each thumbnail's image is disposed before the thumbnail itself, then the base
             // cleanup runs.
             if (flowLayoutPanel1.Controls.Count > 0)
