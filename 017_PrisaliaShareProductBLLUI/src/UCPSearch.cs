@@ -282,6 +282,7 @@ namespace Prisalia.ShareProduct.BLL.UI
 			        key.GoodsStyle = _searchView.Style; 
 			        break;
 			    case "其它":
+			    case "其他":
 			        if (_searchView.Home != "所有")
 			        {
 			            key.GemOriginalPlace = _searchView.Home;	
