@@ -472,6 +472,21 @@ namespace Tests.RenneDor
         }
 
         [Fact]
+        public void LabelCountsComeBackWhenByStockIsChosenAgainAfterOneEach()
+        {
+            var counts = new Dictionary<string, int> { { "RDL003", 3 } };
+            using (var note = new PrintLabelNote(counts))
+            {
+                note.Show();
+                ((RadioButton)note.Controls.Find("rbBySingle", true)[0]).Checked = true;
+                Assert.Equal(1, counts["RDL003"]);
+                ((RadioButton)note.Controls.Find("rbPrintByAliCount", true)[0]).Checked = true;
+                Assert.Equal(3, counts["RDL003"]);
+                Assert.Equal(3, ((DataGridView)note.Controls.Find("dgvPrintNote", true)[0])[2, 0].Value);
+            }
+        }
+
+        [Fact]
         public void StockTableExportsEncryptedOrAsCsvForTheAccountNamed()
         {
             string dir = Path.Combine(_oss, "export");

@@ -9,6 +9,7 @@ namespace RenneDor.UI
     public partial class PrintLabelNote : Form
     {
         private Dictionary<string, int> dict;
+        private Dictionary<string, int> origDict = new Dictionary<string, int>();
         private int colIndexXuhao;
         private int colIndexGoodsNum = 1;
         private int colIndexCount = 2;
@@ -43,6 +44,7 @@ namespace RenneDor.UI
                     dgvPrintNote[colIndexXuhao, tempNum - 1].Value = tempNum;
                     dgvPrintNote[colIndexGoodsNum, tempNum - 1].Value = key;
                     dgvPrintNote[colIndexCount, tempNum - 1].Value = dict[key];
+                    origDict[key] = dict[key];
                 }
             }
 
@@ -59,7 +61,7 @@ namespace RenneDor.UI
             {
                 if (byAliCount)
                 {
-                    count = dict[dgvPrintNote[colIndexGoodsNum, i].Value.ToString()];
+                    count = origDict[dgvPrintNote[colIndexGoodsNum, i].Value.ToString()];
                 }
                 else
                 {
@@ -80,12 +82,13 @@ namespace RenneDor.UI
         {
             //判断数据
             int count = dict[dgvPrintNote[colIndexGoodsNum, e.RowIndex].Value.ToString()];
+            int max = origDict[dgvPrintNote[colIndexGoodsNum, e.RowIndex].Value.ToString()];
             int num = -1;
             if (dgvPrintNote[e.ColumnIndex, e.RowIndex].Value != null)
             {
                 if (int.TryParse(dgvPrintNote[e.ColumnIndex, e.RowIndex].Value.ToString(), out num))
                 {
-                    if (num >= 1 && num <= count)
+                    if (num >= 1 && num <= max)
                     {
                         dict[dgvPrintNote[colIndexGoodsNum, e.RowIndex].Value.ToString()] = num;
                     }
