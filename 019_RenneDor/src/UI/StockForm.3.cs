@@ -247,16 +247,16 @@ namespace RenneDor.UI {
                             ELRANO.Model.Response.ELRANOSingleGoodsResponse singleGoods = forUpdateTP.queryELRANOGoods.GetSingleELRANOGoods(e.GoodsBase.GetID(), e.GoodsBase.ModelType());
                             if (!singleGoods.Success) {
                                 if (singleGoods.ErrorCode == ELRANO.Model.Response.enumErrorCode.老板已被删除) {
-                                    onResponse(singleGoods);
+                                    this.Invoke(new MethodInvoker(() => onResponse(singleGoods)));
                                     return;
                                 }
-                                MessageBox.Show(this, "非常抱歉，" + singleGoods.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                this.Invoke(new MethodInvoker(() => MessageBox.Show(this, "非常抱歉，" + singleGoods.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk)));
                                 return;
                             }
                             goodsCallback = singleGoods.GetGoodsByType(e.GoodsBase.ModelType());
                         }
                         else {
-                            MessageBox.Show(this, "该商品已经上传服务器，为保证数据一致，请联网后修改", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            this.Invoke(new MethodInvoker(() => MessageBox.Show(this, "该商品已经上传服务器，为保证数据一致，请联网后修改", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk)));
                             return;
                         }
                     }
@@ -543,10 +543,10 @@ namespace RenneDor.UI {
                         fileName = PriviTra.ShopInf.AccountInfo.ComName + PriviTra.ShopInf.AccountInfo.ShopName + "盘点表" + this.GetDate() + ".csv";
                     }
                     if (RaldaRa.PrisaliaWebAPI.Stock.DownloadCheck(System.IO.Path.Combine(dirPath, fileName), PriviTra.ShopInf.AccountInfo.UUID)) {
-                        MessageBox.Show(this, "导出完成\n文件保存在:\n" + dirPath + "\n文件名:\n" + fileName, "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        this.Invoke(new MethodInvoker(() => MessageBox.Show(this, "导出完成\n文件保存在:\n" + dirPath + "\n文件名:\n" + fileName, "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk)));
                     }
                     else {
-                        MessageBox.Show(this, "导出盘点表出错", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        this.Invoke(new MethodInvoker(() => MessageBox.Show(this, "导出盘点表出错", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk)));
                     }
                 });
                 // The download runs on a thread-pool thread. The callback restores the button when
@@ -556,9 +556,11 @@ namespace RenneDor.UI {
         }
         private void AsyncCallbackMethord(IAsyncResult result) {
             // This resets the button text, colour and busy flag so another export can start.
-            this.btnImportTable.Text = "导出盘点表";
-            this.btnImportTable.ForeColor = System.Drawing.Color.Black;
-            this.printing = false;
+            this.BeginInvoke(new MethodInvoker(() => {
+                this.btnImportTable.Text = "导出盘点表";
+                this.btnImportTable.ForeColor = System.Drawing.Color.Black;
+                this.printing = false;
+            }));
         }
         #endregion
         #region 更新中增加 批量修改 按钮和方法
