@@ -487,6 +487,56 @@ namespace Tests.RenneDor
         }
 
         [Fact]
+        public void RemovingAGoodsFromThePrintListTakesItOffTheList()
+        {
+            // 标签/盘点: two local goods searched and ticked, then 移除打印列表 on the first row of the list
+            var operate = new OperateELRANOGoods();
+            for (int i = 1; i <= 2; i++)
+            {
+                operate.SaveGoods((ELRANOGoodsBase)Jade("RDX00" + i));
+            }
+            var page = new StockForm();
+            page.Show();
+            Pump(() => false, 1);
+            var tabs = (TabControl)page.Controls.Find("tabControl1", true)[0];
+            TabPage tab = tabs.TabPages["tpPrint"];
+            tabs.SelectedTab = tab;
+            Pump(() => false, 2);
+            Func<string, Control> F = name => tab.Controls.Find(name, true)[0];
+            var loader = typeof(StockForm).GetField("thread", BindingFlags.NonPublic | BindingFlags.Instance);
+            var tiles = (global::SyvoVia.ProductViewsControl)F("productViewsControl1");
+            Type(F("tbNumber"), "RDX");
+            Click(F("btQueryTPPrint"));
+            Pump(() => !((Thread)loader.GetValue(page)).IsAlive);
+            Pump(() => false, 1);
+            foreach (string number in new[] { "RDX001", "RDX002" })
+            {
+                Control box = tiles.Controls.OfType<global::SyvoVia.ProductView>().Single(v => v.Visible && v.GoodsBase != null && (string)v.GoodsBase.GetPropertyValue("GoodsNumber") == number).Controls.Find("cbSelect", true)[0];
+                box.Focus();
+                Pump(() => false, 1);
+                ((CheckBox)box).Checked = true;
+                Pump(() => !((Thread)loader.GetValue(page)).IsAlive);
+                Pump(() => false, 1);
+            }
+            var list = (DataGridView)F("dgvPrintList");
+            Assert.Equal(2, list.Rows.Count);
+            string removed = (string)list[1, 0].Value;
+            list.Rows[0].Selected = true;
+            // the menu key on the list (WM_CONTEXTMENU), which opens its menu with the list as the source
+            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(list, new object[] { Message.Create(list.Handle, 0x7B, list.Handle, new IntPtr(-1)) });
+            Pump(() => false, 1);
+            list.ContextMenuStrip.Items["removeListToolStripMenuItem"].PerformClick();
+            Pump(() => false, 1);
+            int left = list.Rows.Count;
+            string kept = (string)list[1, 0].Value;
+            page.Close();
+
+            Assert.Equal(1, left);
+            Assert.NotEqual(removed, kept);
+        }
+
+        [Fact]
         public void StockTableExportsEncryptedOrAsCsvForTheAccountNamed()
         {
             string dir = Path.Combine(_oss, "export");

@@ -751,9 +751,9 @@ namespace RenneDor.UI
         private void 移除打印列表ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             DataGridView dataGridViewTPPrintList = (DataGridView)Menu2TPPrint.SourceControl;
-            // The data source is cast to List<ELRANOGoods>. If it was bound as another list
-            // type, the cast gives null.
-            var printList = dataGridViewTPPrintList.DataSource as List<ELRANOModel.ELRANOGoods>;
+            // The data source is cast to List<ELRANOGoodsBase>, the list type the grid is bound
+            // to. If it was bound as another list type, the cast gives null.
+            var printList = dataGridViewTPPrintList.DataSource as List<ELRANOModel.ELRANOGoodsBase>;
             var goods = printList[dataGridViewTPPrintList.SelectedRows[0].Index];
             // RemoveProduct returns the updated selected list, which is bound again so the grid
             // and the product view stay in step.
