@@ -125,6 +125,10 @@ namespace RenneDor.UI
                                     }
                                     if (temp2 != null)
                                     {
+                                        this.Invoke(new Action(() =>
+                                        {
+                                        if (thisClose)
+                                            return;
                                         // Cleared before and after ShowPic so server photos do not
                                         // count as a user change, which would enable Confirm and
                                         // queue a photo upload.
@@ -140,6 +144,7 @@ namespace RenneDor.UI
                                         Image image2 = (Image)temp2.Clone();
                                         videoSourcePlayer.DrawImage(image2);
                                         image2.Dispose();
+                                        }));
                                         temp2.Dispose();
                                     }
                                 }
