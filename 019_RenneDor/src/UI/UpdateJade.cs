@@ -237,6 +237,8 @@ namespace RenneDor.UI
                                 }
                                 if (image != null)
                                 {                                    
+                                    Invoke(new Action(() =>
+                                    {
                                     // ShowPic marks the strip as changed, so the flag is cleared
                                     // around it; loaded photos must not count as a user edit when
                                     // saving.
@@ -254,6 +256,7 @@ namespace RenneDor.UI
                                     videoSourcePlayer.DrawImage(cloneImage);
                                     cloneImage.Dispose();
                                     image.Dispose();
+                                    }));
                                 }
                             }
                             Console.WriteLine("C ID:{0}  LEAVE LOCK ", product.ID);
@@ -444,11 +447,11 @@ namespace RenneDor.UI
 
                 #endregion
 
-                // These filters are applied to product, not to goods, so the record saved and
-                // returned comes from the unfiltered goods copy.
-                product.GoodsName = product.GoodsName.SqlFilter1().SqlFilter2().SqlFilter3();
-                product.GoodsDescription = product.GoodsDescription.SqlFilter1().SqlFilter2().SqlFilter3();
-                product.GoodsCertificateNumber = product.GoodsCertificateNumber.SqlFilter1().SqlFilter2().SqlFilter3();
+                // These filters are applied to goods, so the record saved and returned is filtered
+                // while product keeps its loaded values.
+                goods.GoodsName = goods.GoodsName.SqlFilter1().SqlFilter2().SqlFilter3();
+                goods.GoodsDescription = goods.GoodsDescription.SqlFilter1().SqlFilter2().SqlFilter3();
+                goods.GoodsCertificateNumber = goods.GoodsCertificateNumber.SqlFilter1().SqlFilter2().SqlFilter3();
 
                 OperateELRANOGoods op = new OperateELRANOGoods();
 
