@@ -233,6 +233,7 @@ namespace RenneDor.UI
                                     }
                                     if (image2 != null)
                                     {
+                                        base.Invoke((MethodInvoker) delegate {
                                         // The reset is done before and after ShowPic, so
                                         // downloaded photos are not counted as user edits and do
                                         // not enable Update.
@@ -249,6 +250,7 @@ namespace RenneDor.UI
                                         this.videoSourcePlayer.DrawImage(image3);
                                         image3.Dispose();
                                         image2.Dispose();
+                                        });
                                     }
                                     index++;
                                 }
