@@ -36,14 +36,20 @@ namespace FenreRa.Command
             List<string> errorId;
             // urls refers to the same list as ErrorUploadImageIds, so it is read after the call
             // before that list is cleared.
-            api.JDImageUpload(ref urls, out errorId);
-            serial.ErrorUploadImageIds.Clear();
-            serial.SetStatus("共有" + errorId.Count + "张照片出错");
-            if (errorId != null && errorId.Count > 0)
-                serial.ErrorUploadImageIds.AddRange(urls.Where(p => errorId.Contains(p.GetOtherInfo("PRISALIA_IMAGE_ID_KEY"))).ToList());
-            // If the upload throws, this line is skipped and the view stays marked busy, blocking
-            // later retries for it.
-            _isExec[serial] = false;
+            try
+            {
+                api.JDImageUpload(ref urls, out errorId);
+                serial.ErrorUploadImageIds.Clear();
+                serial.SetStatus("共有" + errorId.Count + "张照片出错");
+                if (errorId != null && errorId.Count > 0)
+                    serial.ErrorUploadImageIds.AddRange(urls.Where(p => errorId.Contains(p.GetOtherInfo("PRISALIA_IMAGE_ID_KEY"))).ToList());
+            }
+            finally
+            {
+                // The view is marked idle again even when the upload throws, so later retries
+                // for it still run.
+                _isExec[serial] = false;
+            }
         }
         private static Dictionary<elranoUploadGoodsView, bool> _isExec = new Dictionary<elranoUploadGoodsView, bool>();
     }
