@@ -96,6 +96,7 @@ namespace FenreRa.Command
                 }
                 // Clear only touches the local database and the version views, never the
                 // marketplace, and returns before the marketplace call below.
+                _productDAL.EndDbProcess();
                 return;
             }
             // WareId must parse as a long; an empty or non-numeric id throws here, outside the try
