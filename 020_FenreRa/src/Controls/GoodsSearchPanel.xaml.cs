@@ -40,6 +40,7 @@ namespace FenreRa.Controls
         /// </summary>
         int pagesize = 8;
         int page = 0;
+        int searches = 0;
 
         #region event
 
@@ -93,6 +94,7 @@ namespace FenreRa.Controls
             // while the list is being rebuilt.
             if (reloaded) return;
             this.page = 1;
+            searches++;
             reloaded = true;
             var goodsCol = (DataContext as GoodsCollection);
 
@@ -163,6 +165,8 @@ namespace FenreRa.Controls
                 string key = this.txtKeywords.Text;
                 string shopkey = this.shopWords.Text;
                 int index = cbmSourceData.SelectedIndex;
+                int pageNo = page;
+                int search = searches;
                 // The query runs on a worker thread with its own pooled DAL, so it does not share
                 // jdProductDAL with the UI thread.
                 Task.Factory.StartNew((p) =>
@@ -170,16 +174,29 @@ namespace FenreRa.Controls
                     string key2 = p.ToString();
                     var jdProductDAL = DALPool.Instance.Get();
                     jdProductDAL.BeginDbProcess();
-                    // page is read when the task runs, not captured at scheduling time; load stays
-                    // true until the results are added on the UI thread.
-                    var goodses = jdProductDAL.GetGoodsInJDCategory(this.JDCategoryId, key, shopkey, price, page, pagesize, (ECDataSource)index);
-                    jdProductDAL.EndDbProcess();
-                    DALPool.Instance.Release(jdProductDAL);
+                    // page is captured at scheduling time; load stays true until the results are
+                    // handled on the UI thread, and they are dropped if a new search started since.
+                    List<ELRANOGoods> goodses;
+                    try
+                    {
+                        goodses = jdProductDAL.GetGoodsInJDCategory(this.JDCategoryId, key, shopkey, price, pageNo, pagesize, (ECDataSource)index);
+                    }
+                    catch
+                    {
+                        load = false;
+                        throw;
+                    }
+                    finally
+                    {
+                        jdProductDAL.EndDbProcess();
+                        DALPool.Instance.Release(jdProductDAL);
+                    }
                     this.Dispatcher.BeginInvoke(new System.Action(() =>
                     {
                         var goodsCol = (this.DataContext as GoodsCollection);
                         goodsCol.Dispather = this;
-                        goodsCol.AddRange(goodses);
+                        if (search == searches)
+                            goodsCol.AddRange(goodses);
                         load = false;
                     }), null);
 
