@@ -86,7 +86,9 @@ namespace FenreRa.JingDong.CategoryProvider
         {
             for (; i < 10; i++)
             {
-                dal_pool.AddOrUpdate((IJDProductDAL)constructor.Invoke(null), true, (p, q) => { return true; });
+                var dal = (IJDProductDAL)constructor.Invoke(null);
+                dal.CategoryProvider = new JDCategoryProvider();
+                dal_pool.AddOrUpdate(dal, true, (p, q) => { return true; });
             }
             return i;
         }
