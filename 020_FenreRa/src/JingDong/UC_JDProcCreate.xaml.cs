@@ -83,7 +83,8 @@ namespace FenreRa.JingDong
             cmbCategories.SelectedItem = this.CatSelected;
 
             goodsList.JDCategoryId = this.CatSelected.jdCategoryId;
-            goodsList.jdProductDAL = CategoryProvider.DALPool.Instance.Get();
+            if (goodsList.jdProductDAL == null)
+                goodsList.jdProductDAL = CategoryProvider.DALPool.Instance.Get();
             // Both layers go to the back here and come forward only when a search is shown.
             Panel.SetZIndex(goodsList, 0);
             Panel.SetZIndex(backBorder1, 0);
@@ -183,9 +184,9 @@ namespace FenreRa.JingDong
             var son = sender as Button;
             var version = son.Tag as elranoVersionView;
 
-            // This expects at most one queued entry per version id. If one is found, the search
-            // reopens with the method it was queued under.
-            var goods = uploadLists.SingleOrDefault(p => p.Version.VersionId == version.VersionId);
+            // An entry queued for goods is preferred over a publish entry for the same version id.
+            // If one is found, the search reopens with the method it was queued under.
+            var goods = uploadLists.Where(p => p.Version.VersionId == version.VersionId).OrderBy(p => p.UploadMethod == enumProcessMethod.PUBLISH).FirstOrDefault();
             if (goods != null)
             {
                 goodsList.InvokeShowSearchGoods(goods.UploadMethod, version);
@@ -215,13 +216,15 @@ namespace FenreRa.JingDong
             }
 
             var curView = CurrentSerialView;
+            IJDProductDAL dal = null;
             try
             {
-                var dal = BeginDBProcess();
+                dal = BeginDBProcess();
                 // A null result means the server created no version. The message gives running out
                 // of SKUs as one possible cause.
                 var ret = dal.CreateELRANOProductVersion(curView.SerialId, ver.VersionName, ver.AdContent);
                 EndDBProcess(dal);
+                dal = null;
 
                 if (ret != null)
                 {
@@ -243,6 +246,8 @@ namespace FenreRa.JingDong
             }
             catch (Exception ex)
             {
+                if (dal != null)
+                    EndDBProcess(dal);
                 MessageBox.Show("创建产品出错:" + ex.ToString());
             }
         }
@@ -312,7 +317,7 @@ namespace FenreRa.JingDong
 
             jdPicture pic = new jdPicture();
             string wareid = serial.WareId;
-            var allids = uploadLists.Select(p => p.Version.Goods.ID);
+            var allids = uploadLists.Where(p => p.Version.Goods != null).Select(p => p.Version.Goods.ID);
             foreach (var id in allids)
             {
                 List<ImageData> store = new List<ImageData>();
@@ -477,10 +482,11 @@ namespace FenreRa.JingDong
 
         private void SaveSKUInServerDb(JDWareProductCreate create, JDWare ware)
         {
+            IJDProductDAL dalservice = null;
             try
             {
                 ///保存新建或者适配的SKU
-                var dalservice = BeginDBProcess();
+                dalservice = BeginDBProcess();
                 // The listed price is SharePrice times 1.5, cut down to a whole number: 199
                 // becomes 298. Max and Min throw on an empty queue.
                 long skuMaxPrice = (long)uploadLists.Max(p => p.Version.Goods.SharePrice * 1.5);
@@ -496,9 +502,12 @@ namespace FenreRa.JingDong
                 }
 
                 EndDBProcess(dalservice);
+                dalservice = null;
             }
             catch (Exception ex)
             {
+                if (dalservice != null)
+                    EndDBProcess(dalservice);
                 throw ex;
             }
         }
@@ -573,9 +582,9 @@ namespace FenreRa.JingDong
                     // A refill reuses the SKU already stored for this series and version. The
                     // version then shows one on sale and one more sold.
                     case enumProcessMethod.HYPERDRIVE: //超频 
-                        var sku = dproduct.GetSerialSKUId(ver.version.elranoSerialId, ver.version.elranoVersionId);
                         try
                         {
+                            var sku = dproduct.GetSerialSKUId(ver.version.elranoSerialId, ver.version.elranoVersionId);
                             api.UpdateJdSKUInfo(sku.wareId, sku.skuId, ver.version, ver.goods);
                             dproduct.AddSKU(ver.goods.ID, sku.skuId, serial.WareId, ver.goods.StockAvialiableCount,
                                 (long)(1.5 * ver.goods.SharePrice), ver.version.elranoVersionId, ver.version.elranoSerialId);
@@ -780,7 +789,7 @@ namespace FenreRa.JingDong
             // waiting, and a message for goods not in the queue is dropped.
             this.Dispatcher.BeginInvoke(new Action(() =>
             {
-                var up = uploadLists.SingleOrDefault(p => p.Version.Goods.ID == goodsid);
+                var up = uploadLists.Where(p => p.Version.Goods != null && p.Version.Goods.ID == goodsid).OrderBy(p => p.UploadMethod == enumProcessMethod.PUBLISH).FirstOrDefault();
                 if (up != null)
                 {
                     up.StatusHistory += (msg + "\r\n");
@@ -914,7 +923,10 @@ namespace FenreRa.JingDong
                     elranoProdName=curSerial.SerialName,
                 }}));
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show("错误信息：\r\n" + ex.ToString());
+            }
             dal.EndDbProcess();
             CategoryProvider.DALPool.Instance.Release(dal);
         }
