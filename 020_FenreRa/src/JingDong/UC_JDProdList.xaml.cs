@@ -100,12 +100,15 @@ namespace FenreRa.JingDong {
 					bool issale = ondefault.IsChecked.Value || onsale.IsChecked.Value;
 					bool isdele = ondefault.IsChecked.Value || ondel.IsChecked.Value;
 					System.Threading.Tasks.Task.Factory.StartNew(() => {
-						if (selCategoryView != null) {
-							LoadMoreViewsAtPageCount(serialCollections, page, lkey, isdelete: isdele, isselling: issale);
+						try {
+							if (selCategoryView != null) {
+								LoadMoreViewsAtPageCount(serialCollections, page, lkey, isdelete: isdele, isselling: issale);
+							}
+						} finally {
+							// Reset only after the page has been fetched, so the next scroll past the
+							// threshold can request the following page.
+							load = false;
 						}
-						// Reset only after the page has been fetched, so the next scroll past the
-						// threshold can request the following page.
-						load = false;
 					});
 				}
 			}
@@ -188,17 +191,21 @@ namespace FenreRa.JingDong {
 				return;
 			}
 			var all_serial = this.DataContext as SerialCollectionView;
-			// The list is cleared on the UI thread before the background load, so the results
-			// start again from the page passed in.
-			all_serial.Clear();
 			string lkey = this.txtKeyWords.Text;
 			bool issale = ondefault.IsChecked.Value||onsale.IsChecked.Value;//默认//在售
 			bool isdele = ondefault.IsChecked.Value || ondel.IsChecked.Value;//默认//仓库中
 			System.Threading.Tasks.Task.Factory.StartNew(() => {
-				LoadMoreViewsAtPageCount(all_serial,loadpage,lkey,isdelete:isdele,isselling:issale);
-				// Cleared inside the task, so the search and scroll guards stay closed until the
-				// data has arrived.
-				reloading = false;
+				try {
+					// A page being fetched by scrolling ends first and the clear is queued after its
+					// results, so the list starts again from the page passed in.
+					System.Threading.SpinWait.SpinUntil(() => !load);
+					this.Invoke(() => all_serial.Clear());
+					LoadMoreViewsAtPageCount(all_serial,loadpage,lkey,isdelete:isdele,isselling:issale);
+				} finally {
+					// Cleared inside the task, so the search and scroll guards stay closed until the
+					// data has arrived.
+					reloading = false;
+				}
 			});
 		}
 		//根据页数和页面容量从数据库进行加载更多
@@ -206,6 +213,7 @@ namespace FenreRa.JingDong {
 			// Every DAL call in a load is wrapped between BeginDbProcess and EndDbProcess on the
 			// same jdProductDAL instance.
 			jdProductDAL.BeginDbProcess();
+			try {
 			List<elranoDbSerial> serials = jdProductDAL.GetSerials(selCategoryView.jdCategoryId, pagesize, loadpage,keywords,isselling,isdelete);
 			if (serials != null) {
 				List<jdDbWare> wares = jdProductDAL.GetWareOfSerial(serials.Select(p => p.elranoSerialId).ToList());
@@ -233,7 +241,9 @@ namespace FenreRa.JingDong {
 				// not added item by item.
 				all_serial.DispacherAdd(tmp);
 			}
-			jdProductDAL.EndDbProcess();
+			} finally {
+				jdProductDAL.EndDbProcess();
+			}
 		}
 
 		#region IDispatherContext 实现
@@ -255,7 +265,7 @@ namespace FenreRa.JingDong {
 
 		//搜索按钮点击
 		private void btnSearchClick(object sender, RoutedEventArgs e) {
-			if (reloading) {
+			if (reloading || load) {
 				MessageBox.Show("正在载入数据，请稍后尝试");
 				return;
 			}
@@ -325,7 +335,6 @@ namespace FenreRa.JingDong {
 			if (serial.SerialId > -1) {
 				var cat = this.cbmCategory.SelectedItem as jdCategoryView;
 				if (cat != null) {
-					fuck.jdProductDAL = jdProductDAL;
 					fuck.DataContext = serials;
 					fuck.IndexOfSerial = index;
 					fuck.Categories = serials.Categories;
