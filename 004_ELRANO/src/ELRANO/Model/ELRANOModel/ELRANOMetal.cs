@@ -186,7 +186,7 @@ namespace ELRANO.Model.ELRANOModel
             var fileds = new Dictionary<string, string>();
             if (oldGoods.GoodsName != this.GoodsName)
             {
-                fileds.Add("GoodsName", this.GoodsName.ToString());
+                fileds.Add("GoodsName", this.GoodsName);
             }
             if (oldGoods.GoodsIsShare != this.GoodsIsShare)
             {
@@ -194,11 +194,11 @@ namespace ELRANO.Model.ELRANOModel
             }
             if (oldGoods.GoodsDescription != this.GoodsDescription)
             {
-                fileds.Add("GoodsDescription", this.GoodsDescription.ToString());
+                fileds.Add("GoodsDescription", this.GoodsDescription);
             }
             if (oldGoods.GoodsCerNumber != this.GoodsCerNumber)
             {
-                fileds.Add("GoodsCerNumber", this.GoodsCerNumber.ToString());
+                fileds.Add("GoodsCerNumber", this.GoodsCerNumber);
             }
             if (oldGoods.GoodsWeight != this.GoodsWeight)
             {
@@ -240,10 +240,9 @@ namespace ELRANO.Model.ELRANOModel
             {
                 fileds.Add("GoodsRing", this.GoodsRing.ToString());
             }
-            // Assumes a non-null new value, since ToString is called on it.
             if (oldGoods.PicNames != this.PicNames)
             {
-                fileds.Add("PicNames", this.PicNames.ToString());
+                fileds.Add("PicNames", this.PicNames);
             }
             if (oldGoods.IsVideo != this.IsVideo)
             {
@@ -265,7 +264,7 @@ namespace ELRANO.Model.ELRANOModel
             }
             if (oldGoods.SourcePerson != this.SourcePerson)
             {
-                fileds.Add("SourcePerson", this.SourcePerson.ToString());
+                fileds.Add("SourcePerson", this.SourcePerson);
             }
             return fileds;
         }
