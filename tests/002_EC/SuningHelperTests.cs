@@ -83,6 +83,18 @@ namespace Tests.EC
         }
 
         [Fact]
+        public void IntroductionIsBuiltForAMaterialWithoutItsOwnTexts()
+        {
+            var para = new CreatParameters();
+            Assert.Equal(ECError.Success, SuningHelper.ECGoodsConvert(JDApiTests.Goods("SN4", "挂件", "岫玉挂件", "岫玉", "绿", 1000), ref para));
+            para.全部图片 = new List<string> { server.Url + "pic/1.jpg", server.Url + "pic/2.jpg" };
+            para.BuildIntroduction();
+            var page = Encoding.UTF8.GetString(Convert.FromBase64String(para.介绍));
+            Assert.Contains("材质：岫玉", page);
+            Assert.DoesNotContain("@alpha", page);
+        }
+
+        [Fact]
         public void GoodsThatCantBeListedAreRefused()
         {
             Func<Action<global::ELRANO.Model.ELRANOModel.ELRANOGoods>, ECError> convert = change =>

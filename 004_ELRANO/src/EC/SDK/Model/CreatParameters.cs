@@ -106,6 +106,9 @@ namespace EC.SDK.Model
                 case Pars材质Names.黄龙玉:
                     mkcontent = hlycontent;
                     break;
+                default:
+                    mkcontent = new string[fccontent.Length];
+                    break;
             }
 
             // Placeholders are numbered from 1, matching @alpha1 to @alpha8 in the template.
