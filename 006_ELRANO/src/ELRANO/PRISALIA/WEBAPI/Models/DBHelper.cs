@@ -1004,7 +1004,7 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
                                 var value = dr.GetString(i);
                                 if (value != null)
                                 {
-                                    str.Append(string.Format("\"{0}\":\"{1}\",", dr.GetName(i), value));
+                                    str.Append(string.Format("\"{0}\":{1},", dr.GetName(i), Newtonsoft.Json.JsonConvert.ToString(value)));
                                 }
                                 else
                                 {
@@ -1056,7 +1056,7 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
                                 var value = dr.GetString(i);
                                 if (value != null && !string.IsNullOrEmpty(value))
                                 {
-                                    str.Append(string.Format("\"{0}\":\"{1}\",", dr.GetName(i), value));
+                                    str.Append(string.Format("\"{0}\":{1},", dr.GetName(i), Newtonsoft.Json.JsonConvert.ToString(value)));
                                 }
 
                             }
