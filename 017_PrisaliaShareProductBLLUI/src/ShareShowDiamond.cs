@@ -275,6 +275,7 @@ namespace Prisalia.ShareProduct.BLL.UI
         }
         protected override void WhenDispose()
         {
+            PriviTra.Common.PriceViewModel.RemovePriceModelChangeAction(id);
             base.WhenDispose();
             // Passing null runs the end-of-loading step without writing anything to the log.
             OnGetProductImageEnd(null);

@@ -243,6 +243,7 @@ namespace Prisalia.ShareProduct.BLL.UI
 
         protected override void WhenDispose()
         {
+            PriviTra.Common.PriceViewModel.RemovePriceModelChangeAction(id);
             base.WhenDispose();
             // Passing null ends the image load without logging anything.
             OnGetProductImageEnd(null);

@@ -399,6 +399,7 @@ namespace Prisalia.ShareProduct.BLL.UI
 
 		protected override void Dispose(bool disposing)
 		{
+			PriceViewModel.RemovePriceModelChangeAction(actionID.ToString());
 			if (disposing && (components != null))
 			{
 				components.Dispose();
