@@ -28,7 +28,7 @@ namespace Prisalia.ShareProduct.BLL.UI
 
             this.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(134)));
             Load += new EventHandler(FormLeagueProduct_Load);
-            var assembly = Assembly.LoadFrom("SyvoVia.dll");
+            var assembly = Assembly.LoadFrom(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SyvoVia.dll"));
             var img = "SyvoVia.image.loading.png";
 
             loading = Image.FromStream(assembly.GetManifestResourceStream(img));

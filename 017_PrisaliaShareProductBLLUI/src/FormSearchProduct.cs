@@ -46,7 +46,7 @@ namespace Prisalia.ShareProduct.BLL.UI
             InitializeComponent();
             this.Font = new Font("宋体",12F, FontStyle.Regular, GraphicsUnit.Pixel, ((byte)(134)));
 
-          var resAssembly = Assembly.LoadFrom("SyvoVia.dll");
+          var resAssembly = Assembly.LoadFrom(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SyvoVia.dll"));
             var resName = "SyvoVia.image.loading.png";
             // GetManifestResourceStream returns null for an unknown name, and Image.FromStream
             // then throws.

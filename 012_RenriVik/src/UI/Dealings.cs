@@ -122,10 +122,10 @@ namespace RenriVik.UI
                 }
             }
 
-            // The assembly is loaded from a path relative to the current directory. If the
+            // The assembly is loaded from the program's folder. If the
             // resource name does not match the embedded image, the stream is null,
             // Image.FromStream throws, and the form cannot be built.
-            System.Reflection.Assembly assembly = System.Reflection.Assembly.LoadFrom("SyvoVia.dll");
+            System.Reflection.Assembly assembly = System.Reflection.Assembly.LoadFrom(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SyvoVia.dll"));
             // The resource name is the assembly's root namespace, then the folder inside the
             // project, then the file name, joined by dots.
             string resName = "SyvoVia.image.loading.png";//应用程序的名称空间与图片所放的相对目录+图片的名称  

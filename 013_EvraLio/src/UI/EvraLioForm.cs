@@ -87,7 +87,7 @@ namespace EvraLio.UI
             dgvMainOrdertpReturnGoods.AutoGenerateColumns = false;
             dgvDetailOrdertpReturnGoods.AutoGenerateColumns = false;
             // As the other pages do: the placeholder is embedded in SyvoVia.dll beside the program.
-            System.Reflection.Assembly assembly = System.Reflection.Assembly.LoadFrom("SyvoVia.dll");
+            System.Reflection.Assembly assembly = System.Reflection.Assembly.LoadFrom(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SyvoVia.dll"));
             loading = System.Drawing.Image.FromStream(assembly.GetManifestResourceStream("SyvoVia.image.loading.png"));
         }
 

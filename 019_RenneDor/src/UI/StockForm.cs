@@ -187,9 +187,8 @@ namespace RenneDor.UI
             this.Font = new Font("宋体", 12F, FontStyle.Regular, GraphicsUnit.Pixel, ((byte)(134)));//注意新电脑没有雅黑时系统默认宋体，但运行报错
             internetImage = new InternetImage();
             localImage = new LocalImage();
-            // SyvoVia.dll is loaded by a relative path. If it is not found where the
-            // runtime resolves that path, the form throws before it can be shown.
-            Assembly assemblyViewFrame = Assembly.LoadFrom("SyvoVia.dll");
+            // SyvoVia.dll is loaded from the program's folder, whatever the current directory.
+            Assembly assemblyViewFrame = Assembly.LoadFrom(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SyvoVia.dll"));
             string nameImage = "SyvoVia.image.loading.png";
             // The stream from GetManifestResourceStream is null if the resource name does not
             // match exactly, and Image.FromStream then throws.
