@@ -370,14 +370,14 @@ namespace RenneDor.UI
                         // screen. The list is left as it was, and no thumbnails are loaded.
                         if (goodsList.ErrorCode == ELRANO.Model.Response.enumErrorCode.NeedToLogin)
                         {
-                            this.onResponse(goodsList);
+                            this.Invoke(new MethodInvoker(() => this.onResponse(goodsList)));
                             // Returning here skips binding, so the grid keeps showing the previous
                             // page.
                             return;
                         }
                         else
                         {
-                            MessageBox.Show(this, "非常抱歉，" + goodsList.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            this.Invoke(new MethodInvoker(() => MessageBox.Show(this, "非常抱歉，" + goodsList.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information)));
                             return;
                         }
                     }
@@ -425,7 +425,8 @@ namespace RenneDor.UI
                     System.Threading.Thread.Sleep(10);
                     // The index i is the row position in ELRANOGoodsList, so the bound list and
                     // the thumbnails must stay in the same order.
-                    BindImage(image, true, tabpageName, i);
+                    int imageIndex = i;
+                    this.BeginInvoke(new Action(() => { BindImage(image, true, tabpageName, imageIndex); }));
                 }
             }
             catch (Exception ex)
