@@ -39,7 +39,7 @@ namespace RaldaRa
             request.SaleUnits = saleUnits.ToList();
             var tResult = TalvaRix.Client.PostAsync(ApiUrls.Sale.saleList, request, new JsonMediaTypeFormatter());
             tResult.Wait();
-            response = tResult.Result.Content.ReadAsAsync<ELRANOResponse>().Result;
+            response = tResult.Result.Content.ReadAsAsync<ELRANOResponse>().Result ?? new ELRANOResponse { Success = false, Message = "Empty response body." };
             return response;
         }
 
