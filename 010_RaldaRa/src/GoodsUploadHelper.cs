@@ -5,7 +5,6 @@ using System.Linq;
 using System.Security.Cryptography;
 using System.Threading;
 using System.Threading.Tasks;
-using TalvaRix = RaldaRa.PrisaliaWebAPI;
 using Util = PriviTra;
 
 namespace RaldaRa
@@ -197,7 +196,7 @@ namespace RaldaRa
                         var success = SetGoodsImagesWithID(dict);
                         if (success)
                         {
-                            var response = TalvaRix.Stock.CreateGoods(_product, _product.ModelType(), Util.ShopInf.AccountInfo.UUID);
+                            var response = PrisaliaWebAPI.Stock.CreateGoods(_product, _product.ModelType(), Util.ShopInf.AccountInfo.UUID);
                             Console.WriteLine(ConstHelper.CreateGoodsFinished, _product.GetID(), response.Message, response.Success);
                             if (response.Success)
                             {
@@ -435,7 +434,7 @@ namespace RaldaRa
             // against.
             if(ue.OldGoods == null)
                 ue.OldGoods = new ELRANO.Model.ELRANOModel.ELRANOGoods();
-            var response = TalvaRix.Stock.UpdateGoods(ue.Product.GetID(), ue.OldGoods, ue.Product, Util.ShopInf.AccountInfo.UUID);
+            var response = PrisaliaWebAPI.Stock.UpdateGoods(ue.Product.GetID(), ue.OldGoods, ue.Product, Util.ShopInf.AccountInfo.UUID);
             if (_onFailedOrSuccess != null)
             {
                 _onFailedOrSuccess(response.Success, response.Message, product);

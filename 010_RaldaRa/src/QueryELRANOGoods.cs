@@ -7,7 +7,6 @@ using ELRANO.Model.SearchView;
 using RaldaRa;
 using ELRANO.DALInterface.ValbeRioInterface;
 using ELRANO.DALInterface;
-using TalvaRix = RaldaRa.PrisaliaWebAPI;
 
 namespace RaldaRa
 {
@@ -73,7 +72,7 @@ namespace RaldaRa
             // follows this object's position.
             search.PageIndex = currentPage;
 
-            var temp = TalvaRix.GetGoodsList(search,accessToken);
+            var temp = PrisaliaWebAPI.GetGoodsList(search,accessToken);
 
             if (temp.Success)
             {
@@ -167,7 +166,7 @@ namespace RaldaRa
         /// <returns></returns>
         public ELRANOSingleGoodsResponse GetSingleELRANOGoods(string goodsId,enumModelType modelType)
         {
-            var temp = TalvaRix.Sale.GetSingleGoods(goodsId, modelType, accessToken);
+            var temp = PrisaliaWebAPI.Sale.GetSingleGoods(goodsId, modelType, accessToken);
             return temp;
         }
 
@@ -269,7 +268,7 @@ namespace RaldaRa
         /// <returns></returns>
         public ELRANOSingleGoodsResponse CoreGetSingleELRANOGoods(string goodsId, enumModelType modelType)
         {
-            var temp = TalvaRix.Sale.GetSingleGoods(goodsId, modelType, accessToken);
+            var temp = PrisaliaWebAPI.Sale.GetSingleGoods(goodsId, modelType, accessToken);
             return temp;
         }
 

@@ -4,7 +4,6 @@ using ELRANO.Model.SearchView;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using TalvaRix = RaldaRa.PrisaliaWebAPI;
 
 namespace RaldaRa
 {
@@ -62,7 +61,7 @@ namespace RaldaRa
 
             // The counter overwrites the Page value held in the search.
             search.Page = currentPage;
-            var records = TalvaRix.Statistic.GetOpearationRecordIn(search.Types,
+            var records = PrisaliaWebAPI.Statistic.GetOpearationRecordIn(search.Types,
                 search.StartTime.ToString(),
                 search.EndTime.ToString(),
                 search.Page, search.PageSize,search.Keys,QueryELRANOGoods.accessToken);

@@ -4,7 +4,6 @@ using ELRANO.Model.Response;
 using ELRANO.Model.SearchView;
 using System;
 using System.Runtime.Caching;
-using TalvaRix = RaldaRa.PrisaliaWebAPI;
 
 namespace RaldaRa
 {
@@ -30,7 +29,7 @@ namespace RaldaRa
 
         public ELRANOGetGoodsListResponse ShareSearch(ELRANOGoodsSearchView searchview, string accesstoken)
         {
-            string key = TalvaRix.CalcMD5(searchview.GetJsonData());
+            string key = PrisaliaWebAPI.CalcMD5(searchview.GetJsonData());
 
             Console.Write("检查缓存页码{0}是否有缓存数据,md5:{1}", searchview.PageIndex, key);
             ELRANOGetGoodsListResponse res = (ELRANOGetGoodsListResponse)cache.Get(key);

@@ -9,7 +9,6 @@ namespace RaldaRa
     using System.Linq;
     using System.Net.Http;
     using System.Runtime.Caching;
-    using TalvaRix = RaldaRa.PrisaliaWebAPI;
 
     public class ShareWebApi : IShareWebApi
     {
@@ -20,7 +19,7 @@ namespace RaldaRa
             var firstOrDefault = (List<LeagueContactInfoView>)leageCache.Get("leaguecachekey", null);
             if (firstOrDefault == null)
             {
-                var leagueResponse = TalvaRix.LeagueWebApi.LeagueList(PriviTra.ShopInf.AccountInfo.UUID);
+                var leagueResponse = PrisaliaWebAPI.LeagueWebApi.LeagueList(PriviTra.ShopInf.AccountInfo.UUID);
                 if (leagueResponse.Success)
                 {
                     leageCache.Add("leaguecachekey", leagueResponse.Leagues, new CacheItemPolicy() { AbsoluteExpiration = DateTime.Now.AddMinutes(5) });
@@ -47,12 +46,12 @@ namespace RaldaRa
             };
             getRequest.SaleSearch = searchview;
             getRequest.UUID = accesstoken;
-            getRequest.IntegrityToken = TalvaRix.CalcMD5("INTEGRITY_SALT_PLACEHOLDER" + time);
+            getRequest.IntegrityToken = PrisaliaWebAPI.CalcMD5("INTEGRITY_SALT_PLACEHOLDER" + time);
 
             string localCode;
             string retCipherText;
             WebApiExtensions.CreateUrlParams<GetNetGoodsRequest>(getRequest, out localCode, out retCipherText);
-            var response = TalvaRix.Client.GetAsync(ApiUrls.Share.search + string.Format("?ezio={0}&key={1}", retCipherText, localCode));
+            var response = PrisaliaWebAPI.Client.GetAsync(ApiUrls.Share.search + string.Format("?ezio={0}&key={1}", retCipherText, localCode));
             ELRANOGetGoodsListResponse groupsResponse = new ELRANOGetGoodsListResponse();
             WebApiExtensions.GetResponse<ELRANOGetGoodsListResponse>(response, out groupsResponse);
             return groupsResponse;
@@ -70,11 +69,11 @@ namespace RaldaRa
             };
             getRequest.RequstModelType = modelType;
             getRequest.UUID = accesstoken;
-            getRequest.IntegrityToken = TalvaRix.CalcMD5(goodsid + shareprice + time);
+            getRequest.IntegrityToken = PrisaliaWebAPI.CalcMD5(goodsid + shareprice + time);
             string localCode;
             string retCipherText;
             WebApiExtensions.CreateUrlParams<GetRequest>(getRequest, out localCode, out retCipherText);
-            var response = TalvaRix.Client.GetAsync(ApiUrls.Share.contactinfo + string.Format("?ezio={0}&key={1}", retCipherText, localCode));
+            var response = PrisaliaWebAPI.Client.GetAsync(ApiUrls.Share.contactinfo + string.Format("?ezio={0}&key={1}", retCipherText, localCode));
             ELRANOContactInfoResponse groupsResponse = new ELRANOContactInfoResponse();
             WebApiExtensions.GetResponse<ELRANOContactInfoResponse>(response, out groupsResponse);
             return groupsResponse;
@@ -91,11 +90,11 @@ namespace RaldaRa
                 time = time
             };
             getRequest.UUID = accesstoken;
-            getRequest.IntegrityToken = TalvaRix.CalcMD5(goodsid + time);
+            getRequest.IntegrityToken = PrisaliaWebAPI.CalcMD5(goodsid + time);
             string localCode;
             string retCipherText;
             WebApiExtensions.CreateUrlParams<GetRequest>(getRequest, out localCode, out retCipherText);
-            var response = TalvaRix.Client.GetAsync(ApiUrls.Share.propertyinfo + string.Format("?ezio={0}&key={1}", retCipherText, localCode));
+            var response = PrisaliaWebAPI.Client.GetAsync(ApiUrls.Share.propertyinfo + string.Format("?ezio={0}&key={1}", retCipherText, localCode));
             ELRANOGetGoodsPropertyResponse groupsResponse = new ELRANOGetGoodsPropertyResponse();
             WebApiExtensions.GetResponse<ELRANOGetGoodsPropertyResponse>(response, out groupsResponse);
             return groupsResponse;

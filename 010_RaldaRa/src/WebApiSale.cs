@@ -8,7 +8,6 @@ using System.Linq;
 using System.Net.Http;
 using System.Net.Http.Formatting;
 using PriviTra;
-using TalvaRix = RaldaRa.PrisaliaWebAPI;
 
 namespace RaldaRa
 {
@@ -31,13 +30,13 @@ namespace RaldaRa
             List<string> ids = saleUnits.Select(o => o.ToString()).ToList();
             ids.Sort();
             request.OpType = optype;
-            request.IntegrityToken = TalvaRix.CalcMD5(string.Concat(ids) + Buyer + BuyerPhone + mark+ "识货宝");
+            request.IntegrityToken = PrisaliaWebAPI.CalcMD5(string.Concat(ids) + Buyer + BuyerPhone + mark+ "识货宝");
             request.Buyer = Buyer;
             request.BuyerPhone = BuyerPhone;
             request.Mark = mark;
 
             request.SaleUnits = saleUnits.ToList();
-            var tResult = TalvaRix.Client.PostAsync(ApiUrls.Sale.saleList, request, new JsonMediaTypeFormatter());
+            var tResult = PrisaliaWebAPI.Client.PostAsync(ApiUrls.Sale.saleList, request, new JsonMediaTypeFormatter());
             tResult.Wait();
             response = tResult.Result.Content.ReadAsAsync<ELRANOResponse>().Result ?? new ELRANOResponse { Success = false, Message = "Empty response body." };
             return response;
@@ -68,9 +67,9 @@ namespace RaldaRa
 
             request.SaleUnits = saleUnits.ToList();
             //生成完整性令牌IntegrityToken
-            request.IntegrityToken = TalvaRix.CalcMD5(shopnumber + "识货宝");
+            request.IntegrityToken = PrisaliaWebAPI.CalcMD5(shopnumber + "识货宝");
             request.TransferShop = shopnumber;
-            var tResult = TalvaRix.Client.PostAsync(ApiUrls.Sale.transferlist, request, new JsonMediaTypeFormatter());
+            var tResult = PrisaliaWebAPI.Client.PostAsync(ApiUrls.Sale.transferlist, request, new JsonMediaTypeFormatter());
             tResult.GetResponse<ELRANOResponse>(out response);
             return response;
         }
@@ -91,18 +90,18 @@ namespace RaldaRa
 
             req.RequstModelType = modelType;
             req.UUID = uuid;
-            req.IntegrityToken = TalvaRix.CalcMD5(goodsid + uuid + time);
+            req.IntegrityToken = PrisaliaWebAPI.CalcMD5(goodsid + uuid + time);
             //Object类型传参
             string json = Newtonsoft.Json.JsonConvert.SerializeObject(req);
             //压缩
             string compress_json = ZipLib.GZip.Compress(json);
             string content_json_encode = System.Web.HttpUtility.UrlEncode(compress_json);
-            string key = TalvaRix.CalcMD5(compress_json);
+            string key = PrisaliaWebAPI.CalcMD5(compress_json);
              
             string content = String.Format("?safeKey={0}&arg={1}", key, content_json_encode);
             var message = new HttpRequestMessage(HttpMethod.Get, ApiUrls.Sale.single + content);
 
-            var tResult = TalvaRix.Client.SendAsync(message);
+            var tResult = PrisaliaWebAPI.Client.SendAsync(message);
             ELRANOSingleGoodsResponse res = new ELRANOSingleGoodsResponse();
             tResult.GetResponse<ELRANOSingleGoodsResponse>(out res);
             return res;

@@ -10,7 +10,6 @@ using PriviTra;
 using System.Threading.Tasks;
 using ELRANO.Model.ELRANOModel;
 using ELRANO.SyvilioModel;
-using DBHelper = System.ECDBHelper;
 using System.IO;
 using static RaldaRa.PrisaliaWebAPI;
 using ELRANO.Model.Response;
@@ -106,8 +105,8 @@ namespace EvraLio.UI
             operationList = new List<ELRANOGoodsBase>();
             SetColumnsReadOnly();
             // Creates the local picture tables of the JingDong and the Suning image caches.
-            DBHelper.CreateDB(new jdPicture());
-            DBHelper.CreateDB(new SuningImageUrlCache());
+            ECDBHelper.CreateDB(new jdPicture());
+            ECDBHelper.CreateDB(new SuningImageUrlCache());
             // The JingDong DAL is resolved only in this constructor. The list constructor leaves
             // jdProdSigDAL unset.
             jdProdSigDAL = InterfaceRegister.GetInstance<IJDProductSingleDAL>(jdProdSigDAL);
@@ -300,7 +299,7 @@ namespace EvraLio.UI
                     ImageOrder = p.ImageOrder + ""
                 }).ToList();
 
-                if (DBHelper.InsertList<SuningImageUrlCache>(suningUrlCache))
+                if (ECDBHelper.InsertList<SuningImageUrlCache>(suningUrlCache))
                 {
                     Console.WriteLine("保存到本地成功");
                 }
@@ -325,7 +324,7 @@ namespace EvraLio.UI
             // Single quotes are doubled so each id stays inside its SQL string literal. A null id
             // becomes an empty one.
             string where = string.Format(" GoodsID in ('{0}')", string.Join("','", ids.Select(p => (p ?? "").Replace("'", "''"))));
-            List<SuningImageUrlCache> res = DBHelper.SelectWhere<SuningImageUrlCache>(imageUrl, where);
+            List<SuningImageUrlCache> res = ECDBHelper.SelectWhere<SuningImageUrlCache>(imageUrl, where);
             if (res != null)
             {
                 foreach (var urls in res.GroupBy(p => p.GoodsID))
@@ -354,7 +353,7 @@ namespace EvraLio.UI
 
 
             jdPicture imageUrl = new jdPicture();
-            var res = DBHelper.SelectWhere<jdPicture>(imageUrl, p => p.goodsid != "");
+            var res = ECDBHelper.SelectWhere<jdPicture>(imageUrl, p => p.goodsid != "");
             if (res != null)
             {
                 foreach (var urls in res.GroupBy(p => p.goodsid))
@@ -548,7 +547,7 @@ namespace EvraLio.UI
                     // anyway.
                     List<jdPicture> ids = converted.Select(p => new jdPicture(p)).ToList();
 
-                    DBHelper.InsertList<jdPicture>(ids);
+                    ECDBHelper.InsertList<jdPicture>(ids);
                     SetStatus(goods.ID, "更新本地成功");
                     return true;
                 }
@@ -1177,9 +1176,9 @@ namespace EvraLio.UI
                                     jdPicture j = new jdPicture();
                                     // Old picture rows for this ware and SKU are deleted before
                                     // the new ones are inserted. This keeps a single set per SKU.
-                                    DBHelper.DeleteWhere<jdPicture, bool>(j, p => p.wareid == dbInfo.wareId && p.skuId == dbInfo.skuId);
+                                    ECDBHelper.DeleteWhere<jdPicture, bool>(j, p => p.wareid == dbInfo.wareId && p.skuId == dbInfo.skuId);
                                     List<jdPicture> jdpictures = ids.Select(p => new jdPicture(p)).ToList();
-                                    DBHelper.InsertList<jdPicture>(jdpictures);
+                                    ECDBHelper.InsertList<jdPicture>(jdpictures);
 
                                 }
                                 catch (Exception err)
@@ -1353,7 +1352,7 @@ namespace EvraLio.UI
                         {
                             // Only the local table rows are deleted here. The in-memory cache
                             // keeps its entries until the form loads again.
-                            DBHelper.DeleteWhere<SuningImageUrlCache>(new SuningImageUrlCache(), string.Format(" GoodsID in ('{0}') ", idList));
+                            ECDBHelper.DeleteWhere<SuningImageUrlCache>(new SuningImageUrlCache(), string.Format(" GoodsID in ('{0}') ", idList));
                         }
                         catch (Exception err)
                         {
@@ -1363,7 +1362,7 @@ namespace EvraLio.UI
                     case ECType.京东:
                         #region 
                         jdPicture imgDeleted = new jdPicture();
-                        var olds = DBHelper.SelectWhere<jdPicture>(imgDeleted, string.Format(" goodsid in ('{0}') ", idList));
+                        var olds = ECDBHelper.SelectWhere<jdPicture>(imgDeleted, string.Format(" goodsid in ('{0}') ", idList));
                         foreach(var item in olds)
                         {
                             FileInfo fileInfo = new FileInfo(item.picLocalUrl);
@@ -1374,7 +1373,7 @@ namespace EvraLio.UI
                                 try
                                 {
                                     fileInfo.Delete();
-                                    DBHelper.DeleteWhere<jdPicture, bool>(imgDeleted, p => p.picLocalUrl == item.picLocalUrl);
+                                    ECDBHelper.DeleteWhere<jdPicture, bool>(imgDeleted, p => p.picLocalUrl == item.picLocalUrl);
                                 }
                                 catch (Exception err)
                                 {
