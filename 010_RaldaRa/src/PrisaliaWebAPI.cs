@@ -396,10 +396,10 @@ namespace RaldaRa
             public static ELRANOSaleStatisticResponse GetShopSaleStatisticIn(List<int> types, string starttime, string endtime, string accesstoken)
             {
                 GetRequest gr = new GetRequest();
-                double d1970 = DateTime.Now.TimeOfDay.TotalSeconds;
-                gr.DynamicData = new { type = string.Format("[{0}]", string.Join<int>(",", types)), starttime = starttime, endtime = endtime, dt = d1970 };
+                double secondsOfDay = DateTime.Now.TimeOfDay.TotalSeconds;
+                gr.DynamicData = new { type = string.Format("[{0}]", string.Join<int>(",", types)), starttime = starttime, endtime = endtime, dt = secondsOfDay };
                 gr.UUID = accesstoken;
-                gr.IntegrityToken = CalcMD5(CommonString.IntegrityToken + d1970);
+                gr.IntegrityToken = CalcMD5(CommonString.IntegrityToken + secondsOfDay);
                 string dynamicData, urlParams;
                 gr.CreateUrlParams(out dynamicData, out urlParams);
                 HttpRequestMessage ssis = new HttpRequestMessage(HttpMethod.Get, ApiUrls.Statistic.shopstatistic + string.Format(CommonString.SearchUrlBuilder, urlParams, dynamicData));
@@ -417,11 +417,11 @@ namespace RaldaRa
             public static ELRANOEmpSaleStatisticResponse GetEmployeeStatisticIn(List<int> types, string starttime, string endtime, string accesstoken)
             {
                 GetRequest gr = new GetRequest();
-                double d1970 = DateTime.Now.TimeOfDay.TotalSeconds;
-                gr.DynamicData = new { type = string.Format("[{0}]", string.Join<int>(",", types)), starttime = starttime, endtime = endtime, dt = d1970 };
+                double secondsOfDay = DateTime.Now.TimeOfDay.TotalSeconds;
+                gr.DynamicData = new { type = string.Format("[{0}]", string.Join<int>(",", types)), starttime = starttime, endtime = endtime, dt = secondsOfDay };
 
                 gr.UUID = accesstoken;
-                gr.IntegrityToken = CalcMD5(CommonString.IntegrityToken + d1970);
+                gr.IntegrityToken = CalcMD5(CommonString.IntegrityToken + secondsOfDay);
                 string dynamicData, urlParams;
                 gr.CreateUrlParams(out dynamicData, out urlParams);
                 HttpRequestMessage sssi = new HttpRequestMessage(HttpMethod.Get, ApiUrls.Statistic.employeestatistic + string.Format(CommonString.SearchUrlBuilder, urlParams, dynamicData));
@@ -435,11 +435,11 @@ namespace RaldaRa
             public static ELRANOEmpSaleRecordResponse GetEmployeeSaleRecord(int account, List<int> types, string starttime, string endtime, string accesstoken)
             {
                 GetRequest gr = new GetRequest();
-                double d1970 = DateTime.Now.TimeOfDay.TotalSeconds;
-                gr.DynamicData = new { account = account.ToString(), type = string.Format("[{0}]", string.Join<int>(",", types)), starttime = starttime, endtime = endtime, dt = d1970 };
+                double secondsOfDay = DateTime.Now.TimeOfDay.TotalSeconds;
+                gr.DynamicData = new { account = account.ToString(), type = string.Format("[{0}]", string.Join<int>(",", types)), starttime = starttime, endtime = endtime, dt = secondsOfDay };
 
                 gr.UUID = accesstoken;
-                gr.IntegrityToken = CalcMD5(CommonString.IntegrityToken + d1970);
+                gr.IntegrityToken = CalcMD5(CommonString.IntegrityToken + secondsOfDay);
                 string dynamicData, urlParams;
                 gr.CreateUrlParams(out dynamicData, out urlParams);
                 HttpRequestMessage sssi = new HttpRequestMessage(HttpMethod.Get, ApiUrls.Statistic.empsalerecord + string.Format(CommonString.SearchUrlBuilder, urlParams, dynamicData));
@@ -453,11 +453,11 @@ namespace RaldaRa
             public static ELRANOOpearationRecordResponse GetOpearationRecordIn(List<int> types, string starttime, string endtime, int page, int pagesize, string ks, string accesstoken)
             {
                 GetRequest gr = new GetRequest();
-                double d1970 = DateTime.Now.TimeOfDay.TotalSeconds;
-                gr.DynamicData = new { page = page, pagesize = pagesize, type = string.Format("[{0}]", string.Join<int>(",", types)), starttime = starttime, endtime = endtime, dt = d1970, ks = ks };
+                double secondsOfDay = DateTime.Now.TimeOfDay.TotalSeconds;
+                gr.DynamicData = new { page = page, pagesize = pagesize, type = string.Format("[{0}]", string.Join<int>(",", types)), starttime = starttime, endtime = endtime, dt = secondsOfDay, ks = ks };
 
                 gr.UUID = accesstoken;
-                gr.IntegrityToken = CalcMD5(CommonString.IntegrityToken + d1970);
+                gr.IntegrityToken = CalcMD5(CommonString.IntegrityToken + secondsOfDay);
                 string dynamicData, urlParams;
                 gr.CreateUrlParams(out dynamicData, out urlParams);
                 HttpRequestMessage paras = new HttpRequestMessage(HttpMethod.Get, ApiUrls.Statistic.oprecord + string.Format(CommonString.SearchUrlBuilder, urlParams, dynamicData));
@@ -476,10 +476,10 @@ namespace RaldaRa
             public static ELRANOSaleOpRecordResponse GetSaleRecordIn(List<int> types, string starttime, string endtime, string accesstoken)
             {
                 GetRequest gr = new GetRequest();
-                double d1970 = DateTime.Now.TimeOfDay.TotalSeconds;
-                gr.DynamicData = new { type = string.Format("[{0}]", string.Join<int>(",", types)), starttime = starttime, endtime = endtime, dt = d1970 };
+                double secondsOfDay = DateTime.Now.TimeOfDay.TotalSeconds;
+                gr.DynamicData = new { type = string.Format("[{0}]", string.Join<int>(",", types)), starttime = starttime, endtime = endtime, dt = secondsOfDay };
                 gr.UUID = accesstoken;
-                gr.IntegrityToken = CalcMD5(CommonString.IntegrityToken + d1970);
+                gr.IntegrityToken = CalcMD5(CommonString.IntegrityToken + secondsOfDay);
                 string dynamicData, urlParams;
                 gr.CreateUrlParams(out dynamicData, out urlParams);
                 HttpRequestMessage paras = new HttpRequestMessage(HttpMethod.Get, ApiUrls.Statistic.saleoprecord + string.Format(CommonString.SearchUrlBuilder, urlParams, dynamicData));
@@ -529,13 +529,13 @@ namespace RaldaRa
                 gr.RequstModelType = newgoods.ModelType();
 
                 var posturl = ApiUrls.Stock.update;
-                double d1970 = DateTime.Now.TimeOfDay.TotalSeconds;
+                double secondsOfDay = DateTime.Now.TimeOfDay.TotalSeconds;
                 string dy1 = BuildUpdateFields(goodsfileds);
                 Console.WriteLine("{1}商品的Post数据内容{0}", goodsid, dy1);
                 dy1 = GZip.Compress(dy1);
-                gr.DynamicData = new { id = goodsid, dt = d1970 };
+                gr.DynamicData = new { id = goodsid, dt = secondsOfDay };
                 gr.UUID = accessToken;
-                gr.IntegrityToken = CalcMD5(dy1 + d1970);
+                gr.IntegrityToken = CalcMD5(dy1 + secondsOfDay);
                 string dynamicData, urlParams;
                 gr.CreateUrlParams(out dynamicData, out urlParams);
                 Task<HttpResponseMessage> task = Client.PostAsync(posturl + string.Format(CommonString.SearchUrlBuilder, urlParams, dynamicData), new FormUrlEncodedContent(new Dictionary<string, string> {
@@ -563,12 +563,12 @@ namespace RaldaRa
             {
                 GetRequest gr = new GetRequest();
 
-                double d1970 = DateTime.Now.TimeOfDay.TotalSeconds;
+                double secondsOfDay = DateTime.Now.TimeOfDay.TotalSeconds;
 
-                gr.DynamicData = new { id = goodsid, dt = d1970 };
+                gr.DynamicData = new { id = goodsid, dt = secondsOfDay };
                 gr.RequstModelType = modeType;
                 gr.UUID = accesstoken;
-                gr.IntegrityToken = CalcMD5(goodsid + d1970);
+                gr.IntegrityToken = CalcMD5(goodsid + secondsOfDay);
                 string dynamicData, urlParams;
                 gr.CreateUrlParams(out dynamicData, out urlParams);
                 Task<HttpResponseMessage> task = Client.GetAsync(ApiUrls.Stock.delete + string.Format(CommonString.SearchUrlBuilder, urlParams, dynamicData));
@@ -581,13 +581,13 @@ namespace RaldaRa
             public static ELRANOGoodsStockResponse CreateGoods(ELRANO.Model.ELRANOModel.ELRANOGoodsBase goods, ELRANO.Model.Request.enumModelType modelType, string accessToken)
             {
                 GetRequest gr = new GetRequest();
-                double d1970 = DateTime.Now.TimeOfDay.TotalSeconds;
+                double secondsOfDay = DateTime.Now.TimeOfDay.TotalSeconds;
                 string data = JsonConvert.SerializeObject(goods);
                 data = GZip.Compress(data);
-                gr.DynamicData = new { id = data, dt = d1970 };
+                gr.DynamicData = new { id = data, dt = secondsOfDay };
                 gr.RequstModelType = modelType;
                 gr.UUID = accessToken;
-                gr.IntegrityToken = CalcMD5(data + d1970);
+                gr.IntegrityToken = CalcMD5(data + secondsOfDay);
                 string dynamicData, urlParams;
                 gr.CreateUrlParams(out dynamicData, out urlParams);
                 Task<HttpResponseMessage> task = Client.PostAsync(ApiUrls.Stock.create + string.Format("?{0}", urlParams)
@@ -608,18 +608,18 @@ namespace RaldaRa
             public static bool DownloadCheck(string path, string accesstoken)
             {
                 GetRequest gr = new GetRequest();
-                double d1970 = DateTime.Now.TimeOfDay.TotalSeconds;
-                gr.DynamicData = new { dt = d1970.ToString() };
+                double secondsOfDay = DateTime.Now.TimeOfDay.TotalSeconds;
+                gr.DynamicData = new { dt = secondsOfDay.ToString() };
 
                 gr.UUID = accesstoken;
-                gr.IntegrityToken = CalcMD5(accesstoken + d1970);
-                var SearchUrlBuilder = "";
-                var UrlParams = "";
-                gr.CreateUrlParams(out UrlParams, out SearchUrlBuilder);
-                Task<HttpResponseMessage> ckeck = Client.GetAsync(ApiUrls.Stock.ckeck + string.Format(CommonString.SearchUrlBuilder, SearchUrlBuilder, UrlParams));
-                if (ckeck.Wait(-1))
+                gr.IntegrityToken = CalcMD5(accesstoken + secondsOfDay);
+                var urlParams = "";
+                var dynamicData = "";
+                gr.CreateUrlParams(out dynamicData, out urlParams);
+                Task<HttpResponseMessage> task = Client.GetAsync(ApiUrls.Stock.ckeck + string.Format(CommonString.SearchUrlBuilder, urlParams, dynamicData));
+                if (task.Wait(-1))
                 {
-                    var ret = ckeck.Result.Content.ReadAsByteArrayAsync().Result;
+                    var ret = task.Result.Content.ReadAsByteArrayAsync().Result;
                     using (StreamReader reader = new StreamReader(new MemoryStream(ret), Encoding.UTF8))
                     {
                         using (MemoryStream ms = new MemoryStream())
@@ -676,13 +676,13 @@ namespace RaldaRa
             public static ELRANOResponse BatchModifyPrice(float discount, PriceModifyType type, SaleSearch saleSearch, string uuid)
             {
                 GetModPriceRequest gr = new GetModPriceRequest();
-                double d1970 = DateTime.Now.TimeOfDay.TotalSeconds;
-                gr.DynamicData = new { dt = d1970 };
+                double secondsOfDay = DateTime.Now.TimeOfDay.TotalSeconds;
+                gr.DynamicData = new { dt = secondsOfDay };
                 gr.ModType = type;
                 gr.DisCount = discount;
                 gr.SaleSearch = saleSearch;
                 gr.UUID = uuid;
-                gr.IntegrityToken = CalcMD5("sale" + d1970);
+                gr.IntegrityToken = CalcMD5("sale" + secondsOfDay);
                 string dynamicData, urlParams;
                 gr.CreateUrlParams(out dynamicData, out urlParams);
                 ELRANOResponse ssss = null;
@@ -710,11 +710,11 @@ namespace RaldaRa
             public static ELRANOGetLeaguesResponse LeagueList(string accesstoken)
             {
                 GetRequest gr = new GetRequest();
-                double d1970 = DateTime.Now.TimeOfDay.TotalSeconds;
-                gr.DynamicData = new { dt = d1970 };
+                double secondsOfDay = DateTime.Now.TimeOfDay.TotalSeconds;
+                gr.DynamicData = new { dt = secondsOfDay };
 
                 gr.UUID = accesstoken;
-                gr.IntegrityToken = CalcMD5("Userd1970" + d1970);
+                gr.IntegrityToken = CalcMD5("Userd1970" + secondsOfDay);
                 string dynamicData, urlParams;
                 gr.CreateUrlParams(out dynamicData, out urlParams);
                 Task<HttpResponseMessage> task = Client.GetAsync(ApiUrls.Leagues.list + string.Format(CommonString.SearchUrlBuilder, urlParams, dynamicData));
@@ -727,11 +727,11 @@ namespace RaldaRa
             public static ELRANOGetLeaguesResponse LeagueAdd(int shopnumber, string accesstoken)
             {
                 GetRequest gr = new GetRequest();
-                double d1970 = DateTime.Now.TimeOfDay.TotalSeconds;
-                gr.DynamicData = new { shopnumber = shopnumber, dt = d1970 };
+                double secondsOfDay = DateTime.Now.TimeOfDay.TotalSeconds;
+                gr.DynamicData = new { shopnumber = shopnumber, dt = secondsOfDay };
 
                 gr.UUID = accesstoken;
-                gr.IntegrityToken = CalcMD5("Userd1970" + d1970);
+                gr.IntegrityToken = CalcMD5("Userd1970" + secondsOfDay);
                 string dynamicData, urlParams;
                 gr.CreateUrlParams(out dynamicData, out urlParams);
                 Task<HttpResponseMessage> task = Client.GetAsync(ApiUrls.Leagues.addleague + string.Format(CommonString.SearchUrlBuilder, urlParams, dynamicData));
@@ -744,11 +744,11 @@ namespace RaldaRa
             public static ELRANOResponse LeagueDelete(string id, string accesstoken)
             {
                 GetRequest gr = new GetRequest();
-                double d1970 = DateTime.Now.TimeOfDay.TotalSeconds;
-                gr.DynamicData = new { id = id, dt = d1970 };
+                double secondsOfDay = DateTime.Now.TimeOfDay.TotalSeconds;
+                gr.DynamicData = new { id = id, dt = secondsOfDay };
 
                 gr.UUID = accesstoken;
-                gr.IntegrityToken = CalcMD5("Userd1970" + d1970);
+                gr.IntegrityToken = CalcMD5("Userd1970" + secondsOfDay);
                 string dynamicData, urlParams;
                 gr.CreateUrlParams(out dynamicData, out urlParams);
                 Task<HttpResponseMessage> task = Client.GetAsync(ApiUrls.Leagues.delleague + string.Format(CommonString.SearchUrlBuilder, urlParams, dynamicData));
@@ -761,12 +761,12 @@ namespace RaldaRa
             public static ELRANOGetGoodsListResponse LeagueGoods(int shopnumber, ELRANOGoodsSearchView ss, string accesstoken)
             {
                 GetNetGoodsRequest gr = new GetNetGoodsRequest();
-                double d1970 = DateTime.Now.TimeOfDay.TotalSeconds;
+                double secondsOfDay = DateTime.Now.TimeOfDay.TotalSeconds;
 
                 gr.SaleSearch = ss;
                 gr.UUID = accesstoken;
-                gr.IntegrityToken = CalcMD5("Userd1970" + d1970);
-                gr.DynamicData = new { shopnumber = shopnumber, dt = d1970 };
+                gr.IntegrityToken = CalcMD5("Userd1970" + secondsOfDay);
+                gr.DynamicData = new { shopnumber = shopnumber, dt = secondsOfDay };
                 string dynamicData, urlParams;
                 gr.CreateUrlParams(out dynamicData, out urlParams);
 
@@ -784,11 +784,11 @@ namespace RaldaRa
             public static ELRANOUserResponse UserAddEmployee(string phone, string name, string password, int power, string accesstoken)
             {
                 GetRequest gr = new GetRequest();
-                double d1970 = DateTime.Now.TimeOfDay.TotalSeconds;
-                gr.DynamicData = new { phone = phone, name = name, password = password, power = power, dt = d1970 };
+                double secondsOfDay = DateTime.Now.TimeOfDay.TotalSeconds;
+                gr.DynamicData = new { phone = phone, name = name, password = password, power = power, dt = secondsOfDay };
 
                 gr.UUID = accesstoken;
-                gr.IntegrityToken = CalcMD5(CommonString.IntegrityToken + d1970);
+                gr.IntegrityToken = CalcMD5(CommonString.IntegrityToken + secondsOfDay);
                 string dynamicData, urlParams;
                 gr.CreateUrlParams(out dynamicData, out urlParams);
                 Task<HttpResponseMessage> task = Client.GetAsync(ApiUrls.User.addemployee + string.Format(CommonString.SearchUrlBuilder, urlParams, dynamicData));
@@ -800,11 +800,11 @@ namespace RaldaRa
             public static ELRANOUserResponse UserGetEmployees(string accesstoken)
             {
                 GetRequest gr = new GetRequest();
-                double d1970 = DateTime.Now.TimeOfDay.TotalSeconds;
-                gr.DynamicData = new { dt = d1970 };
+                double secondsOfDay = DateTime.Now.TimeOfDay.TotalSeconds;
+                gr.DynamicData = new { dt = secondsOfDay };
 
                 gr.UUID = accesstoken;
-                gr.IntegrityToken = CalcMD5(CommonString.IntegrityToken + d1970);
+                gr.IntegrityToken = CalcMD5(CommonString.IntegrityToken + secondsOfDay);
                 string dynamicData, urlParams;
                 gr.CreateUrlParams(out dynamicData, out urlParams);
                 Task<HttpResponseMessage> task = Client.GetAsync(ApiUrls.User.listemployee + string.Format(CommonString.SearchUrlBuilder, urlParams, dynamicData));
@@ -876,7 +876,7 @@ namespace RaldaRa
             public static ELRANOLoginResponse UserUpdateInfo(string password, string username, string phone, float ShopCoefficient, string email, string accesstoken)
             {
                 GetRequest gr = new GetRequest();
-                double d1970 = DateTime.Now.TimeOfDay.TotalSeconds;
+                double secondsOfDay = DateTime.Now.TimeOfDay.TotalSeconds;
                 List<string> strlis = new List<string>();
                 List<string> sslis = new List<string>();
 
@@ -909,10 +909,10 @@ namespace RaldaRa
                 {
                     ss = string.Join(",", sslis);
                 }
-                gr.DynamicData = new { ShopCoefficient = ShopCoefficient, strmodify = value1, ss = ss, dt = d1970 };
+                gr.DynamicData = new { ShopCoefficient = ShopCoefficient, strmodify = value1, ss = ss, dt = secondsOfDay };
 
                 gr.UUID = accesstoken;
-                gr.IntegrityToken = CalcMD5(CommonString.IntegrityToken + d1970);
+                gr.IntegrityToken = CalcMD5(CommonString.IntegrityToken + secondsOfDay);
                 string dynamicData, urlParams;
                 gr.CreateUrlParams(out dynamicData, out urlParams);
                 Task<HttpResponseMessage> task = Client.GetAsync(ApiUrls.User.updateinfo + string.Format(CommonString.SearchUrlBuilder, urlParams, dynamicData));
@@ -925,10 +925,10 @@ namespace RaldaRa
             public static ELRANOResponse ChangeMyEmpInfo(int account, enumUserState state, enumUserRole userPrivilege, string password, string username, string phone, string accesstoken)
             {
                 GetRequest gr = new GetRequest();
-                double d1970 = DateTime.Now.TimeOfDay.TotalSeconds;
-                gr.DynamicData = new { state = (int)state, account = account, password = password, username = username, phone = phone, power = (int)userPrivilege, dt = d1970 };
+                double secondsOfDay = DateTime.Now.TimeOfDay.TotalSeconds;
+                gr.DynamicData = new { state = (int)state, account = account, password = password, username = username, phone = phone, power = (int)userPrivilege, dt = secondsOfDay };
                 gr.UUID = accesstoken;
-                gr.IntegrityToken = CalcMD5(CommonString.IntegrityToken + d1970);
+                gr.IntegrityToken = CalcMD5(CommonString.IntegrityToken + secondsOfDay);
                 string dynamicData, urlParams;
                 gr.CreateUrlParams(out dynamicData, out urlParams);
                 Task<HttpResponseMessage> task = Client.GetAsync(ApiUrls.User.updateempinfo + string.Format(CommonString.SearchUrlBuilder, urlParams, dynamicData));
@@ -941,11 +941,11 @@ namespace RaldaRa
             public static ELRANOScoreResponse GetMyScoreRecord(string startdate, string enddate, string uuid)
             {
                 GetRequest gr = new GetRequest();
-                double d1970 = DateTime.Now.TimeOfDay.TotalSeconds;
-                gr.DynamicData = new { startdate = startdate, enddate = enddate, dt = d1970 };
+                double secondsOfDay = DateTime.Now.TimeOfDay.TotalSeconds;
+                gr.DynamicData = new { startdate = startdate, enddate = enddate, dt = secondsOfDay };
 
                 gr.UUID = uuid;
-                gr.IntegrityToken = CalcMD5(CommonString.IntegrityToken + d1970);
+                gr.IntegrityToken = CalcMD5(CommonString.IntegrityToken + secondsOfDay);
                 string dynamicData, urlParams;
                 gr.CreateUrlParams(out dynamicData, out urlParams);
                 Task<HttpResponseMessage> task = Client.GetAsync(ApiUrls.User.score + string.Format(CommonString.SearchUrlBuilder, urlParams, dynamicData));
@@ -1128,11 +1128,11 @@ namespace RaldaRa
         {
             var request = new GetGoodsByWeightRequest();
 
-            double d1970 = DateTime.Now.TimeOfDay.TotalSeconds;
+            double secondsOfDay = DateTime.Now.TimeOfDay.TotalSeconds;
             request.DynamicData = "";
             request.UUID = accessToken;
             request.WeightSearch = saleSearch;
-            request.IntegrityToken = CalcMD5("goodsweight" + d1970);
+            request.IntegrityToken = CalcMD5("goodsweight" + secondsOfDay);
 
             var json = JsonConvert.SerializeObject(request);
             var content2 = GZip.Compress(json);
@@ -1158,11 +1158,11 @@ namespace RaldaRa
         public static ELRANOGoodsStockInfoResponse GetGoodsStockInfo(List<string> ids, string accesstoken)
         {
             GetRequest gr = new GetRequest();
-            double d1970 = DateTime.Now.TimeOfDay.TotalSeconds;
-            gr.DynamicData = new { ids = ids.ToArray(), dt = d1970 };
+            double secondsOfDay = DateTime.Now.TimeOfDay.TotalSeconds;
+            gr.DynamicData = new { ids = ids.ToArray(), dt = secondsOfDay };
 
             gr.UUID = accesstoken;
-            gr.IntegrityToken = CalcMD5(CommonString.IntegrityToken + d1970);
+            gr.IntegrityToken = CalcMD5(CommonString.IntegrityToken + secondsOfDay);
             string dynamicData, urlParams;
             gr.CreateUrlParams(out dynamicData, out urlParams);
             var postTask3 = Client.GetAsync(ApiUrls.Sale.stock + string.Format(CommonString.SearchUrlBuilder, urlParams, dynamicData));
