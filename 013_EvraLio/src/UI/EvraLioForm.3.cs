@@ -71,9 +71,9 @@ namespace EvraLio.UI
 		private void rbHasDeleted_CheckedChanged(object sender, EventArgs e)
 		{
 			bool ifDeleted = this.rbHasDeleted.Checked;
-			// When rbHasDeleted is checked, Tran ignores this type.
+			// When rbHasDeleted is checked, BuildOperationMenu ignores this type.
 			ECProcType type = this.rbOnTheShelf.Checked ? ECProcType.上架 : ECProcType.下架;
-			List<string> items = this.Tran(type, ifDeleted);
+			List<string> items = this.BuildOperationMenu(type, ifDeleted);
 			this.cbbOperationItemsTpManage.Items.Clear();
 			this.cbbOperationItemsTpManage.Items.AddRange(items.ToArray());
 			if (this.cbbOperationItemsTpManage.Items.Count > 0)
@@ -135,7 +135,7 @@ namespace EvraLio.UI
 			this.operationForm = new OperationForm();
 			this.operationForm.ectype = this.manageECControl1.GetSelectedECType;
 			// The selected text must be an ECProcType name; Enum.Parse throws ArgumentException
-			// for the literal labels Tran adds.
+			// for the literal labels BuildOperationMenu adds.
 			this.operationForm.ECProcType = (ECProcType)Enum.Parse(typeof(ECProcType), this.cbbOperationItemsTpManage.Text);
 			this.operationForm.OperationFormOpType = OperationFormOpType.OpECGoodsProc;
 			this.operationForm.operationList = selectedList.ToList<ELRANOGoodsBase>();
@@ -147,30 +147,30 @@ namespace EvraLio.UI
 		/// Builds the operation menu; types other than OnTheShelf and Offshelf get only the edit
 		/// entry unless ifDeleted is set.
 		/// </summary>
-		private List<string> Tran(ECProcType type, bool ifDeleted)
+		private List<string> BuildOperationMenu(ECProcType type, bool ifDeleted)
 		{
-			string text = ECProcType.恢复商品.ToString();
-			string text2 = ECProcType.上架.ToString();
-			string text3 = ECProcType.下架.ToString();
-			string str = ECProcType.删除商品.ToString();
+			string restoreItem = ECProcType.恢复商品.ToString();
+			string onShelfItem = ECProcType.上架.ToString();
+			string offShelfItem = ECProcType.下架.ToString();
+			string deleteItem = ECProcType.删除商品.ToString();
 			List<string> list = new List<string>();
 			// The edit entry is always first, so selecting index 0 picks it.
 			list.Add("修改信息");
 			if (ifDeleted)
 			{
 				list.Add("重新上传");
-				list.Add(text);
+				list.Add(restoreItem);
 				list.Add("清除商品");
 				return list;
 			}
 			switch (type)
 			{
 			case ECProcType.上架:
-				list.Add(text3);
+				list.Add(offShelfItem);
 				break;
 			case ECProcType.下架:
-				list.Add(text2);
-				list.Add(str);
+				list.Add(onShelfItem);
+				list.Add(deleteItem);
 				break;
 			}
 			return list;

@@ -721,7 +721,7 @@ namespace EvraLio.UI
             // Only the On the Shelf button is checked here; any other state is treated as off sale
             // when building the operation list.
             EC.SDK.Model.ECProcType opt = rbOnTheShelf.Checked ? EC.SDK.Model.ECProcType.上架 : EC.SDK.Model.ECProcType.下架;
-            List<string> operationList = Tran(opt, ishasdelete);
+            List<string> operationList = BuildOperationMenu(opt, ishasdelete);
             cbbOperationItemsTpManage.Items.Clear();
             cbbOperationItemsTpManage.Items.AddRange(operationList.ToArray());
             if (cbbOperationItemsTpManage.Items.Count > 0)
