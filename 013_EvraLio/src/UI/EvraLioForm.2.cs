@@ -585,13 +585,13 @@ namespace EvraLio.UI
                 var errorProducts = control.SelectedList.Where(p => errorIds.Contains(p.GetID())).ToList();
                 List<ELRANO.Model.ELRANOModel.ELRANOGoodsBase> SelectedList = new List<ELRANO.Model.ELRANOModel.ELRANOGoodsBase>();
 
-                var hcpmpare = new ELRANOGoodsBaseCompare();
+                var comparer = new ELRANOGoodsBaseCompare();
                 // The comparer decides which products count as equal to the failed ones. Only the
                 // products that did not fail are removed from the control, which leaves the failed
                 // ones selected for another try.
-                var nomalProducts = control.SelectedList.Except(errorProducts, hcpmpare).ToList();
+                var succeededProducts = control.SelectedList.Except(errorProducts, comparer).ToList();
 
-                foreach (ELRANO.Model.ELRANOModel.ELRANOGoodsBase _hctgoodsbase in nomalProducts)
+                foreach (ELRANO.Model.ELRANOModel.ELRANOGoodsBase _hctgoodsbase in succeededProducts)
                 {
                     SelectedList = control.RemoveProduct(_hctgoodsbase);
                 }
