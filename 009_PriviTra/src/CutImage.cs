@@ -117,7 +117,7 @@ namespace PriviTra
                     // square.
                     resultGraphic.DrawImage(originalImage,
                         new RectangleF(0, 0, wantWidth, wantWidth),
-                        new RectangleF((int)CutImage.LocationPoint.X, (int)CutImage.LocationPoint.Y, cutLenght, cutLenght),
+                        new RectangleF(CutImage.LocationPoint.X, CutImage.LocationPoint.Y, cutLenght, cutLenght),
                         GraphicsUnit.Pixel);
                     resultGraphic.Dispose();
                 }

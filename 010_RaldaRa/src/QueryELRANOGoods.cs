@@ -25,9 +25,9 @@ namespace RaldaRa
         /// -1 means no page fetched yet, so the first NextPage requests page 0.
         /// </summary>
         private int currentPage = -1;
-        private int respondeor = 0;//每页数量
+        private int pageSize = 0;//每页数量
         private int actualSum = 0;//常规搜索返回的数据
-        private SaleSearch sasc;
+        private SaleSearch saleSearch;
 
         private int actualConunt = 0;
 
@@ -44,7 +44,7 @@ namespace RaldaRa
 
         public QueryELRANOGoods()
         {
-            sasc = new SaleSearch();
+            saleSearch = new SaleSearch();
         }
 
         /// <summary>
@@ -92,7 +92,7 @@ namespace RaldaRa
             ELRANOGetGoodsListResponse has = null;
 
             currentPage++;
-            has = getData(sasc);
+            has = getData(saleSearch);
             return has;
         }
 
@@ -109,7 +109,7 @@ namespace RaldaRa
             ELRANOGetGoodsListResponse has = null;
 
             currentPage--;
-            has = getData(sasc);
+            has = getData(saleSearch);
 
             return has;
         }
@@ -120,7 +120,7 @@ namespace RaldaRa
         /// </summary>
         public bool HasNextPage()
         {
-            if (actualSum == respondeor)
+            if (actualSum == pageSize)
             {
                 return true;
             }
@@ -152,8 +152,8 @@ namespace RaldaRa
             {
                 actualSum = 0;
                 currentPage = -1;
-                respondeor = value.PageSize;
-                sasc = value;
+                pageSize = value.PageSize;
+                saleSearch = value;
 
             }
         }
@@ -176,7 +176,7 @@ namespace RaldaRa
         {
             get
             {
-                return sasc.PageIndex;
+                return saleSearch.PageIndex;
             }
         }
 
@@ -190,10 +190,10 @@ namespace RaldaRa
             switch (type)
             {
                 case sourceType.inBigInCore:
-                    ori = dal.GetCoreGoods(sasc);
+                    ori = dal.GetCoreGoods(saleSearch);
                     break;
                 case sourceType.inBigNotInCore:
-                    ori = dal.GetUplaodingGoods(sasc);
+                    ori = dal.GetUplaodingGoods(saleSearch);
                     break;
             }
             if (ori != null)
@@ -213,7 +213,7 @@ namespace RaldaRa
         /// </summary>
         public List<ELRANOGoodsBase> CoreNextPage()
         {
-            sasc.PageIndex+=1;
+            saleSearch.PageIndex+=1;
             return getCoreData();
         }
 
@@ -222,19 +222,19 @@ namespace RaldaRa
         /// </summary>
         public void CoreWantCurrentPage()
         {
-            sasc.PageIndex -= 1;
+            saleSearch.PageIndex -= 1;
         }
 
         public List<ELRANOGoodsBase> CorePreviousPage()
         {
-            sasc.PageIndex-=1;
+            saleSearch.PageIndex-=1;
 
             return getCoreData();
         }
 
         public bool CoreHasNextPage()
         {
-            if (actualConunt == sasc.PageSize)
+            if (actualConunt == saleSearch.PageSize)
             {
                 return true;
             }
@@ -249,7 +249,7 @@ namespace RaldaRa
         /// </summary>
         public bool CoreHasPreviousPage()
         {
-            if (sasc.PageIndex > 1)
+            if (saleSearch.PageIndex > 1)
             {
                 return true;
             }

@@ -47,12 +47,12 @@ namespace RaldaRa
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void CreateUrlParams<T>(this T gr, out string data, out string integrity) where T : WebApiBase
         {
-            var st = JsonConvert.SerializeObject(gr);
+            var json = JsonConvert.SerializeObject(gr);
             // integrity is the MD5 of the compressed string before URL encoding. The receiver must
             // decode first and then hash the result to match.
-            var ss = GZip.Compress(st);
-            data = HttpUtility.UrlEncode(GZip.Compress(st));
-            integrity = CalcMd5(ss);
+            var compressed = GZip.Compress(json);
+            data = HttpUtility.UrlEncode(compressed);
+            integrity = CalcMd5(compressed);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

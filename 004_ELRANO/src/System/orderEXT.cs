@@ -11,12 +11,12 @@ namespace System
         /// </summary>
         public static int OrderStateAdd(this int a, PrisaliaEnum.ecOrderState order)
        {
-           return (int)a | (int)order;
+           return a | (int)order;
        }
 
        public static int OrderStateRemove(this int a, PrisaliaEnum.ecOrderState order)
        {
-           return (int)a & ~(int)order;
+           return a & ~(int)order;
        }
 
        /// <summary>
