@@ -175,7 +175,7 @@ namespace PriviTra
         /// <param name="imgid"></param>
         /// <param name="bucketname"></param>
         /// <returns></returns>
-        public static bool ExitsImage(string imgid, string bucketname)
+        public static bool ImageExists(string imgid, string bucketname)
         {
             try
             {

@@ -485,7 +485,7 @@ namespace Prisalia.ShareProduct.BLL.UI
             {
                 // Only ids that exist in the image store are kept, in the order built above. i
                 // receives the same count as idCanDown.Count.
-                if (PriviTra.InternetImage.ExitsImage(p, "elrano-product-image"))
+                if (PriviTra.InternetImage.ImageExists(p, "elrano-product-image"))
                 {
                     idCanDown1.Add(p);
                     downloadCount++;

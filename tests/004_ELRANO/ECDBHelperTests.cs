@@ -41,7 +41,7 @@ namespace Tests.ELRANOModel
         public void RoundTripCreateInsertSelectUpdate()
         {
             ECDBHelper.CreateDB(new dbNote());
-            Assert.True(ECDBHelper.ExitsTable("dbNote"));
+            Assert.True(ECDBHelper.TableExists("dbNote"));
             var rows = new List<dbNote>
             {
                 new dbNote { GoodsID = "G1", Url = "it's/one", ImageOrder = 1 },
@@ -61,9 +61,9 @@ namespace Tests.ELRANOModel
             ECDBHelper.CommitUpdate();
             Assert.Equal("new'url", new dbNote().SelectWhere(p => p.ImageOrder == order).Single().Url);
 
-            Assert.True(ECDBHelper.Exits("dbNote", "GoodsID='G2'"));
+            Assert.True(ECDBHelper.Exists("dbNote", "GoodsID='G2'"));
             Assert.Equal(1, new dbNote().DeleteWhere(p => p.GoodsID == "G2"));
-            Assert.False(ECDBHelper.Exits("dbNote", "GoodsID='G2'"));
+            Assert.False(ECDBHelper.Exists("dbNote", "GoodsID='G2'"));
         }
 
         [Fact]

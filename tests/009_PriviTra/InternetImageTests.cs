@@ -66,8 +66,8 @@ namespace Tests.PriviTra
             Assert.Equal(new Size(40, 30), little.Size);
             Assert.True(File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ImageCache", "Little", id + "0")));
 
-            Assert.True(InternetImage.ExitsImage(id + "0", "products"));
-            Assert.False(InternetImage.ExitsImage(id + "0", "no-such-bucket"));
+            Assert.True(InternetImage.ImageExists(id + "0", "products"));
+            Assert.False(InternetImage.ImageExists(id + "0", "no-such-bucket"));
             Assert.Null(InternetImage.GetImageById(id + "0", "no-such-bucket"));
         }
     }

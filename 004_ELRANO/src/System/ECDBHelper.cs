@@ -20,7 +20,7 @@ namespace System
 
         static Dictionary<string, Dictionary<string,Type>> _dicTypeCache = new Dictionary<string, Dictionary<string, Type>>();
 
-        public static  bool ExitsTable(string table)
+        public static  bool TableExists(string table)
         {
             var fi = new FileInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, DBName));
             if (!fi.Exists)
@@ -44,7 +44,7 @@ namespace System
         public static void CreateDB(object objs)
         {
             var tableName = objs.GetType().Name;
-            if (ExitsTable(tableName))
+            if (TableExists(tableName))
                 return;
 
             InitialTypeCache(objs);
@@ -430,7 +430,7 @@ namespace System
             }
         }
 
-        public static bool Exits(string p1, string p2)
+        public static bool Exists(string table, string where)
         {
             using (var conn = new SQLiteConnection("Data Source=" + DB))
             {
@@ -438,7 +438,7 @@ namespace System
 
                 var cmd = conn.CreateCommand();
 
-                cmd.CommandText = "select count(id) from " + p1 + " where " + p2;
+                cmd.CommandText = "select count(id) from " + table + " where " + where;
                 return Convert.ToInt32(cmd.ExecuteScalar()) > 0;
             }
         }

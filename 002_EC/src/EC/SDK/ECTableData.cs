@@ -14,7 +14,7 @@ namespace EC.SDK
         internal static void Seed<T>() where T : class, new()
         {
             var file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, typeof(T).Name + ".json");
-            if (!File.Exists(file) || ECDBHelper.ExitsTable(typeof(T).Name))
+            if (!File.Exists(file) || ECDBHelper.TableExists(typeof(T).Name))
                 return;
             ECDBHelper.CreateDB(new T());
             ECDBHelper.InsertList(JsonConvert.DeserializeObject<List<T>>(File.ReadAllText(file)));

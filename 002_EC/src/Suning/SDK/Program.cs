@@ -396,7 +396,7 @@ namespace Suning.SDK
         public static void 快递公司(ISuningClient client)
         {
             // The table must exist before InsertList stores pages into it.
-            if (!ECDBHelper.ExitsTable("LogisticCompany"))
+            if (!ECDBHelper.TableExists("LogisticCompany"))
             {
                 var l = new LogisticCompany();
                 ECDBHelper.CreateDB(l);
@@ -444,7 +444,7 @@ namespace Suning.SDK
             // tables and rows are kept.
             foreach (var c in new object[] { bs, cq, prop, pop, cat })
             {
-                if (!ECDBHelper.ExitsTable(c.GetType().Name)) { ECDBHelper.CreateDB(c); }
+                if (!ECDBHelper.TableExists(c.GetType().Name)) { ECDBHelper.CreateDB(c); }
             }
             var props = new List<suningCategoryProperty>();
             var pops = new List<suningCategoryPropertyOptionValue>();
