@@ -92,7 +92,6 @@ namespace EC.SDK.JingDong
                         retLis.Add($"{attr.aid}:{toColorId(oneAttrVs, goods)}");
                         break;
                     case "1000003936":
-                        var backvs = vs.Where(p => p.aid == attr.aid).ToList();
                         break;
                     case "111619":
                         var oneAttrVss = vs.Where(p => p.aid == attr.aid).ToList();
@@ -338,7 +337,6 @@ namespace EC.SDK.JingDong
                 switch (attr.aid)
                 {
                     case "1000026621":
-                        var backvs = vs.Where(p => p.aid == attr.aid).ToList();
 
                         break;
                     case "1000026641":
@@ -693,7 +691,6 @@ namespace EC.SDK.JingDong
                         retLis.Add($"{attr.aid}:{toColorId(oneAttrVss, goods)}");
                         break;
                     case "111624":
-                        var oneAttrVsss = vs.Where(p => p.aid == attr.aid).ToList();
                         var goodStyle = (enumGoodsStyle)Enum.Parse(typeof(enumGoodsStyle), goods.GoodsStyle);
                         retLis.Add($"{attr.aid}:{jdData.手镯_手串.手串规格_111624.prov.串珠5mm以下}");
 
@@ -722,7 +719,6 @@ namespace EC.SDK.JingDong
                         break;
                     case "111623":
 
-                        var vvs = vs.Where(p => p.aid == attr.aid).ToList(); 
 
                         // A zero size is rejected before the bangle bands are applied.
                         if (goods.GoodsRing == 0)
@@ -762,7 +758,6 @@ namespace EC.SDK.JingDong
 
                         break;
                     case "11664":
-                        var vsvs = vs.Where(p => p.aid == attr.aid).ToList();
                         // Only the four listed shapes produce an entry. Any other theme, or a null
                         // theme, adds nothing for this attribute.
                         if (goods.GoodsTheme != null)
