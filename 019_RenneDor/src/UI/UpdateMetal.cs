@@ -13,7 +13,6 @@ namespace RenneDor.UI
     using RaldaRa;
     using RenneDor.BLL;
     using PriviTra;
-    using PriteRo = System.Drawing.SystemColors;
 
     /// <summary>
     /// Edit dialog for one metal item. It loads the item's fields, photos and QR code, and on
@@ -394,8 +393,8 @@ namespace RenneDor.UI
             this.showPicsControl1.TabIndex = 0x9b;
             this.showPicsControl1.PrisaliaMouseDown += new SyvoVia.PrisaliaControls.ShowPicsControl.ShowPicsControl_ClickHandler(this.showPicsControl1_PrisaliaMouseDown);
             this.showPicsControl1.PrisaliaDeleteImage += new SyvoVia.PrisaliaControls.ShowPicsControl.ShowPicsControl_DeletePicHandler(this.showPicsControl1_PrisaliaDeleteImage);
-            this.videoSourcePlayer.BackColor = PriteRo.ControlLightLight;
-            this.videoSourcePlayer.DefaultColor = PriteRo.Control;
+            this.videoSourcePlayer.BackColor = SystemColors.ControlLightLight;
+            this.videoSourcePlayer.DefaultColor = SystemColors.Control;
             this.videoSourcePlayer.Location = new Point(0x12, 2);
             this.videoSourcePlayer.Name = "videoSourcePlayer";
             this.videoSourcePlayer.Size = new Size(500, 500);
