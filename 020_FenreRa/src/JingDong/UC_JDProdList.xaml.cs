@@ -34,10 +34,10 @@ namespace FenreRa.JingDong {
 			// provider.
 			jdProductDAL = DALPool.Instance.Get();
 			jdProductDAL.CategoryProvider = new JDCategoryProvider();
-			fuck.jdProductDAL = DALPool.Instance.Get();
-			fuck.jdProductDAL.CategoryProvider = new JDCategoryProvider();
-			fuck.goodsList.jdProductDAL = DALPool.Instance.Get();
-			fuck.goodsList.jdProductDAL.CategoryProvider = new JDCategoryProvider();
+			procCreate.jdProductDAL = DALPool.Instance.Get();
+			procCreate.jdProductDAL.CategoryProvider = new JDCategoryProvider();
+			procCreate.goodsList.jdProductDAL = DALPool.Instance.Get();
+			procCreate.goodsList.jdProductDAL.CategoryProvider = new JDCategoryProvider();
 			JDApi.OnGetAccessToken += () => JDApi.ConsoleWindowGetAccessToken();
 		}
 
@@ -312,8 +312,8 @@ namespace FenreRa.JingDong {
 		#region 处理UC_JDProcCreate的返回数据的方法
 
 		//关闭创建商品对话框
-		private void fuck_OnClickOK(object sender, RoutedEventArgs e) {
-			Panel.SetZIndex(fuck1, 0);
+		private void procCreate_OnClickOK(object sender, RoutedEventArgs e) {
+			Panel.SetZIndex(procCreateHost, 0);
 		}
 		#endregion
 
@@ -335,14 +335,14 @@ namespace FenreRa.JingDong {
 			if (serial.SerialId > -1) {
 				var cat = this.cbmCategory.SelectedItem as jdCategoryView;
 				if (cat != null) {
-					fuck.DataContext = serials;
-					fuck.IndexOfSerial = index;
-					fuck.Categories = serials.Categories;
-					fuck.CatSelected = cat;
-					fuck.InitialData();
+					procCreate.DataContext = serials;
+					procCreate.IndexOfSerial = index;
+					procCreate.Categories = serials.Categories;
+					procCreate.CatSelected = cat;
+					procCreate.InitialData();
 					// Raising the ZIndex above the list's 5 brings the create panel to the front.
 					// Setting it back to 0 on OK hides it again.
-					Panel.SetZIndex(fuck1, 10);
+					Panel.SetZIndex(procCreateHost, 10);
 				}
 			}
 		}
