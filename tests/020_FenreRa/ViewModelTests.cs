@@ -36,8 +36,8 @@ namespace Tests.FenreRa
             queue.Add(v1, enumProcessMethod.CREATE_NEW_PROD);
             queue.Add(v1, enumProcessMethod.PUBLISH);
             Assert.Equal(2, queue.Count);
-            Assert.True(queue.Exits(42001, enumProcessMethod.PUBLISH));
-            Assert.False(queue.Exits(42002, enumProcessMethod.CREATE_NEW_PROD));
+            Assert.True(queue.Exists(42001, enumProcessMethod.PUBLISH));
+            Assert.False(queue.Exists(42002, enumProcessMethod.CREATE_NEW_PROD));
             Assert.Equal("加入上传列表", queue[0].CurStatus);
             Assert.Contains("CloseBtnEnabled", changed);
 

@@ -137,7 +137,7 @@ namespace FenreRa.JingDong
             coll.Versions.Insert(index, ee.Version);
 
             // A version is queued at most once for each upload method.
-            if (!uploadLists.Exits(ee.Version.VersionId,ee.Method))
+            if (!uploadLists.Exists(ee.Version.VersionId,ee.Method))
                 uploadLists.Add(ee.Version, ee.Method);
         }
 
@@ -934,7 +934,7 @@ namespace FenreRa.JingDong
         {
             var version = (sender as TextEditControl).DataContext as elranoVersionView;
             // Editing a version's ad text queues it for publishing once.
-            if (!uploadLists.Exits(version.VersionId, enumProcessMethod.PUBLISH)) {
+            if (!uploadLists.Exists(version.VersionId, enumProcessMethod.PUBLISH)) {
                 uploadLists.Add(version, enumProcessMethod.PUBLISH);
             }
 

@@ -130,7 +130,7 @@ namespace FenreRa.ViewModel.JingDongViewModel
         /// </summary>
         /// <param name="verid"></param>
         /// <returns></returns>
-        public bool Exits(long verid, enumProcessMethod method)
+        public bool Exists(long verid, enumProcessMethod method)
         {
             // Unlike Add, this calls Dispatcher directly, so Dispatcher must be set before Exits
             // is called.
