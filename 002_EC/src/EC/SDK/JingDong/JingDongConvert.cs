@@ -701,21 +701,21 @@ namespace EC.SDK.JingDong
                         // enum name 手镯. Every other style counts as a string.
                         if (goods.GoodsStyle == enumGoodsStyle.手镯.ToString())
                         {
-                            retLis.Add($"{attr.aid}:{637900}");
+                            retLis.Add($"{attr.aid}:{jdData.手镯_手串.分类_111622.prov.手镯}");
                         }
                         else
                         {
-                            retLis.Add($"{attr.aid}:{637901}");
+                            retLis.Add($"{attr.aid}:{jdData.手镯_手串.分类_111622.prov.手串}");
                         }
                         break;
                     case "76433":
-                        retLis.Add($"{attr.aid}:{434806}");
+                        retLis.Add($"{attr.aid}:{jdData.手镯_手串.证书_76433.prov.地大证书}");
                         break;
                     case "104986":
-                        retLis.Add($"{attr.aid}:{610575}");
+                        retLis.Add($"{attr.aid}:{jdData.手镯_手串.适用人群_104986.prov.女}");
                         break;
                     case "9585":
-                        retLis.Add($"{attr.aid}:{169351}");
+                        retLis.Add($"{attr.aid}:{jdData.手镯_手串.品牌_9585.prov.calronex}");
                         break;
                     case "111623":
 
@@ -732,28 +732,28 @@ namespace EC.SDK.JingDong
                         {
                             if (goods.GoodsRing <= 50 && goods.GoodsRing > 0)
                             {
-                                retLis.Add($"{attr.aid}:{637902}");
+                                retLis.Add($"{attr.aid}:{jdData.手镯_手串.手镯内径_111623.prov._50mm及以下}");
                             }
                             if (goods.GoodsRing >= 51 && goods.GoodsRing <= 54)
                             {
-                                retLis.Add($"{attr.aid}:{637903}");
+                                retLis.Add($"{attr.aid}:{jdData.手镯_手串.手镯内径_111623.prov._51_54mm}");
                             }
                             if (goods.GoodsRing >= 55 && goods.GoodsRing <= 58)
                             {
-                                retLis.Add($"{attr.aid}:{637904}");
+                                retLis.Add($"{attr.aid}:{jdData.手镯_手串.手镯内径_111623.prov._55_58mm}");
                             }
                             if (goods.GoodsRing >= 59 && goods.GoodsRing <= 62)
                             {
-                                retLis.Add($"{attr.aid}:{637905}");
+                                retLis.Add($"{attr.aid}:{jdData.手镯_手串.手镯内径_111623.prov._59_62mm}");
                             }
                             if (goods.GoodsRing >= 63)
                             {
-                                retLis.Add($"{attr.aid}:{637906}");
+                                retLis.Add($"{attr.aid}:{jdData.手镯_手串.手镯内径_111623.prov._63mm及以上}");
                             }
                         }
                         else
                         {
-                            retLis.Add($"{attr.aid}:{637904}");
+                            retLis.Add($"{attr.aid}:{jdData.手镯_手串.手镯内径_111623.prov._55_58mm}");
                         }
 
                         break;
@@ -765,16 +765,16 @@ namespace EC.SDK.JingDong
                             switch (goods.GoodsTheme)
                             {
                                 case "圆环扁口":
-                                    retLis.Add($"{attr.aid}:{110365}");
+                                    retLis.Add($"{attr.aid}:{jdData.手镯_手串.款式_11664.prov.窄边}");
                                     break;
                                 case "圆环圆口":
-                                    retLis.Add($"{attr.aid}:{110361}");
+                                    retLis.Add($"{attr.aid}:{jdData.手镯_手串.款式_11664.prov.圆柱}");
                                     break;
                                 case "椭圆贵妃":
-                                    retLis.Add($"{attr.aid}:{110362}");
+                                    retLis.Add($"{attr.aid}:{jdData.手镯_手串.款式_11664.prov.贵妃}");
                                     break;
                                 case "金丝镯":
-                                    retLis.Add($"{attr.aid}:{110363}");
+                                    retLis.Add($"{attr.aid}:{jdData.手镯_手串.款式_11664.prov.金镶玉}");
                                     break;
 
 
@@ -789,17 +789,17 @@ namespace EC.SDK.JingDong
                         var glassNameDescriptions = goods.GoodsName + goods.GoodsDescription;
                         if (glassNameDescriptions.Contains("南红") || glassNameDescriptions.Contains("玛瑙") || glassNameDescriptions.Contains("战国红") || glassNameDescriptions.Contains("玉髓"))
                         {
-                            retLis.Add($"{attr.aid}:{94772}");
+                            retLis.Add($"{attr.aid}:{jdData.手镯_手串.材质_9587.prov.玛瑙}");
                             break;
                         }
 
                         if (goods.GoodsMaterial == "和田玉")
                         {
-                            retLis.Add($"{attr.aid}:{86972}");
+                            retLis.Add($"{attr.aid}:{jdData.手镯_手串.材质_9587.prov.和田玉}");
                         }
                         if (goods.GoodsMaterial == "翡翠")
                         {
-                            retLis.Add($"{attr.aid}:{86971}");
+                            retLis.Add($"{attr.aid}:{jdData.手镯_手串.材质_9587.prov.翡翠}");
                         }
                         break;
                     case "9588":
@@ -809,23 +809,23 @@ namespace EC.SDK.JingDong
                         var sellPriceInt = (int)(goods.SharePrice * 1.5f);
                         if (sellPriceInt > 50000)
                         {
-                            retLis.Add($"{attr.aid}:{86978}");
+                            retLis.Add($"{attr.aid}:{jdData.手镯_手串.价格_9588.prov._5万以上}");
                         }
                         if (sellPriceInt >= 1 && sellPriceInt <= 2999)
                         {
-                            retLis.Add($"{attr.aid}:{86974}");
+                            retLis.Add($"{attr.aid}:{jdData.手镯_手串.价格_9588.prov._1_2999}");
                         }
                         if (sellPriceInt >= 3000 && sellPriceInt <= 4999)
                         {
-                            retLis.Add($"{attr.aid}:{86975}");
+                            retLis.Add($"{attr.aid}:{jdData.手镯_手串.价格_9588.prov._3000_4999}");
                         }
                         if (sellPriceInt >= 5000 && sellPriceInt <= 9999)
                         {
-                            retLis.Add($"{attr.aid}:{86976}");
+                            retLis.Add($"{attr.aid}:{jdData.手镯_手串.价格_9588.prov._5000_9999}");
                         }
                         if (sellPriceInt >= 10000 && sellPriceInt <= 49999)
                         {
-                            retLis.Add($"{attr.aid}:{86977}");
+                            retLis.Add($"{attr.aid}:{jdData.手镯_手串.价格_9588.prov._10000_49999}");
                         }
                         break;
                 }
@@ -891,10 +891,10 @@ namespace EC.SDK.JingDong
 
                         break;
                     case "76432":
-                        retLis.Add($"{attr.aid}:{434801}");
+                        retLis.Add($"{attr.aid}:{jdData.项链_吊坠.证书_76432.prov.北大证书}");
                         break;
                     case "9579":
-                        retLis.Add($"{attr.aid}:{169351}");
+                        retLis.Add($"{attr.aid}:{jdData.项链_吊坠.品牌_9579.prov.calronex}");
                         break;
                     case "9581":
 
@@ -904,23 +904,23 @@ namespace EC.SDK.JingDong
 
                         if (sellPriceInt > 50000)
                         {
-                            retLis.Add($"{attr.aid}:{86917}");
+                            retLis.Add($"{attr.aid}:{jdData.项链_吊坠.价格_9581.prov._10000_49999}");
                         }
                         if (sellPriceInt >= 1 && sellPriceInt <= 2999)
                         {
-                            retLis.Add($"{attr.aid}:{86913}");
+                            retLis.Add($"{attr.aid}:{jdData.项链_吊坠.价格_9581.prov._1_2999}");
                         }
                         if (sellPriceInt >= 3000 && sellPriceInt <= 4999)
                         {
-                            retLis.Add($"{attr.aid}:{86914}");
+                            retLis.Add($"{attr.aid}:{jdData.项链_吊坠.价格_9581.prov._3000_4999}");
                         }
                         if (sellPriceInt >= 5000 && sellPriceInt <= 9999)
                         {
-                            retLis.Add($"{attr.aid}:{86915}");
+                            retLis.Add($"{attr.aid}:{jdData.项链_吊坠.价格_9581.prov._5000_9999}");
                         }
                         if (sellPriceInt >= 10000 && sellPriceInt <= 49999)
                         {
-                            retLis.Add($"{attr.aid}:{86916}");
+                            retLis.Add($"{attr.aid}:{jdData.项链_吊坠.价格_9581.prov._5万以上}");
                         }
                         break;
                     case "9580":
@@ -930,12 +930,12 @@ namespace EC.SDK.JingDong
                         // for this attribute.
                         if (goods.GoodsMaterial == "和田玉")
                         {
-                            retLis.Add($"{attr.aid}:{86910}");
+                            retLis.Add($"{attr.aid}:{jdData.项链_吊坠.材质_9580.prov.和田玉}");
                         }
 
                         if (goods.GoodsMaterial == "翡翠")
                         {
-                            retLis.Add($"{attr.aid}:{86909}");
+                            retLis.Add($"{attr.aid}:{jdData.项链_吊坠.材质_9580.prov.翡翠}");
                         }
                         break;
                 }
