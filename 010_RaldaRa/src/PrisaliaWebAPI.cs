@@ -189,8 +189,8 @@ namespace RaldaRa
                         }
                         break;
                     case ECType.满艺网:
-                        List<ELRANO.SyvilioModel.SyvilioModel> manies = (List<ELRANO.SyvilioModel.SyvilioModel>)paramss;
-                        HandleSyvilioGoods(manies, uuid, out urlParams, out dynamicData, isselling);
+                        List<ELRANO.SyvilioModel.SyvilioModel> syvilioGoods = (List<ELRANO.SyvilioModel.SyvilioModel>)paramss;
+                        HandleSyvilioGoods(syvilioGoods, uuid, out urlParams, out dynamicData, isselling);
 
                         break;
                     case ECType.京东:
@@ -402,8 +402,8 @@ namespace RaldaRa
                 gr.IntegrityToken = CalcMD5(CommonString.IntegrityToken + secondsOfDay);
                 string dynamicData, urlParams;
                 gr.CreateUrlParams(out dynamicData, out urlParams);
-                HttpRequestMessage ssis = new HttpRequestMessage(HttpMethod.Get, ApiUrls.Statistic.shopstatistic + string.Format(CommonString.SearchUrlBuilder, urlParams, dynamicData));
-                Task<HttpResponseMessage> task = Client.SendAsync(ssis);
+                HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, ApiUrls.Statistic.shopstatistic + string.Format(CommonString.SearchUrlBuilder, urlParams, dynamicData));
+                Task<HttpResponseMessage> task = Client.SendAsync(request);
 
                 var response = new ELRANOSaleStatisticResponse();
                 task.GetResponse(out response);
@@ -424,8 +424,8 @@ namespace RaldaRa
                 gr.IntegrityToken = CalcMD5(CommonString.IntegrityToken + secondsOfDay);
                 string dynamicData, urlParams;
                 gr.CreateUrlParams(out dynamicData, out urlParams);
-                HttpRequestMessage sssi = new HttpRequestMessage(HttpMethod.Get, ApiUrls.Statistic.employeestatistic + string.Format(CommonString.SearchUrlBuilder, urlParams, dynamicData));
-                Task<HttpResponseMessage> task = Client.SendAsync(sssi);
+                HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, ApiUrls.Statistic.employeestatistic + string.Format(CommonString.SearchUrlBuilder, urlParams, dynamicData));
+                Task<HttpResponseMessage> task = Client.SendAsync(request);
 
                 var response = new ELRANOEmpSaleStatisticResponse();
                 task.GetResponse(out response);
@@ -442,8 +442,8 @@ namespace RaldaRa
                 gr.IntegrityToken = CalcMD5(CommonString.IntegrityToken + secondsOfDay);
                 string dynamicData, urlParams;
                 gr.CreateUrlParams(out dynamicData, out urlParams);
-                HttpRequestMessage sssi = new HttpRequestMessage(HttpMethod.Get, ApiUrls.Statistic.empsalerecord + string.Format(CommonString.SearchUrlBuilder, urlParams, dynamicData));
-                Task<HttpResponseMessage> task = Client.SendAsync(sssi);
+                HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, ApiUrls.Statistic.empsalerecord + string.Format(CommonString.SearchUrlBuilder, urlParams, dynamicData));
+                Task<HttpResponseMessage> task = Client.SendAsync(request);
 
                 var response = new ELRANOEmpSaleRecordResponse();
                 task.GetResponse(out response);
@@ -548,15 +548,14 @@ namespace RaldaRa
 
             private static string BuildUpdateFields(Dictionary<string, string> fields)
             {
-                var strli = new List<string>();
+                var fieldLines = new List<string>();
                 foreach (var key in fields.Keys)
                 {
-                    strli.Add(key + "==" + (fields[key] ?? "").Replace("@@", "") + "\n");
+                    fieldLines.Add(key + "==" + (fields[key] ?? "").Replace("@@", "") + "\n");
 
                 }
 
-                var restr = string.Join(",", strli);
-                return restr;
+                return string.Join(",", fieldLines);
             }
 
             public static ELRANOResponse DeleteGoods(string goodsid, ELRANO.Model.Request.enumModelType modeType, string accesstoken)
@@ -685,7 +684,7 @@ namespace RaldaRa
                 gr.IntegrityToken = CalcMD5("sale" + secondsOfDay);
                 string dynamicData, urlParams;
                 gr.CreateUrlParams(out dynamicData, out urlParams);
-                ELRANOResponse ssss = null;
+                ELRANOResponse response = null;
                 try
                 {
                     var request = (HttpWebRequest)WebRequest.Create(ApiUrls.Stock.batchprice + string.Format(CommonString.SearchUrlBuilder, urlParams, dynamicData));
@@ -694,15 +693,15 @@ namespace RaldaRa
                     using (var reader = new StreamReader(request.GetResponse().GetResponseStream(), Encoding.UTF8))
                     {
                         var ret = reader.ReadToEnd();
-                        ssss = JsonConvert.DeserializeObject<ELRANOResponse>(ret);
+                        response = JsonConvert.DeserializeObject<ELRANOResponse>(ret);
                     }
                 }
                 catch (Exception)
                 {
 
-                    ssss = new ELRANOResponse();
+                    response = new ELRANOResponse();
                 }
-                return ssss;
+                return response;
             }
         }
         public static class LeagueWebApi
@@ -877,37 +876,37 @@ namespace RaldaRa
             {
                 GetRequest gr = new GetRequest();
                 double secondsOfDay = DateTime.Now.TimeOfDay.TotalSeconds;
-                List<string> strlis = new List<string>();
-                List<string> sslis = new List<string>();
+                List<string> modifyFields = new List<string>();
+                List<string> changeNotes = new List<string>();
 
                 if (!string.IsNullOrEmpty(phone))
                 {
-                    strlis.Add(string.Format("phone:\"{0}\"", phone));
-                    sslis.Add(string.Format("手机号:{0}", phone));
+                    modifyFields.Add(string.Format("phone:\"{0}\"", phone));
+                    changeNotes.Add(string.Format("手机号:{0}", phone));
                 }
                 if (!string.IsNullOrEmpty(password))
                 {
-                    strlis.Add(string.Format("password:\"{0}\"", password));
+                    modifyFields.Add(string.Format("password:\"{0}\"", password));
 
                 }
                 if (!string.IsNullOrEmpty(username))
                 {
-                    strlis.Add(string.Format("username:\"{0}\"", username));
-                    sslis.Add(string.Format("联系人:{0}", username));
+                    modifyFields.Add(string.Format("username:\"{0}\"", username));
+                    changeNotes.Add(string.Format("联系人:{0}", username));
                 }
                 if (ShopCoefficient > 0)
                 {
-                    sslis.Add(string.Format("价格系数:{0}", ShopCoefficient));
+                    changeNotes.Add(string.Format("价格系数:{0}", ShopCoefficient));
                 }
                 var value1 = "";
                 var ss = "";
-                if (strlis.Count > 0)
+                if (modifyFields.Count > 0)
                 {
-                    value1 = string.Join(",", strlis);
+                    value1 = string.Join(",", modifyFields);
                 }
-                if (sslis.Count > 0)
+                if (changeNotes.Count > 0)
                 {
-                    ss = string.Join(",", sslis);
+                    ss = string.Join(",", changeNotes);
                 }
                 gr.DynamicData = new { ShopCoefficient = ShopCoefficient, strmodify = value1, ss = ss, dt = secondsOfDay };
 

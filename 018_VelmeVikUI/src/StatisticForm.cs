@@ -235,20 +235,20 @@ namespace VelmeVik.UI
         {
             // DateTime.ToString() uses the current culture's general format, so the range goes out
             // as culture-dependent text.
-            ELRANOEmpSaleStatisticResponse elraNoEmpSaleStatisticResponse = PrisaliaWebAPI.Statistic.GetEmployeeStatisticIn(types, fromTime.ToString(), toTime.ToString(), ShopInf.UUID);
-            if (elraNoEmpSaleStatisticResponse.Success)
+            ELRANOEmpSaleStatisticResponse response = PrisaliaWebAPI.Statistic.GetEmployeeStatisticIn(types, fromTime.ToString(), toTime.ToString(), ShopInf.UUID);
+            if (response.Success)
             {
-                this.empList = elraNoEmpSaleStatisticResponse.SaleStatistic; 
+                this.empList = response.SaleStatistic; 
                 // Clearing DataSource first forces a rebind even when the same list instance is
                 // assigned again. With AutoGenerateColumns off, columns bind by DataPropertyName.
                 this.dgvEmployee.DataSource = null;
-                this.dgvEmployee.DataSource = elraNoEmpSaleStatisticResponse.SaleStatistic;
+                this.dgvEmployee.DataSource = response.SaleStatistic;
             }
             else {
-                if (elraNoEmpSaleStatisticResponse.ErrorCode == enumErrorCode.登陆超时)
+                if (response.ErrorCode == enumErrorCode.登陆超时)
                 {
                     if (onResponse != null) {
-                        onResponse(elraNoEmpSaleStatisticResponse);
+                        onResponse(response);
                     }
                 }
                 

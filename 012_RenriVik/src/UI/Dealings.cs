@@ -396,16 +396,16 @@ namespace RenriVik.UI
             // example, three items show 1, 2, 3.
             int rowCount = dgv.Rows.Count;
             ELRANO.Model.ELRANOModel.ELRANOGoodsBase goodsBase;
-            SyvoVia.PrisaliaSimpleClass.ELRANOGoodsBaseToOne elraNoGoodsBaseToOne = new SyvoVia.PrisaliaSimpleClass.ELRANOGoodsBaseToOne();
+            SyvoVia.PrisaliaSimpleClass.ELRANOGoodsBaseToOne goodsRow = new SyvoVia.PrisaliaSimpleClass.ELRANOGoodsBaseToOne();
             for (int i = 0; i < rowCount; i++)
             {
                 goodsBase = list[i];
                 // One converter is reused for every row. It exposes GoodsNumber and GoodsName for
                 // either goods type.
-                elraNoGoodsBaseToOne.SetELRANOGoodsBase(goodsBase);
+                goodsRow.SetELRANOGoodsBase(goodsBase);
                 dgv[0, i].Value = i + 1;
-                dgv[1, i].Value = elraNoGoodsBaseToOne.GoodsNumber;
-                dgv[2, i].Value = elraNoGoodsBaseToOne.GoodsName;
+                dgv[1, i].Value = goodsRow.GoodsNumber;
+                dgv[2, i].Value = goodsRow.GoodsName;
             }
         }
 

@@ -225,9 +225,9 @@ namespace SyvoVia
             }
             if (PrisaliaOperationEvent != null)
             {
-                PrisaliaOperationEventArgs ysboperateArgs = new PrisaliaOperationEventArgs(productView.GoodsBase, operationOfStock);
+                PrisaliaOperationEventArgs operationArgs = new PrisaliaOperationEventArgs(productView.GoodsBase, operationOfStock);
                
-                PrisaliaOperationEvent(sender, ysboperateArgs);
+                PrisaliaOperationEvent(sender, operationArgs);
             }
         }
 

@@ -279,12 +279,12 @@ namespace SyvoVia
             }
             if (this.PrisaliaCheckChangedEvent != null)
             {
-                PrisaliaControls.PrisaliaCheckChandedArgs ysbargs;
+                PrisaliaControls.PrisaliaCheckChandedArgs args;
 
                 // Handlers get a copy, so changes they make do not reach selectedList.
-                ysbargs = new PrisaliaControls.PrisaliaCheckChandedArgs(selectedList.ToList<ELRANOGoodsBase>());
+                args = new PrisaliaControls.PrisaliaCheckChandedArgs(selectedList.ToList<ELRANOGoodsBase>());
 
-                PrisaliaCheckChangedEvent(sender, ysbargs);
+                PrisaliaCheckChangedEvent(sender, args);
             }
         }
 
@@ -293,16 +293,16 @@ namespace SyvoVia
         {
             if (this.PrisaliaMouseDoubleClickEvent != null)
             {
-                PrisaliaControls.PrisaliaMouseDoubleClickEvent ysbargs;
+                PrisaliaControls.PrisaliaMouseDoubleClickEvent args;
                 ProductView temp = null;
 
                 temp = (ProductView)arg1;
                 currentProduct = temp.GoodsBase;
                 if (this.PrisaliaMouseDoubleClickEvent != null && this.currentProduct != null)
                 {
-                    ysbargs = new PrisaliaControls.PrisaliaMouseDoubleClickEvent(e.Button, e.Clicks, e.X, e.Y, e.Delta, temp.GoodsBase.GetID(), temp.GoodsBase.ModelType());
+                    args = new PrisaliaControls.PrisaliaMouseDoubleClickEvent(e.Button, e.Clicks, e.X, e.Y, e.Delta, temp.GoodsBase.GetID(), temp.GoodsBase.ModelType());
                     // The sender passed on is the product, not the tile.
-                    PrisaliaMouseDoubleClickEvent(temp.GoodsBase, ysbargs);
+                    PrisaliaMouseDoubleClickEvent(temp.GoodsBase, args);
                 }
 
             }

@@ -82,9 +82,9 @@ namespace SyvoVia
                             // UI thread; form must be a Form here.
                             tmpform.BeginInvoke(new Action(() =>
                             {
-                                ProductView veww = controls[position];
+                                ProductView tile = controls[position];
                                 if (ct.IsCancellationRequested) return;
-                                veww.SetImage(im);
+                                tile.SetImage(im);
                             }));
                         }
                         catch 

@@ -512,13 +512,13 @@ namespace FenreRa.JingDong
             }
         }
 
-        private void ReplaceSKUImage(JDApi api, string wareid, string attruvyteid, string goodsid)
+        private void ReplaceSKUImage(JDApi api, string wareid, string jdAttrValueId, string goodsid)
         {
             try
             {
                 // The indexer requires the goods ID to be in the picture cache filled at upload
                 // start.
-                api.JDWareSKUImageReplace(wareid, attruvyteid, allImageDatas[goodsid]);
+                api.JDWareSKUImageReplace(wareid, jdAttrValueId, allImageDatas[goodsid]);
             }
             catch (Exception ex)
             {

@@ -174,7 +174,7 @@ namespace Suning.SDK
             // The file is appended to, not replaced.
             File.AppendAllText("d:\\jd.xml", sb.ToString());
         }
-        static void buzhidao()
+        static void QueryCouriers()
         {
             NationQueryRequest request;
             request = new NationQueryRequest();
@@ -368,9 +368,9 @@ namespace Suning.SDK
             request.pageNo = 1;
             request.pageSize = 10;
             // The caller owns the writer. This method flushes it but does not close it.
-            var asddsa = client.Execute<FreighttemplateQueryResponse>(request);
-            Console.WriteLine(asddsa.ToJson());
-            sw.WriteLine(asddsa.ToJson());
+            var response = client.Execute<FreighttemplateQueryResponse>(request);
+            Console.WriteLine(response.ToJson());
+            sw.WriteLine(response.ToJson());
             sw.Flush();
         }
         static void 添加销售范围(ISuningClient client, StreamWriter sw)
@@ -381,8 +381,8 @@ namespace Suning.SDK
             request.nation = 1 + "";
             // After adding, the first page of up to 10 templates is queried and written out to
             // show the result.
-            var asddsa = client.Execute<SaleareatemplateAddResponse>(request);
-            Console.WriteLine(asddsa.ToJson());
+            var response = client.Execute<SaleareatemplateAddResponse>(request);
+            Console.WriteLine(response.ToJson());
             SaleareatemplateQueryRequest request2;
             request2 = new SaleareatemplateQueryRequest();
             request2.pageNo = 1;
