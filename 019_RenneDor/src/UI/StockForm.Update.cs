@@ -586,7 +586,7 @@ namespace RenneDor.UI {
         /// <param name="sender"></param>
         /// <param name="e"></param>
         private void button1_Click(object sender, EventArgs e) {
-            FenreRa.PL3 printLabelWindow = new FenreRa.PL3();
+            FenreRa.LabelPrintWindow printLabelWindow = new FenreRa.LabelPrintWindow();
             printLabelWindow.ShowDialog();
         }
         /// <summary>

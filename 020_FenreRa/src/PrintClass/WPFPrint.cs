@@ -16,7 +16,7 @@ namespace FenreRa.PrintClass
         {
             // The label window is shown before printing so its layout exists when Print renders
             // item p, then closed, so each call prints exactly one label.
-            PL3 win = new PL3();
+            LabelPrintWindow win = new LabelPrintWindow();
             win.Show();
             win.Print(p);
             win.Close();

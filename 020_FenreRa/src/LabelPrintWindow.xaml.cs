@@ -20,13 +20,13 @@ namespace FenreRa
     /// list, serialized as a whole); labels go to the printer whose name holds "GoDEX", else to the
     /// default printer.
     /// </summary>
-    public partial class PL3 : Window
+    public partial class LabelPrintWindow : Window
     {
         private static readonly string TemplateFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LabelTemplate.dat");
 
         private List<TemplateSetting> settings;
 
-        public PL3()
+        public LabelPrintWindow()
         {
             InitializeComponent();
             this.DataContext = new PrintViewClass();
