@@ -17,8 +17,6 @@ using JdSdk.Response.Category;
 using JdSdk.Response.Ware;
 using EC.SDK.Model;
 using PriviTra;
-using PriviTra.ORM.InMemory;
-using PriviTra.ORM;
 using EC.SDK.JingDong.JingDongDbModel;
 
 namespace EC.SDK.JingDong

@@ -7,7 +7,7 @@ using System.Text;
 using System.Threading;
 using System.Web;
 
-namespace PriviTra.ORM.InMemory
+namespace EC.SDK.JingDong
 {
     /// <summary>
     /// A small HTTP listener for the OAuth callback: each GET request is handed to OnGet with its
