@@ -40,7 +40,10 @@ namespace PriviTra
         public static int LoginSerialNumber = 0;
         public static DateTime SeverDate;
 
-        public static OssClient oss = new OssClient("Ox4+qgpLCzyoSyhcpSBkF8NpFIE=", "enhkaplrnnsxxw265y2fe24t", "oss.aliyuncs.com");
+        /// <summary>
+        /// The image store's keys come from the settings OSS_ACCESS_ID and OSS_ACCESS_KEY (environment).
+        /// </summary>
+        public static OssClient oss = new OssClient(Environment.GetEnvironmentVariable("OSS_ACCESS_ID"), Environment.GetEnvironmentVariable("OSS_ACCESS_KEY"), "oss.aliyuncs.com");
 
         public static string calcMD5(string s)
         {

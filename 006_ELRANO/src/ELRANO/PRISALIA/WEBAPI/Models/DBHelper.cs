@@ -330,7 +330,7 @@ namespace ELRANO.PRISALIA.WEBAPI.Models
                 msgMail.IsBodyHtml = false;
                 SmtpClient sc = new SmtpClient("smtp.mxhichina.com", 25);
                 sc.UseDefaultCredentials = true;
-                sc.Credentials = (ICredentialsByHost)(new NetworkCredential("service@mail.example", "<smtp-password>"));
+                sc.Credentials = (ICredentialsByHost)(new NetworkCredential("service@mail.example", System.Configuration.ConfigurationManager.AppSettings["SmtpPassword"]));
                 sc.Send(msgMail);
             }
             catch (Exception e)
