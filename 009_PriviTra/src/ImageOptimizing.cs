@@ -112,8 +112,8 @@ namespace PriviTra
                         double b = curBytes[j * data.Stride + rgbOffset];
                         double g = curBytes[j * data.Stride + rgbOffset + 1];
                         double r = curBytes[j * data.Stride + rgbOffset + 2];
-                        b = b * whiteBalance[1];
-                        g = g * whiteBalance[0];
+                        b = System.Math.Min(b * whiteBalance[1], 255);
+                        g = System.Math.Min(g * whiteBalance[0], 255);
                         double max = System.Math.Max(System.Math.Max(r, g), System.Math.Max(r, b));
                         double min = System.Math.Min(System.Math.Min(r, g), System.Math.Min(r, b));
                         if (max < min)

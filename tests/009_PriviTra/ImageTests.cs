@@ -45,6 +45,10 @@ namespace Tests.PriviTra
 
                 Bitmap fixedCard = ImageOptimizing.ImageOptimize(card);
                 Assert.Equal(Color.FromArgb(200, 200, 200).ToArgb(), fixedCard.GetPixel(3, 3).ToArgb());
+                // the gains given: blue doubled past 255 stays the brightest, not wrapped to a dark value
+                Color bright = ImageOptimizing.ImageOptimize(fixedCard, gains).GetPixel(3, 3);
+                Assert.Equal(255, bright.B);
+                Assert.True(bright.R < bright.B && bright.G < bright.B, bright.ToString());
             }
             finally
             {
