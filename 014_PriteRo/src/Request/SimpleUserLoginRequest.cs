@@ -4,10 +4,11 @@ using PriteRo.Request;
 namespace PriteRo.Request {
     [Serializable]
     public class SimpleUserLoginRequest : PrisaliaRequest {
-        /// <summary>
-        /// There is no constructor here, so RequestType keeps the value left by the base
-        /// constructor.
-        /// </summary>
+        public SimpleUserLoginRequest()
+        {
+            requestType = PrisaliaRequestType.SimpleUserLoginReqest;
+        }
+
         private string userNumber;
         public string UserNumber {
             get { return userNumber; }
