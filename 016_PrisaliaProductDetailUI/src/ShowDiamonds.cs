@@ -39,8 +39,8 @@ namespace Prisalia.ProductDetail.UI
         bool thisClose = false;
 
         /// <summary>
-        /// Null is ignored. Minimizing then restoring raises SizeChanged, which reloads the view
-        /// when the product ID differs from the one shown.
+        /// Null is ignored. Minimizing then restoring raises SizeChanged, whose handler (also called
+        /// here) reloads the view when the product ID differs from the one shown.
         /// </summary>
         public ELRANOGoodsBase SetShowELRANOGoods
         {
@@ -54,6 +54,8 @@ namespace Prisalia.ProductDetail.UI
                         WindowState = FormWindowState.Minimized;
                     }
                     WindowState = FormWindowState.Normal;
+                    // Mono changes the window state later, without SizeChanged at this point.
+                    ProductMore_SizeChanged(this, EventArgs.Empty);
                 }
             }
         }
@@ -167,7 +169,8 @@ namespace Prisalia.ProductDetail.UI
         //重置图片显示控件并且刷新图片
         void SetPics()
         {
-            // A call while a load is running starts nothing.
+            // A background thread never reports exactly Running, so each call starts a new load;
+            // a load still running for an earlier product adds nothing more (see ThreadGetAllPic).
             if (threadGetAllPic.ThreadState != System.Threading.ThreadState.Running)
             {
                 showPicsControl1.ResetControl();
@@ -208,7 +211,10 @@ namespace Prisalia.ProductDetail.UI
                 // Imgs holds comma-separated suffixes, one download each; "a,b" means two
                 // requests.
                 string[] suffixs = product.GetImgs().Split(',');
-                Action<Image> method = AddImage;
+                // Runs on the UI thread: once a later product's load has replaced this thread, its
+                // pictures are dropped.
+                Thread loader = Thread.CurrentThread;
+                Action<Image> method = image => { if (loader == threadGetAllPic) AddImage(image); };
                 //从网络获取下来
                 if (IsInternet)
                 {

@@ -83,9 +83,9 @@ namespace Prisalia.ProductDetail.UI
         #region property
 
         /// <summary>
-        /// A null value is ignored. The product is only stored here; it is displayed by
-        /// ProductMore_SizeChanged once the window is in Normal state and its id differs from the
-        /// one shown.
+        /// A null value is ignored. The product is displayed by ProductMore_SizeChanged, raised by the
+        /// minimize and restore and called here, once the window is in Normal state and its id
+        /// differs from the one shown.
         /// </summary>
         public ELRANO.Model.ELRANOModel.ELRANOGoodsBase SetShowELRANOGoods
         {
@@ -100,6 +100,8 @@ namespace Prisalia.ProductDetail.UI
                         WindowState = FormWindowState.Minimized;
                     }
                     WindowState = FormWindowState.Normal;
+                    // Mono changes the window state later, without SizeChanged at this point.
+                    ProductMore_SizeChanged(this, EventArgs.Empty);
                 }
             }
         }
@@ -236,7 +238,8 @@ namespace Prisalia.ProductDetail.UI
         private void SetPics()
         {
             // A Thread can be started only once, so after the first load a fresh one is made and
-            // the thumbnails are cleared.
+            // the thumbnails are cleared. A previous load still running adds nothing more (see
+            // ThreadGetAllPic).
             if (threadGetAllPic.ThreadState != System.Threading.ThreadState.Unstarted)
             {
                 showPicsControl1.ResetControl();
@@ -273,7 +276,10 @@ namespace Prisalia.ProductDetail.UI
                 // GetImgs is a comma-separated list of picture suffixes; an empty string still
                 // splits into one empty entry, so one request is made.
                 string[] imgs = this.product.GetImgs().Split(',');
-                Action<System.Drawing.Image> method = AddImage;
+                // Runs on the UI thread: once a later product's load has replaced this thread, its
+                // pictures are dropped.
+                Thread loader = Thread.CurrentThread;
+                Action<System.Drawing.Image> method = image => { if (loader == threadGetAllPic) AddImage(image); };
                 if (IsInternet)
                 {
 

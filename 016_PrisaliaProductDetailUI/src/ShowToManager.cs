@@ -83,8 +83,8 @@ namespace Prisalia.ProductDetail.UI
         #region property
 
         /// <summary>
-        /// Null is ignored. Setting only stores the product; the minimize and restore raise
-        /// SizeChanged, whose handler shows it if its id differs from id.
+        /// Null is ignored. The minimize and restore raise SizeChanged, whose handler (also called
+        /// here) shows the product if its id differs from id.
         /// </summary>
         public ELRANO.Model.ELRANOModel.ELRANOGoodsBase SetShowELRANOGoods
         {
@@ -99,6 +99,8 @@ namespace Prisalia.ProductDetail.UI
                         WindowState = FormWindowState.Minimized;
                     }
                     WindowState = FormWindowState.Normal;
+                    // Mono changes the window state later, without SizeChanged at this point.
+                    ProductMore_SizeChanged(this, EventArgs.Empty);
                 }
             }
         }
@@ -234,7 +236,8 @@ namespace Prisalia.ProductDetail.UI
         private void SetPics()
         {
             // A started Thread cannot be restarted, so a new one is created and the thumbnail
-            // strip cleared before each later load.
+            // strip cleared before each later load. An earlier load still running adds nothing
+            // more (see ThreadGetAllPic).
             if (threadGetAllPic.ThreadState != System.Threading.ThreadState.Unstarted)
             {
                 showPicsControl1.ResetControl();
@@ -271,7 +274,10 @@ namespace Prisalia.ProductDetail.UI
                 // Comma-separated picture suffixes; an empty string splits into a single empty
                 // entry, so the loop still runs once.
                 string[] imgs = this.product.GetImgs().Split(',');
-                Action<System.Drawing.Image> method = AddImage;
+                // Runs on the UI thread: once a later product's load has replaced this thread, its
+                // pictures are dropped.
+                Thread loader = Thread.CurrentThread;
+                Action<System.Drawing.Image> method = image => { if (loader == threadGetAllPic) AddImage(image); };
                 if (IsInternet)
                 {
 

@@ -51,6 +51,52 @@ namespace Tests.ProductDetailUI
             Assert.Equal("", basic.Controls.Find("tbShui", true)[0].Text);
         }
 
+        [Fact]
+        public void TheNextGoodsShownWhileThePreviousPicturesDownloadShowsOnlyItsOwn()
+        {
+            var goods = new ELRANOGoodsBase[]
+            {
+                new ELRANOGoods { ID = "100203JD0111", PCPhotoCount = "0,1" }, new ELRANOGoods { ID = "100203JD0112", PCPhotoCount = "0" },
+                new ELRANOMetal { ID = "100203JM0113", PicNames = "0,1" }, new ELRANOMetal { ID = "100203JM0114", PicNames = "0" },
+                new ELRANODiamond { ID = "100203JZ0115", PicNames = "0,1" }, new ELRANODiamond { ID = "100203JZ0116", PicNames = "0" },
+            };
+            for (int i = 0; i < goods.Length; i++)
+            {
+                Assert.True(new InternetImage().SetImage(new List<Image> { new Bitmap(60 + i, 40) { Tag = "0" }, new Bitmap(90, 60) { Tag = "1" } }, goods[i].GetID()));
+            }
+            // the image store's lock held: each download waits in it, as a slow one does
+            object store = typeof(Aliyun.OpenServices.OpenStorageService.OssClient).GetField("sync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+            for (int i = 0; i < goods.Length; i += 2)
+            {
+                Form window;
+                if (goods[i] is ELRANOMetal) { var metal = new ShowMetal(goods[i], false); metal.SetObjectNull += b => { }; window = metal; }
+                else if (goods[i] is ELRANODiamond) { var diamond = new ShowDiamonds(goods[i], false); diamond.SetObjectNull += b => { }; window = diamond; }
+                else { var manager = new ShowToManager(false, goods[i]); manager.SetObjectNull += b => { }; window = manager; }
+                System.Threading.Monitor.Enter(store);
+                try
+                {
+                    window.Show();
+                    Application.DoEvents();
+                    ((dynamic)window).SetShowELRANOGoods = goods[i + 1];
+                    for (int j = 0; j < 10; j++) { Application.DoEvents(); System.Threading.Thread.Sleep(30); }
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(store);
+                }
+                for (int j = 0; j < 50; j++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(30);
+                }
+                var strip = window.Controls.OfType<ShowPicsControl>().Single();
+                Assert.Equal(1, strip.ImageCount);
+                Tests.SyvoVia.Ui.Raise(strip.Controls.OfType<PictureBox>().First(), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 3, 3, 0));
+                Assert.Equal(new Size(61 + i, 40), window.Controls.OfType<PictureBox>().Single(p => p.Parent == window && p.Image != null).Image.Size);
+                window.Close();
+            }
+        }
+
         [Theory]
         [MemberData(nameof(Windows))]
         public void StaffDetailShowsValuesPricesAndPicturesAndEnlargesAClickedOne(ELRANOGoodsBase goods, bool internet)
