@@ -36,7 +36,7 @@ namespace RaldaRa
             if (res == null)//如果为空则需要缓存
             {
                 ELRANOGetGoodsListResponse rsp = _webapi.ShareSearch(searchview, accesstoken);
-                cache.Add(key, rsp, new CacheItemPolicy() { AbsoluteExpiration = new DateTimeOffset(DateTime.Now.AddMinutes(1)) });
+                if (rsp.Success) cache.Add(key, rsp, new CacheItemPolicy() { AbsoluteExpiration = new DateTimeOffset(DateTime.Now.AddMinutes(1)) });
                 res = rsp;
             }
             else
@@ -53,7 +53,7 @@ namespace RaldaRa
             if (value == null)
             {
                 ELRANOContactInfoResponse rsp = _webapi.ShareShowContactInfo(goodsid, modelType, shareprice, accesstoken);
-                cache.Add(key, rsp, new CacheItemPolicy() { AbsoluteExpiration = new DateTimeOffset(DateTime.Now.AddMinutes(5)) });
+                if (rsp.Success) cache.Add(key, rsp, new CacheItemPolicy() { AbsoluteExpiration = new DateTimeOffset(DateTime.Now.AddMinutes(5)) });
                 value = rsp;
             }
             else
@@ -70,7 +70,7 @@ namespace RaldaRa
             if (value == null)
             {
                 ELRANOGetGoodsPropertyResponse rsp = _webapi.ShareGetGoodsProperty(goodsid, modelType, accesstoken);
-                cache.Add(key, rsp, new CacheItemPolicy() { AbsoluteExpiration = new DateTimeOffset(DateTime.Now.AddMinutes(5)) });
+                if (rsp.Success) cache.Add(key, rsp, new CacheItemPolicy() { AbsoluteExpiration = new DateTimeOffset(DateTime.Now.AddMinutes(5)) });
                 value = rsp;
             }
             else

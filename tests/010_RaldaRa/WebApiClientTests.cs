@@ -207,7 +207,10 @@ namespace Tests.RaldaRa
         [Fact]
         public void ShareSearchAndLeagues_ShowPartnerGoodsAndContacts()
         {
-            var shared = PrisaliaWebAPI.ShareWebApi.ShareSearch(new ELRANOGoodsSearchView { ModelType = enumModelType.ELRANOGoods, GoodsMaterial = "翡翠", PageSize = 20 }, _s.Token);
+            var search = new ELRANOGoodsSearchView { ModelType = enumModelType.ELRANOGoods, GoodsMaterial = "翡翠", PageSize = 20 };
+            // a failed search is not kept: the same search after it asks the server again
+            Assert.False(PrisaliaWebAPI.ShareWebApi.ShareSearch(search, "ended-session").Success);
+            var shared = PrisaliaWebAPI.ShareWebApi.ShareSearch(search, _s.Token);
             Assert.True(shared.Success, shared.Message);
             // shared and in stock only: the lent earrings and the unshared chain are not offered
             Assert.Equal(new[] { "1003010002", "1003010001", "1002010002", "1002010001" }, shared.Goods.Select(g => g.ID).ToArray());
