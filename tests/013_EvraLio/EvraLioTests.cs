@@ -209,6 +209,13 @@ namespace Tests.EvraLio
                 Assert.Contains("非常抱歉，圈口不能为0", shop.Messages);
                 shop.Tick(views, "1003010002");
                 Assert.Equal("1003010002", string.Join(",", views.SelectedList.Select(g => g.GetID())));
+                // in the list, a double-click on the column header (row -1, as Windows raises it; Mono raises none) opens nothing, one on a row its detail
+                var grid = shop.Find<DataGridView>("dgvSeletedtpJoin");
+                typeof(global::EvraLio.UI.EvraLioForm).GetMethod("dgvSeletedtpJoin_CellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(shop.Page, new object[] { grid, new DataGridViewCellEventArgs(1, -1) });
+                Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is Prisalia.ProductDetail.UI.ShowToManager);
+                typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(1, 0) });
+                Assert.Contains(Application.OpenForms.Cast<Form>(), f => f is Prisalia.ProductDetail.UI.ShowToManager);
 
                 shop.Find<TextBox>("tbImgCountMin").Text = "4";
                 shop.Find<CheckBox>("chbCheckImgCount").Checked = true;

@@ -533,6 +533,7 @@ namespace EvraLio.UI
         /// </summary>
         private void dgvSeletedtpJoin_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             var temp = dgvSeletedtpJoin.DataSource as List<ELRANO.Model.ELRANOModel.ELRANOGoodsBase>;
             ShowPro(temp[e.RowIndex].GetID(), temp[e.RowIndex].ModelType(), tabControl1.SelectedTab.Name);
         }
