@@ -430,7 +430,6 @@ namespace Suning.SDK
             request2.pageNo = 1;
             request2.pageSize = 50;
             var bs2 = client.Execute<BrandQueryResponse>(request2);
-            ECDBHelper.InsertList(bs2.brand);
             // Only the first page is read here, so at most 50 categories. Each category below
             // reads only the first 40 parameters.
             var asd = client.Execute<CategoryQueryResponse>(request);
@@ -446,6 +445,7 @@ namespace Suning.SDK
             {
                 if (!ECDBHelper.TableExists(c.GetType().Name)) { ECDBHelper.CreateDB(c); }
             }
+            ECDBHelper.InsertList(bs2.brand);
             var props = new List<suningCategoryProperty>();
             var pops = new List<suningCategoryPropertyOptionValue>();
             var cs=new List<EC.SDK.Suning.Category>();
